@@ -1,0 +1,81 @@
+using System;
+using System.IO;
+
+namespace Biomedical
+{
+	public class newbits
+	{
+		//joins two arrays together
+		public static byte[] joinarrays(byte[] array1, byte[] array2, int startval, int endval)
+		{
+			int cow = endval-startval;
+			// -1 for either bound means start or end of array2; the range is half-open, so
+			// startval 2, endval 5 appends 3 bytes.
+			if((startval==-1)||(endval==-1))
+			{
+				if(startval==-1){startval=0;}
+				if(endval==-1){endval=array2.Length;}
+				cow = endval-startval;
+			}
+			
+			byte[] cow2 = new byte[cow];
+			byte[] cow3 = new byte[cow2.Length+array1.Length];
+
+			int Carrot = -1;
+			for(int col=startval; col<endval; col++)
+			{
+				Carrot++;
+				cow2[Carrot] = array2[col];
+			}
+			array1.CopyTo(cow3, 0);
+			cow2.CopyTo(cow3, array1.Length);
+			return cow3;
+		}
+		
+		public static byte[] cutarray(byte[] arrayin, int startval, int endval)
+		{
+			// Here -1 skips one byte at that end: a 10-byte array with both -1 returns indexes 1
+			// to 8.
+			if((startval==-1)||(endval==-1)){
+				if(startval==-1){startval=1;}
+				if(endval==-1){endval=arrayin.Length-1;}
+			}
+				
+			byte[] cow = new byte[endval-startval];
+			int low = -1;
+			for(int i=startval; i<endval; i++)
+			{
+				low++;
+				cow[low] = arrayin[i];
+			}
+			return cow;
+		}
+		
+		public static byte[] reversearray(byte[] arrayin)
+		{
+			byte[] arrayout = new byte[arrayin.Length];
+			int cow = -1;
+			for(int i=arrayout.Length-1; i>=0; i--)
+			{
+				cow++;
+				arrayout[cow] = arrayin[i];
+			}
+			return arrayout;
+		}
+     	
+		public static bool writefile(string fileout, byte[] buffer)
+		{
+			bool flag;
+			try {
+			FileStream pFileStream = new FileStream(fileout, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+			BinaryWriter r = new BinaryWriter(pFileStream);
+			r.Write(buffer);
+			r.Close();
+			flag = true;
+			} catch {
+				flag = false;
+			}
+			return flag;
+		}
+	}
+}
