@@ -67,7 +67,7 @@ namespace Biomedical
 		{
 			bool flag;
 			try {
-			FileStream pFileStream = new FileStream(fileout, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+			FileStream pFileStream = new FileStream(fileout, FileMode.Create, FileAccess.ReadWrite);
 			BinaryWriter r = new BinaryWriter(pFileStream);
 			r.Write(buffer);
 			r.Close();

@@ -589,11 +589,12 @@ namespace SensorLinearisationPlugin
         }
 
         /// <summary>
-        /// Runs every 500 ms. A value of 2 moves to the next page; any other value unfreezes
-        /// m_parent.ff once and resets the flag to 0.
+        /// One-shot, 500 ms after loading. A value of 2 moves to the next page; any other value
+        /// unfreezes m_parent.ff and resets the flag to 0.
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
+            timer1.Enabled = false;
             if (PanelPilot.globalclass.actionFlag == 2)
             {
                 if (!m_parent.showNextForm())

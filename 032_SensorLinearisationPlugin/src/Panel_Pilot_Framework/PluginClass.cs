@@ -42,11 +42,15 @@ namespace Panel_Pilot_Framework
                             }
                         }
                         // When child windows cannot be opened, only a warning is shown and no
-                        // summary form is created.
+                        // form is created.
                         if (_appMain.canOpenMdichildren)
                         {
                             _appMain.ff = null;
-                            summary sum = new summary();
+                            // No form of this part writes the meter colours and labels (slots
+                            // 0..5) that summary reads: they start as the alarm twin's (031) defaults.
+                            if (PanelPilot.globalclass.globalvars.Count == 0)
+                                PanelPilot.globalclass.globalvars.AddRange(new object[] { System.Drawing.Color.Black, System.Drawing.Color.Black, System.Drawing.Color.Black, System.Drawing.Color.Black, "Label 1", "Label 2" });
+                            Form sum = new scalemeter();
                             sum.MdiParent = _appMain;
                             Form frm = _appMain.openChildForm(sum, false);
                         }
