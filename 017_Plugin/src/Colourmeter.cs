@@ -774,8 +774,9 @@ namespace Plugin
 
         private void colourmeter_Shown(object sender, EventArgs e)
         {
-            // Mode 1 is cleared once the form is on screen, after ff is unfrozen and released.
-            if (PanelPilot.globalclass.actionFlag == 1)
+            // Outside mode 2 (a first opening or Back) ff is unfrozen and released once the form
+            // is on screen. Mode 1 is cleared here; mode 3 is left for type_dmm_Paint.
+            if (PanelPilot.globalclass.actionFlag != 2)
             {
                 if (m_parent.ff != null)
                 {
@@ -783,7 +784,8 @@ namespace Plugin
                     m_parent.ff = null;
                 }
 
-                PanelPilot.globalclass.actionFlag = 0;
+                if (PanelPilot.globalclass.actionFlag == 1)
+                    PanelPilot.globalclass.actionFlag = 0;
             }
         }
     }

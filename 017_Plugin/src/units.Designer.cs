@@ -447,6 +447,7 @@ namespace Plugin
             this.d_unit.TabIndex = 2;
             this.d_unit.Text = "Label 1";
             this.d_unit.TextChanged += new System.EventHandler(this.d_unit_TextChanged);
+            this.d_unit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.a_unit_KeyPress);
             // 
             // label6
             // 
