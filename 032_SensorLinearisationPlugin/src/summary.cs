@@ -816,8 +816,8 @@ namespace SensorLinearisationPlugin
         }
 
         /// <summary>
-        /// Returns everything before the last backslash, without the backslash. "C:\cfg\a.cfg"
-        /// gives "C:\cfg"; a path with no backslash after its first character gives an empty
+        /// Returns everything before the last backslash or slash, without it. "C:\cfg\a.cfg"
+        /// gives "C:\cfg"; a path with no separator after its first character gives an empty
         /// string.
         /// </summary>
         public string getfpath2(string strin)
@@ -834,7 +834,7 @@ namespace SensorLinearisationPlugin
             {
                 nstr = strin.Substring(i, 1);
 
-                if (nstr == @"\") //back slash
+                if (nstr == @"\" || nstr == "/") //back slash, or the slash of the file dialog's path under Mono
                 {
                     temp = strin.Substring(0, i);
                 }

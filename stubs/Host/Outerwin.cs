@@ -38,7 +38,7 @@ namespace Panel_Pilot_Framework
         /// <summary>Takes the cover away and repaints the forms it hid.</summary>
         public void Unfreeze(bool unfreeze)
         {
-            if (!unfreeze) return;
+            if (!unfreeze || IsDisposed) return;
             Control owner = Parent;
             Dispose();
             foreach (Form child in ((Form)owner).MdiChildren) child.Refresh();
@@ -273,11 +273,23 @@ namespace Panel_Pilot_Framework
             return true;
         }
 
+        /// <summary>
+        /// The splash .bin a part saved beside the .cfg. The parts write it as folder + "\\" + the
+        /// lower-cased name, which is the same file on Windows; under Mono it is another name when
+        /// the .cfg path came from a file dialog (with "/").
+        /// </summary>
+        static string SplashBin(string cfgFile)
+        {
+            string bin = cfgFile.Replace(".cfg", ".bin");
+            string written = BM_Functions.getFilepath(bin) + "\\" + BM_Functions.getFilename(bin).ToLower();
+            return File.Exists(bin) || !File.Exists(written) ? bin : written;
+        }
+
         /// <summary>The meter stand-in: copies the .cfg, and its splash .bin when asked, to the meter folder. "" on success, else the reason.</summary>
         public string sendfiles(string cfgFile, bool splash, string meterName, int x, int y)
         {
             var files = new List<string> { cfgFile };
-            if (splash) files.Add(cfgFile.Replace(".cfg", ".bin"));
+            if (splash) files.Add(SplashBin(cfgFile));
             string missing = files.FirstOrDefault(f => !File.Exists(f));
             if (missing != null) return "Could not send " + BM_Functions.getFilename(missing) + " to the " + meterName + ": the file is missing.";
             foreach (string f in files)
