@@ -150,6 +150,7 @@ namespace Panel_Pilot_Framework
         public Form openChildForm(Form f, bool modal)
         {
             int at = forms.FindIndex(n => n == f.GetType().Name || n == f.GetType().FullName);
+            if (at >= 0) globalclass.formOn = at;
             return Open(f, at < 0 ? position : at);
         }
 

@@ -18,6 +18,8 @@ namespace Panel_Pilot_Framework
                 return 1;
             }
             Application.EnableVisualStyles();
+            // As on Windows, an exception in a form's handler is reported and the program goes on.
+            Application.ThreadException += (s, e) => MessageBox.Show(e.Exception.ToString(), "Unhandled exception");
             var window = new Outerwin();
             window.Shown += (s, e) => window.LoadPart(dll);
             Application.Run(window);
