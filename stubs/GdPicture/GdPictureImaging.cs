@@ -1,10 +1,12 @@
 // Stand-in for the GdPicture imaging library: only the GdPictureImaging members the parts call,
-// written on System.Drawing. Images live in memory under an id; no image is ever released.
+// written on System.Drawing. Images live in memory under an id as 32-bit ARGB bitmaps; no image is
+// ever released.
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Runtime.InteropServices;
 
 namespace GdPicture
 {
@@ -56,8 +58,7 @@ namespace GdPicture
         {
             if (!_images.ContainsKey(id) || w <= 0 || h <= 0)
                 return;
-            Bitmap src = _images[id];
-            Replace(id, w, h, src.PixelFormat, Color.Transparent, new Rectangle(0, 0, w, h), m);
+            Replace(id, w, h, Color.Transparent, new Rectangle(0, 0, w, h), m);
         }
 
         /// <summary>Adds px columns of colour c on the left.</summary>
@@ -84,33 +85,50 @@ namespace GdPicture
             AddBorder(id, 0, 0, 0, px, c);
         }
 
-        /// <summary>Turns the image into 24-bit RGB; transparent parts become black.</summary>
+        /// <summary>Drops transparency: the image is laid on black, as 24-bit RGB has no alpha.</summary>
         public void ConvertTo24BppRGB(int id)
         {
             if (!_images.ContainsKey(id))
                 return;
             Bitmap src = _images[id];
-            Replace(id, src.Width, src.Height, PixelFormat.Format24bppRgb, Color.Black,
-                new Rectangle(0, 0, src.Width, src.Height), InterpolationMode.NearestNeighbor);
+            Replace(id, src.Width, src.Height, Color.Black, new Rectangle(0, 0, src.Width, src.Height), InterpolationMode.NearestNeighbor);
         }
 
-        /// <summary>Writes the image as a .bmp file at path, taken as given.</summary>
+        /// <summary>Writes the image as a 24-bit .bmp file (transparent parts black) at path, taken as given.</summary>
         public void SaveAsBMP(int id, string path)
         {
             if (!_images.ContainsKey(id))
                 return;
+            Bitmap src = _images[id];
+            using (Bitmap rgb = new Bitmap(src.Width, src.Height, PixelFormat.Format24bppRgb))
             using (MemoryStream ms = new MemoryStream())
             {
-                _images[id].Save(ms, ImageFormat.Bmp);
+                Draw(src, rgb, Color.Black, new Rectangle(0, 0, src.Width, src.Height), InterpolationMode.NearestNeighbor);
+                rgb.Save(ms, ImageFormat.Bmp);
                 File.WriteAllBytes(path, ms.ToArray());
             }
         }
 
-        /// <summary>Rotates and/or flips the image in place.</summary>
+        /// <summary>Rotates and/or flips the image.</summary>
         public void Rotate(int id, RotateFlipType t)
         {
-            if (_images.ContainsKey(id))
-                _images[id].RotateFlip(t);
+            if (!_images.ContainsKey(id))
+                return;
+            // libgdiplus turns a bitmap's pixels but not the drawing surface it already made for
+            // it (later draws read freed memory), so the turn is made on a fresh copy.
+            Bitmap src = _images[id];
+            Rectangle all = new Rectangle(0, 0, src.Width, src.Height);
+            Bitmap dst = new Bitmap(src.Width, src.Height, PixelFormat.Format32bppArgb);
+            BitmapData from = src.LockBits(all, ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+            BitmapData to = dst.LockBits(all, ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
+            byte[] pixels = new byte[from.Stride * from.Height];
+            Marshal.Copy(from.Scan0, pixels, 0, pixels.Length);
+            Marshal.Copy(pixels, 0, to.Scan0, pixels.Length);
+            src.UnlockBits(from);
+            dst.UnlockBits(to);
+            dst.RotateFlip(t);
+            src.Dispose();
+            _images[id] = dst;
         }
 
         private void AddBorder(int id, int left, int right, int top, int bottom, Color c)
@@ -118,18 +136,22 @@ namespace GdPicture
             if (!_images.ContainsKey(id) || left < 0 || right < 0 || top < 0 || bottom < 0)
                 return;
             Bitmap src = _images[id];
-            Replace(id, src.Width + left + right, src.Height + top + bottom, src.PixelFormat, c,
+            Replace(id, src.Width + left + right, src.Height + top + bottom, c,
                 new Rectangle(left, top, src.Width, src.Height), InterpolationMode.NearestNeighbor);
         }
 
-        // Draws the image into a new w×h bitmap of the given format, filled with back first, and
-        // puts it in the old one's place.
-        private void Replace(int id, int w, int h, PixelFormat format, Color back, Rectangle dest, InterpolationMode m)
+        // Puts a new w×h bitmap in the image's place: back, with the old image drawn on it at dest.
+        private void Replace(int id, int w, int h, Color back, Rectangle dest, InterpolationMode m)
         {
             Bitmap src = _images[id];
-            if (format != PixelFormat.Format24bppRgb)
-                format = PixelFormat.Format32bppArgb;
-            Bitmap dst = new Bitmap(w, h, format);
+            Bitmap dst = new Bitmap(w, h, PixelFormat.Format32bppArgb);
+            Draw(src, dst, back, dest, m);
+            src.Dispose();
+            _images[id] = dst;
+        }
+
+        private static void Draw(Bitmap src, Bitmap dst, Color back, Rectangle dest, InterpolationMode m)
+        {
             using (Graphics g = Graphics.FromImage(dst))
             using (ImageAttributes wrap = new ImageAttributes())
             {
@@ -139,8 +161,6 @@ namespace GdPicture
                 wrap.SetWrapMode(WrapMode.TileFlipXY);
                 g.DrawImage(src, dest, 0, 0, src.Width, src.Height, GraphicsUnit.Pixel, wrap);
             }
-            src.Dispose();
-            _images[id] = dst;
         }
     }
 }
