@@ -79,15 +79,15 @@ namespace Panel_Pilot_Framework
             ClientSize = new Size(1024, 740);
             status.Items.Add(statusText);
             Controls.Add(status);
-            foreach (string folder in new[] { globalclass.hostpath, globalclass.temppath, globalclass.savepath, MeterFolder, FirmwareFolder })
+            foreach (string folder in new[] { globalclass.hostpath, globalclass.temppath, Path.Combine(globalclass.hostpath, "saved"), MeterFolder, FirmwareFolder })
                 Directory.CreateDirectory(folder);
             if (File.Exists(ConfigFile))
             {
                 string[] lines = File.ReadAllLines(ConfigFile);
                 if (lines.Length > 1)
                 {
-                    globalclass.savepath = lines[0];
-                    globalclass.splashpath = lines[1];
+                    if (lines[0] != "") globalclass.savepath = lines[0];
+                    if (lines[1] != "") globalclass.splashpath = lines[1];
                 }
             }
             // The meter picture the forms draw on until a colour step writes its own.
