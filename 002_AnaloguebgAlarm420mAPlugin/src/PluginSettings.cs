@@ -6,6 +6,8 @@ using PanelPilot; //required for access to MainInterface class and BM_UTILITIES
 using System.Windows.Forms;
 using System.Reflection;
 using System.Drawing;
+// The static summary helpers (getfilename, getcolour, getfpath2) of the analogue 4-20 mA twin, part 004.
+using summary = AnalogueDigitalAlarm420mAPlugin.summary;
 
 namespace AnaloguebgAlarm420mAPlugin
 {
@@ -449,7 +451,7 @@ namespace AnaloguebgAlarm420mAPlugin
         public static string MinCalVal { get { if (globalclass.globalvars[33] == null) { return "0%"; } else { return globalclass.globalvars[33].ToString(); } } set { globalclass.globalvars[33] = value; } }
         public static string MaxCalVal { get { if (globalclass.globalvars[34] == null) { return "100%"; } else { return globalclass.globalvars[34].ToString(); } } set { globalclass.globalvars[34] = value; } }
 
-        public static string AlmHiOn { get { if (globalclass.globalvars[35] == null) { return null; } else { return globalclass.globalvars[35].ToString(); } } set { globalclass.globalvars[35] = value; } }
+        public static string AlmHiOn { get { if (globalclass.globalvars[35] == null) { return null; } else { return System.Convert.ToDouble(globalclass.globalvars[35]).ToString("0.00"); } } set { globalclass.globalvars[35] = value; } }
         /// <summary>
         /// Integer settings go through Convert.ToInt32, so the slot may hold a number or a numeric
         /// string. A value of -1 means not set; for the alarm settings, makefile then leaves the
@@ -457,7 +459,7 @@ namespace AnaloguebgAlarm420mAPlugin
         /// </summary>
         public static int AlmHiIcon { get { if (globalclass.globalvars[36] == null) { return -1; } else { return System.Convert.ToInt32(globalclass.globalvars[36]); } } set { globalclass.globalvars[36] = value; } }
         public static int AlmHiHold { get { if (globalclass.globalvars[37] == null) { return -1; } else { return System.Convert.ToInt32(globalclass.globalvars[37]); } } set { globalclass.globalvars[37] = value; } }
-        public static string AlmLoOn { get { if (globalclass.globalvars[38] == null) { return null; } else { return globalclass.globalvars[38].ToString(); } } set { globalclass.globalvars[38] = value; } }
+        public static string AlmLoOn { get { if (globalclass.globalvars[38] == null) { return null; } else { return System.Convert.ToDouble(globalclass.globalvars[38]).ToString("0.00"); } } set { globalclass.globalvars[38] = value; } }
         public static int AlmLoIcon { get { if (globalclass.globalvars[39] == null) { return -1; } else { return System.Convert.ToInt32(globalclass.globalvars[39]); } } set { globalclass.globalvars[39] = value; } }
         public static int AlmLoHold { get { if (globalclass.globalvars[40] == null) { return -1; } else { return System.Convert.ToInt32(globalclass.globalvars[40]); } } set { globalclass.globalvars[40] = value; } }
         public static int BrightPercentage { get { if (globalclass.globalvars[41] == null) { return 100; } else { return System.Convert.ToInt32(globalclass.globalvars[41]); } } set { globalclass.globalvars[41] = value; } }

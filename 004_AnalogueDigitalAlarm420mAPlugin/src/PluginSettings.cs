@@ -75,18 +75,15 @@ namespace AnalogueDigitalAlarm420mAPlugin
                             {
                                 case ("Analogue"):
 
-                                    // Maps a calibration step to a percentage in 2.5% steps, so 1
-                                    // gives 0% and 41 gives 100%. Convert.ToInt16 rounds halves to
-                                    // even, so step 2 gives 2.5, which becomes 2.
-                                    calhiper = Convert.ToInt16((Convert.ToInt16(MaxCalVal) - 1) * 2.5);
+                                    // Maps a needle position (1 to 21) to a percentage in 5% steps,
+                                    // as summary does, so 1 gives 0% and 21 gives 100%.
+                                    calhiper = Convert.ToInt16((Convert.ToInt16(MaxCalVal) - 1) * 5);
 
-                                    // A current input is divided by 10 before writing, so 20.00
-                                    // gives 2 and 4.00 gives 0.4. A voltage input is written
-                                    // unchanged.
+                                    // A current input is written as stored: scaling already keeps
+                                    // it at a tenth, so 20.00 mA is stored and written as 2.
                                     switch (Resources.InputType)
                                     {
                                         case ("current"):
-                                            calhi = calhi/10;
                                             break;
                                         case ("voltage"):
                                             break;
@@ -102,7 +99,6 @@ namespace AnalogueDigitalAlarm420mAPlugin
                                     switch (Resources.InputType)
                                     {
                                         case ("current"):
-                                            calhi = calhi / 10;
                                             break;
                                         case ("voltage"):
                                             break;
@@ -124,12 +120,11 @@ namespace AnalogueDigitalAlarm420mAPlugin
                             {
                                 case ("Analogue"):
                                     // This uses the same mapping as Cal1Hi, so step 1 gives 0% and
-                                    // step 11 gives 25%.
-                                    callopper = Convert.ToInt16((Convert.ToInt16(MinCalVal) - 1) * 2.5);
+                                    // step 11 gives 50%.
+                                    callopper = Convert.ToInt16((Convert.ToInt16(MinCalVal) - 1) * 5);
                                     switch (Resources.InputType)
                                     {
                                         case ("current"):
-                                            callo = callo/10;
                                             break;
                                         case ("voltage"):
                                             break;
@@ -141,7 +136,6 @@ namespace AnalogueDigitalAlarm420mAPlugin
                                     switch (Resources.InputType)
                                     {
                                         case ("current"):
-                                            callo = callo / 10;
                                             break;
                                         case ("voltage"):
                                             break;
@@ -169,9 +163,8 @@ namespace AnalogueDigitalAlarm420mAPlugin
                             break;
 
                         case ("AlmHiOn "):
-                            // AlmHiOn is null when unset. Dictionary accepts a null value, and
-                            // makefile then writes the key with nothing after it.
-                            dictionary.Add(s, AlmHiOn.ToString());
+                            // AlmHiOn is null when unset, and an unset alarm adds no line.
+                            if (AlmHiOn != null) dictionary.Add(s, AlmHiOn);
                             break;
 
                          case ("AlmHi_Icon "):
@@ -185,7 +178,7 @@ namespace AnalogueDigitalAlarm420mAPlugin
                             break;
 
                         case ("AlmLoOn "):
-                            dictionary.Add(s, AlmLoOn.ToString());
+                            if (AlmLoOn != null) dictionary.Add(s, AlmLoOn);
                             break;
 
                          case ("AlmLo_Icon "):

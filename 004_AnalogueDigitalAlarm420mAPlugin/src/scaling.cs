@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DigitalAlarm420mAPlugin; // TextMethods
 
 namespace AnalogueDigitalAlarm420mAPlugin
 {
@@ -869,7 +870,9 @@ namespace AnalogueDigitalAlarm420mAPlugin
             pointData[19] = "102,46,104,48,95,57,93,55";
             pointData[20] = "106,50,108,52,99,61,97,59";
 
-            if (PanelPilot.globalclass.actionFlag == 1 || PanelPilot.globalclass.actionFlag == 2)
+            // The needle positions are laid out whenever the host opens this page: plainly (1), from a
+            // loaded configuration (2) or again after Back (3).
+            if (PanelPilot.globalclass.actionFlag == 1 || PanelPilot.globalclass.actionFlag == 2 || PanelPilot.globalclass.actionFlag == 3)
             {
 
                 var i = 0;
@@ -935,7 +938,7 @@ namespace AnalogueDigitalAlarm420mAPlugin
                 }
             }
 
-            if (PanelPilot.globalclass.actionFlag == 1 || PanelPilot.globalclass.actionFlag == 2)
+            if (PanelPilot.globalclass.actionFlag == 1 || PanelPilot.globalclass.actionFlag == 2 || PanelPilot.globalclass.actionFlag == 3)
             {
                 int j = 0;
                 // The loop starts at 0, so the second meter uses the same 21 shapes as the first.
@@ -1027,13 +1030,9 @@ namespace AnalogueDigitalAlarm420mAPlugin
                     break;
             }
 
-            double valueSecondText;
-            // If the paired display value parses, it becomes the upper bound and InputValue_Min
-            // the lower. Otherwise TryParse leaves 0, which becomes the lower bound, with
-            // InputValue_Max above.
-            bool valueSuccess = firstOrSecond ? double.TryParse(c1_value.Text, out valueSecondText) : double.TryParse(c2_value.Text, out valueSecondText);
-            double valBoundryUpper = valueSuccess ? valueSecondText : Convert.ToDouble(Properties.Resources.InputValue_Max);
-            double valBoundryLower = !valueSuccess ? valueSecondText : Convert.ToDouble(Properties.Resources.InputValue_Min);
+            // Currents step within the input range, InputValue_Min to InputValue_Max.
+            double valBoundryUpper = Convert.ToDouble(Properties.Resources.InputValue_Max);
+            double valBoundryLower = Convert.ToDouble(Properties.Resources.InputValue_Min);
 
             if (firstOrSecond)
             {
@@ -1081,10 +1080,9 @@ namespace AnalogueDigitalAlarm420mAPlugin
                     break;
             }
 
-            double inputOther;
-            bool valueSuccess = firstOrSecond ? double.TryParse(c_input1.Text, out inputOther) : double.TryParse(c_input2.Text, out inputOther);
-            double valBoundryUpper = valueSuccess ? inputOther : Convert.ToDouble(Properties.Resources.InputValue_Max);
-            double valBoundryLower = !valueSuccess ? inputOther : Convert.ToDouble(Properties.Resources.InputValue_Min);
+            // Display values step within the six digits their boxes accept.
+            double valBoundryUpper = 999999;
+            double valBoundryLower = -999999;
 
             if (firstOrSecond)
             {
@@ -1221,11 +1219,9 @@ namespace AnalogueDigitalAlarm420mAPlugin
                     break;
             }
 
-            double inputOther;
-            // Here the bounds come from the current box of the same set point.
-            bool valueSuccess = firstOrSecond ? double.TryParse(c_input1.Text, out inputOther) : double.TryParse(c_input2.Text, out inputOther);
-            double valBoundryUpper = valueSuccess ? inputOther : Convert.ToDouble(Properties.Resources.InputValue_Max);
-            double valBoundryLower = !valueSuccess ? inputOther : Convert.ToDouble(Properties.Resources.InputValue_Min);
+            // Display values step within the six digits their boxes accept.
+            double valBoundryUpper = 999999;
+            double valBoundryLower = -999999;
 
             if (firstOrSecond)
             {
@@ -1396,7 +1392,7 @@ namespace AnalogueDigitalAlarm420mAPlugin
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.Resources.ComponentResourceManager resources = new System.Resources.ComponentResourceManager(typeof(scaling));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(scaling));
             this.label1 = new System.Windows.Forms.Label();
             this.canceloff = new System.Windows.Forms.PictureBox();
             this.cancelon = new System.Windows.Forms.PictureBox();

@@ -435,8 +435,8 @@ namespace AnalogueDigitalAlarm420mAPlugin
         }
 
         /// <summary>
-        /// Returns the part of strin before its last backslash, e.g. "C:\cfg\a.cfg" gives "C:\cfg".
-        /// Null, empty, or no backslash after the first character gives "".
+        /// Returns the part of strin before its last backslash or slash, e.g. "C:\cfg\a.cfg" gives
+        /// "C:\cfg". Null, empty, or no separator after the first character gives "".
         /// </summary>
         public static string getfpath2(string strin)
         {
@@ -452,7 +452,7 @@ namespace AnalogueDigitalAlarm420mAPlugin
                 for (short xx = 1; xx < strin.Length; xx++)
                 {
                     existingpath = strin.Substring(xx, 1);
-                    if (existingpath == "\\")
+                    if (existingpath == "\\" || existingpath == "/") //back slash, or the slash of the file dialog's path under Mono
                     {
                         temppath = strin.Substring(0, xx);
                     }

@@ -10,7 +10,7 @@ namespace DigitalAlarm420mAPlugin
     /// the point and converted to the culture separator only for parsing. Several methods write the
     /// shared static decimalPos, which also rewrites the public RHSdp.
     /// </summary>
-    class TextMethods
+    public class TextMethods
     {
         /// <summary>
         /// Fixed limits used by the overload without a pattern: two digits before the point and two
@@ -156,7 +156,7 @@ namespace DigitalAlarm420mAPlugin
         public static void textBoxAdjustCorrect(object sender, int _decimalplaces)
         {
             (sender as TextBox).Text = Append((sender as TextBox).Text, _decimalplaces);
-            RemoveExcess((sender as TextBox).Text);
+            (sender as TextBox).Text = RemoveExcess((sender as TextBox).Text);
         }
 
         /// <summary>
@@ -188,9 +188,10 @@ namespace DigitalAlarm420mAPlugin
         }
 
         /// <summary>
-        /// Splits off the sign, drops a trailing point and trims leading zeros of the integer part.
+        /// Splits off the sign, drops a trailing point and trims leading zeros of the integer part,
+        /// and returns the rebuilt text.
         /// </summary>
-        public static void RemoveExcess(string str)
+        public static string RemoveExcess(string str)
         {
             if (str != null && str != "")
             {
@@ -233,13 +234,14 @@ namespace DigitalAlarm420mAPlugin
                 if (isNeg)
                 {
                     str = "-";
-                    str += parts[0];
-                    if (parts.Length != 1)
-                    {
-                        str += ds + parts[1];
-                    }
+                }
+                str += parts[0];
+                if (parts.Length != 1)
+                {
+                    str += ds + parts[1];
                 }
             }
+            return str;
         }
 
         /// <summary>

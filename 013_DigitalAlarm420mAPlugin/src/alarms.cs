@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using System.Deployment;
+using DigitalbgAlarm420mAPlugin;
 
 namespace DigitalAlarm420mAPlugin
 {
@@ -110,11 +111,11 @@ namespace DigitalAlarm420mAPlugin
             // RemoveExcess here before validation.
             if (textboxMaxAlarm.Focused)
             {
-                TextMethods.RemoveExcess(textboxMaxAlarm.Text);
+                textboxMaxAlarm.Text = TextMethods.RemoveExcess(textboxMaxAlarm.Text);
             }
             else if (textboxMinAlarm.Focused)
             {
-                TextMethods.RemoveExcess(textboxMinAlarm.Text);
+                textboxMinAlarm.Text = TextMethods.RemoveExcess(textboxMinAlarm.Text);
             }
 
             // Validation runs before saveglobs, so nothing is written to vars until both boxes
@@ -199,7 +200,7 @@ namespace DigitalAlarm420mAPlugin
                     if (MaxAlarm > MinScale)
                     {
                         MessageBox.Show("The high alarm value cannot be more than the high scaling value. Adjusting automatically.", "Invalid Value", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        textboxMaxAlarm.Text = Convert.ToDouble(MaxScale).ToString("0.00");
+                        textboxMaxAlarm.Text = Convert.ToDouble(MinScale).ToString("0.00");
                         textboxMaxAlarm.Focus();
                         return false;
                     }
@@ -228,7 +229,7 @@ namespace DigitalAlarm420mAPlugin
                     if (MinAlarm < MaxScale)
                     {
                         MessageBox.Show("The low alarm value cannot be less than the low scaling value. Adjusting automatically.", "Invalid Value", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        textboxMinAlarm.Text = Convert.ToDouble(MinScale).ToString("0.00");
+                        textboxMinAlarm.Text = Convert.ToDouble(MaxScale).ToString("0.00");
                         textboxMinAlarm.Focus();
                         return false;
                     }
@@ -279,11 +280,11 @@ namespace DigitalAlarm420mAPlugin
         {
             if (textboxMaxAlarm.Focused)
             {
-                TextMethods.RemoveExcess(textboxMaxAlarm.Text);
+                textboxMaxAlarm.Text = TextMethods.RemoveExcess(textboxMaxAlarm.Text);
             }
             else if (textboxMinAlarm.Focused)
             {
-                TextMethods.RemoveExcess(textboxMinAlarm.Text);
+                textboxMinAlarm.Text = TextMethods.RemoveExcess(textboxMinAlarm.Text);
             }
 
             // Back skips validation. An empty box unchecks its alarm, which resets the icon code

@@ -9,6 +9,7 @@ namespace DigitalAlarm420mAPlugin
     using PanelPilot;
     using System.Globalization;
     using DigitalAlarm420mAPlugin.Properties;
+    using DigitalbgAlarm420mAPlugin;
 
     public class summary : Form
     {
@@ -447,7 +448,9 @@ namespace DigitalAlarm420mAPlugin
                     MessageBox.Show(progmessage, "Result", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
 
-                if (summState == SummaryState.saved)
+                // A file the user never saved was made only for this upload: it and its splash
+                // .bin are deleted, and the name is cleared so the next upload writes it again.
+                if (summState != SummaryState.saved)
                 {
                     summState = SummaryState.sent;
                     //delete config files after sending.

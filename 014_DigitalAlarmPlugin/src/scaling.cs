@@ -6,6 +6,8 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using PanelPilot;
+using DigitalAlarm420mAPlugin;
+using DigitalbgAlarm420mAPlugin;
 
 
 namespace DigitalAlarmPlugin
@@ -114,7 +116,7 @@ namespace DigitalAlarmPlugin
             {
                 if (t.SelectionLength > 0)
                 {
-                    s2 = s.Replace(t.SelectedText, e.KeyChar.ToString());
+                    s2 = s.Remove(t.SelectionStart, t.SelectionLength).Insert(t.SelectionStart, e.KeyChar.ToString());
                 }
                 else
                 {
@@ -184,9 +186,9 @@ namespace DigitalAlarmPlugin
                     // a point, the box is reset to "0.0". Otherwise, unless the result is out of
                     // range, the key is left unhandled and the TextBox deletes the text itself.
                     s2 = s2.Trim('.').Replace('\b'.ToString(), "");
-                    if (t.SelectionLength > 0)
-                        s2 = s2.Replace(t.SelectedText, "");
-                    else if (t.SelectionStart != 0)
+                    // A selection was already swapped for '\b' above, so only a bare caret removes
+                    // the character before it.
+                    if (t.SelectionLength == 0 && t.SelectionStart != 0)
                         s2 = s2.Remove(t.SelectionStart - 1, 1);
                     if (s2 == "" || s2 == ".")
                     {
@@ -221,7 +223,7 @@ namespace DigitalAlarmPlugin
             {
                 if (t.SelectionLength > 0)
                 {
-                    s2 = s.Replace(t.SelectedText, e.KeyChar.ToString());
+                    s2 = s.Remove(t.SelectionStart, t.SelectionLength).Insert(t.SelectionStart, e.KeyChar.ToString());
                 }
                 else
                 {
@@ -270,9 +272,9 @@ namespace DigitalAlarmPlugin
                 else if (e.KeyChar == 8)
                 {
                     s2 = s2.Trim('.').Replace('\b'.ToString(), "");
-                    if (t.SelectionLength > 0)
-                        s2 = s2.Replace(t.SelectedText, "");
-                    else if (t.SelectionStart != 0)
+                    // A selection was already swapped for '\b' above, so only a bare caret removes
+                    // the character before it.
+                    if (t.SelectionLength == 0 && t.SelectionStart != 0)
                         s2 = s2.Remove(t.SelectionStart - 1, 1);
                     if (s2 == "" || s2 == ".")
                     {

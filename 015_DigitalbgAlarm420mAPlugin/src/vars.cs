@@ -10,6 +10,8 @@ using PanelPilot;
 using System.Reflection;
 using static PanelPilot.globalclass;
 using PanelPilot.validation_classes;
+// 013's summary has these static helpers too, but 013 references this part for vars, so they come from 024's summary.
+using summary = GraphicBarAlarmPlugin.summary;
 
 namespace DigitalbgAlarm420mAPlugin
 {
@@ -93,14 +95,14 @@ namespace DigitalbgAlarm420mAPlugin
         public static Color? AlmBothCol   { get { return (globalvars[21] == null) ? null : new Color?((Color)globalvars[21]);  } set { globalvars[21] = value; } }
         public static int is_420          { get { return (globalvars[22] == null) ? 0 : Convert.ToInt32(globalvars[22]); } set { globalvars[22] = value; } }
 
-        public static void DictionaryInitialize(string savedfile)
+        public static void DictionaryInitialize(ref string savedfile)
         {
             dictionary = new Dictionary<string, string>();
 
             dictionary.Add("#Plugin ", Resources.PluginNo + " " + Resources.FileName_XML + ".xml");
             dictionary.Add("Vers_usr ", globalclass.versionNo);
             dictionary.Add("Date_usr ", DateTime.Now.ToString("dd/MM/yy"));
-            // Only File_usr uses this fallback name. The caller's savedfile is not changed by it.
+            // The fallback name goes back to the caller too, so makefile writes to it.
             savedfile = (savedfile == "") ? Application.StartupPath + "\\Panel Pilot\\" + summary.getfilename() : savedfile;
             dictionary.Add("File_usr ", BM_Functions.getFilename(savedfile));
             dictionary.Add("Type1 ", Resources.Type);
@@ -118,9 +120,9 @@ namespace DigitalbgAlarm420mAPlugin
                             case "Analogue":
                                 // Maps the calibration value to a percentage: 41 gives (41-1)*2.5
                                 // = 100%, and 1 gives 0%. Convert.ToInt16 rounds halves to even,
-                                // so 2 gives 2 (from 2.5) and 4 gives 8 (from 7.5). MaxCalVal must
-                                // parse as a whole number here.
-                                short n2 = Convert.ToInt16((Convert.ToInt16(MaxCalVal) - 1) * 2.5);
+                                // so 2 gives 2 (from 2.5) and 4 gives 8 (from 7.5). A decimal
+                                // MaxCalVal such as the default "10.00" is read as a double first.
+                                short n2 = Convert.ToInt16((Convert.ToDouble(MaxCalVal) - 1) * 2.5);
                                 switch (Resources.InputType)
                                 {
                                     case "current": break;
@@ -144,7 +146,7 @@ namespace DigitalbgAlarm420mAPlugin
                         switch (Resources.MeterType)
                         {
                             case "Analogue":
-                                short n2 = Convert.ToInt16((Convert.ToInt16(MinCalVal) - 1) * 2.5);
+                                short n2 = Convert.ToInt16((Convert.ToDouble(MinCalVal) - 1) * 2.5);
                                 switch (Resources.InputType)
                                 {
                                     case "current": break;
@@ -224,7 +226,7 @@ namespace DigitalbgAlarm420mAPlugin
         public static bool makefile(string savedfile)
         {
             vars.populateLabels();
-            vars.DictionaryInitialize(savedfile);
+            vars.DictionaryInitialize(ref savedfile);
 
             string agdcontent = "";
             foreach (KeyValuePair<string, string> element in dictionary)

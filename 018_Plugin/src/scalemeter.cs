@@ -525,7 +525,8 @@ namespace Plugin {
             int temp = 0;
             e.Handled = !Int32.TryParse(e.KeyChar.ToString(), out temp);
 
-            if (!e.Handled) e.Handled = e.KeyChar == 8 ? false : true;
+            // Digits pass; of the other keys, backspace (char 8) passes too.
+            if (e.Handled) e.Handled = e.KeyChar == 8 ? false : true;
 
             // A second '.' is refused.
             if (e.Handled && e.KeyChar == '.')

@@ -531,16 +531,16 @@ namespace DualBarGraphAlarmPlugin
             {
                 ValMax = vars.TopMaxVolt;
                 ValMin = vars.TopMinVolt;
-                scaleMax = Convert.ToDouble(vars.TopMaxCalVal);
-                scaleMin = Convert.ToDouble(vars.TopMinCalVal);
+                scaleMax = Convert.ToDouble(vars.TopMaxCalVal.Replace("%", ""));
+                scaleMin = Convert.ToDouble(vars.TopMinCalVal.Replace("%", ""));
 
             }
             else
             {
                 ValMax = vars.BotMaxVolt;
                 ValMin = vars.BotMinVolt;
-                scaleMax = Convert.ToDouble(vars.BotMaxCalVal);
-                scaleMin = Convert.ToDouble(vars.BotMinCalVal);
+                scaleMax = Convert.ToDouble(vars.BotMaxCalVal.Replace("%", ""));
+                scaleMin = Convert.ToDouble(vars.BotMinCalVal.Replace("%", ""));
             }
             // Check whether Max > Min and caledMax > caledMin - if they are the same, then the labels are correct
             if (Convert.ToDouble(ValMax) > Convert.ToDouble(ValMin) && (scaleMax > scaleMin))

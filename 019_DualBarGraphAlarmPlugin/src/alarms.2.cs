@@ -154,9 +154,11 @@ namespace DualBarGraphAlarmPlugin
                 meter1back.BackColor = vars.BackgroundCol;
                 meter2back.BackColor = vars.BackgroundCol;
             CheckMeterScreen();
+            // ValMax/ValMin first: ticking a restored alarm focuses its box, and the Leave of the
+            // other box (raised under Mono) corrects it against them.
+            LoadMaxMin();
             LoadChoices();
             CheckTextFields();
-            LoadMaxMin();
 
             meter1back.BackColor = vars.BackgroundCol;
             meter2back.BackColor = vars.BackgroundCol;

@@ -828,7 +828,7 @@ namespace DualBarGraphAlarmPlugin
 
         private void pictureBox2_Click(object sender, EventArgs e)
         {
-            Type type = typeof(Help);
+            Type type = typeof(GraphicBarAlarmPlugin.Help);
 
             if (!m_parent.showpopup(type.Name, type.Namespace, 50, 100, false))
             {

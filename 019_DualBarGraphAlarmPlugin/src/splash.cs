@@ -522,8 +522,8 @@ namespace DualBarGraphAlarmPlugin
                 
                 //this starts the timer to update the screen
                 timer1.Interval = 500;
-                // In read-only mode the tick below advances to the next page every 500 ms, without
-                // user input.
+                // In read-only mode the tick below advances to the next page once, without user
+                // input.
                 timer1.Enabled = true;
             }
         }
@@ -1113,6 +1113,7 @@ namespace DualBarGraphAlarmPlugin
 
         private void timer1_Tick(object sender, EventArgs e)
         {
+            timer1.Enabled = false;
             if (globalclass.actionFlag == (int)globalclass.Progstates.readonly_mode)
             {
                 if (!m_parent.showNextForm())

@@ -155,13 +155,13 @@ namespace Plugin
             else if (textbox_min_digit.Text == null || textbox_min_digit.Text == "")
             {
                 MessageBox.Show("You have not entered the meter value for voltage 1", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                textbox_min_volt.Focus();
+                textbox_min_digit.Focus();
                 return;
             }
             else if (textbox_max_digit.Text == null || textbox_max_digit.Text == "")
             {
                 MessageBox.Show("You have not entered the meter value for voltage 2", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                textbox_max_volt.Focus();
+                textbox_max_digit.Focus();
                 return;
             }
 

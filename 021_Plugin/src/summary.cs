@@ -360,8 +360,8 @@ namespace Plugin
         }
 
         /// <summary>
-        /// Returns the text before the last backslash, or "" for null, empty or no backslash. Index
-        /// 0 is never checked. For example, "C:\a\b.cfg" gives "C:\a".
+        /// Returns the text before the last backslash or slash, or "" for null, empty or no separator.
+        /// Index 0 is never checked. For example, "C:\a\b.cfg" gives "C:\a".
         /// </summary>
         public string getfpath2(string strin)
         {
@@ -376,7 +376,7 @@ namespace Plugin
                 for (short j = 1; j < strin.Length; j++)
                 {
                     chr1 = strin.Substring(j, 1);
-                    if (chr1 == "\\")
+                    if (chr1 == "\\" || chr1 == "/") // or the slash of the file dialog's path under Mono
                     {
                         fullpath = strin.Substring(0, j);
                     }
@@ -1002,6 +1002,7 @@ namespace Plugin
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "summary";
             this.Load += new System.EventHandler(this.summary_Load);
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.save_on)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.program_on)).EndInit();

@@ -289,8 +289,8 @@ namespace Plugin
 		        try
         {
             bb.Image.Save((globalclass.temppath + "\\panel" + libel + ".bmp"), System.Drawing.Imaging.ImageFormat.Bmp);
-		            // Stored relative to temppath, with a leading backslash.
-		            globalclass.meterimage = "\\panel" + libel + ".bmp";
+		            // Stored relative to temppath, without a separator: readers add it.
+		            globalclass.meterimage = "panel" + libel + ".bmp";
 		        }
         catch (Exception ex)
         {

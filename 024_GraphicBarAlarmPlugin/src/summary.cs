@@ -21,6 +21,12 @@ namespace GraphicBarAlarmPlugin
         private string firmwarefile = "";
         private string fontfile = "";
         private string[] times = new string[5];
+
+        /// <summary>
+        /// The .cfg writer that Save and Program call: this part's vars.makefile, unless a plug-in
+        /// that starts these forms over its own settings hands in its writer (025's vars).
+        /// </summary>
+        public static Func<string, bool> makefile = vars.makefile;
         #endregion
         #region "startup"
         public summary()
@@ -233,8 +239,9 @@ namespace GraphicBarAlarmPlugin
         }
 
         /// <summary>
-        /// Returns the text before the last backslash, e.g. "C:\cfg\a.cfg" gives "C:\cfg". Returns
-        /// "" for empty or null input, or when there is no backslash after index 0.
+        /// Returns the text before the last separator, e.g. "C:\cfg\a.cfg" gives "C:\cfg". A file
+        /// dialog under Mono answers with "/" paths, so "/" counts as a separator too. Returns ""
+        /// for empty or null input, or when there is no separator after index 0.
         /// </summary>
         public static string getfpath2(string strin)
         {
@@ -246,7 +253,7 @@ namespace GraphicBarAlarmPlugin
             for (short e = 1; e <= strin.Length - 1; e++)
             {
                 c = strin.Substring(e, 1);
-                if (c == @"\")
+                if (c == @"\" || c == "/")
                     d = strin.Substring(0, e);
             }
             return d;
@@ -284,7 +291,7 @@ namespace GraphicBarAlarmPlugin
                 savedfile = loadfile.FileName;
                 globalclass.savepath = getfpath2(savedfile);
                 m_parent.saveconfig();
-                if (vars.makefile(savedfile))
+                if (makefile(savedfile))
                 {
                     MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // Only a successful write counts as saved. On failure the state is left as it
@@ -355,7 +362,7 @@ namespace GraphicBarAlarmPlugin
             if (savedfile == "" || savedfile == null)
             {
                 savedfile = globalclass.savepath + @"\" + getfilename();
-                if (vars.makefile(savedfile) == false)
+                if (makefile(savedfile) == false)
                 {
                     savedfile = "";
                     MessageBox.Show("Error creating configuration file, please restart and try again", "Error creating file", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -368,7 +375,9 @@ namespace GraphicBarAlarmPlugin
                 string result = m_parent.sendfiles(savedfile, vars.UseSplashScreen, Resources.EmbeddedMeterID, this.Left + label7.Left, this.Top + label7.Top);
                 if (result != "" && result != null)
                     MessageBox.Show(result, "Result", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                if (summState == SummaryState.saved)
+                // A configuration written only for this upload is deleted after sending, with its
+                // splash .bin; a file the user saved is kept.
+                if (summState != SummaryState.saved)
                 {
                     summState = SummaryState.sent;
                     try

@@ -35,7 +35,7 @@ namespace GraphicBarPluginbgAlarm420
             dictionary.Add("Date_usr ", DateTime.Now.ToString("dd/MM/yy"));
             // The default path replaces an empty savedfile only for the File_usr entry; the change
             // stays local and does not reach makefile.
-            savedfile = savedfile == "" ? Application.StartupPath + "\\Panel Pilot\\" + PanelPilot.globalclass.summary.getfilename() : savedfile;
+            savedfile = savedfile == "" ? Application.StartupPath + "\\Panel Pilot\\" + GraphicBarAlarmPlugin.summary.getfilename() : savedfile;
             dictionary.Add("File_usr ", PanelPilot.BM_Functions.getFilename(savedfile));
             dictionary.Add("Type1 ", RGB);
             //creates variables to system
@@ -113,19 +113,19 @@ namespace GraphicBarPluginbgAlarm420
                         }
                         break;
                     case "L1col ":
-                        dictionary.Add(s, PanelPilot.globalclass.summary.getcolour(Lab1Col, true));
+                        dictionary.Add(s, GraphicBarAlarmPlugin.summary.getcolour(Lab1Col, true));
                         break;
                     case "Label1 ":
                         dictionary.Add(s, Lab1Txt);
                         break;
                     case "S1_0col ":
-                        dictionary.Add(s, PanelPilot.globalclass.summary.getcolour(MinLabCol, true));
+                        dictionary.Add(s, GraphicBarAlarmPlugin.summary.getcolour(MinLabCol, true));
                         break;
                     case "S1_50col ":
-                        dictionary.Add(s, PanelPilot.globalclass.summary.getcolour(MidLabCol, true));
+                        dictionary.Add(s, GraphicBarAlarmPlugin.summary.getcolour(MidLabCol, true));
                         break;
                     case "S1_100col ":
-                        dictionary.Add(s, PanelPilot.globalclass.summary.getcolour(MaxLabCol, true));
+                        dictionary.Add(s, GraphicBarAlarmPlugin.summary.getcolour(MaxLabCol, true));
                         break;
                     case "Scale1_0 ":
                         dictionary.Add(s, MinLabTxt);
@@ -137,7 +137,7 @@ namespace GraphicBarPluginbgAlarm420
                         dictionary.Add(s, MaxLabTxt);
                         break;
                     case "K1col ":
-                        dictionary.Add(s, PanelPilot.globalclass.summary.getcolour(BackgroundCol, true));
+                        dictionary.Add(s, GraphicBarAlarmPlugin.summary.getcolour(BackgroundCol, true));
                         break;
                     case "BLper ":
                         dictionary.Add(s, BrightPercentage.ToString());
@@ -172,15 +172,15 @@ namespace GraphicBarPluginbgAlarm420
                     case "AlmHiCol ":
                         // Alarm colours are nullable; an unset colour writes no line.
                         if (AlmHiCol.HasValue)
-                            dictionary.Add(s, PanelPilot.globalclass.summary.getcolour(AlmHiCol.Value, false).ToString());
+                            dictionary.Add(s, GraphicBarAlarmPlugin.summary.getcolour(AlmHiCol.Value, false).ToString());
                         break;
                     case "AlmLoCol ":
                         if (AlmLoCol.HasValue)
-                            dictionary.Add(s, PanelPilot.globalclass.summary.getcolour(AlmLoCol.Value, false).ToString());
+                            dictionary.Add(s, GraphicBarAlarmPlugin.summary.getcolour(AlmLoCol.Value, false).ToString());
                         break;
                     case "AlmBothCol ":
                         if (AlmBothCol.HasValue)
-                            dictionary.Add(s, PanelPilot.globalclass.summary.getcolour(AlmBothCol.Value, false).ToString());
+                            dictionary.Add(s, GraphicBarAlarmPlugin.summary.getcolour(AlmBothCol.Value, false).ToString());
                         break;
                     case "is420 ":
                         dictionary.Add(s, is_420.ToString());
@@ -267,7 +267,7 @@ namespace GraphicBarPluginbgAlarm420
                         // splash.bin in the temp folder throws out of makefile.
                         string splashbinfile = PanelPilot.BM_Functions.getFilename(savedfile);
                         splashbinfile = splashbinfile.ToLower().Replace(".cfg", ".bin");
-                        string binfpath = PanelPilot.globalclass.summary.getfpath2(savedfile);
+                        string binfpath = GraphicBarAlarmPlugin.summary.getfpath2(savedfile);
                         File.Copy(PanelPilot.globalclass.temppath + "\\splash.bin", binfpath + "\\" + splashbinfile, true);
                     }
                 }
@@ -289,7 +289,7 @@ namespace GraphicBarPluginbgAlarm420
             // The intermediate file takes the saved file's name, lowercased, with ".cfg" replaced
             // by ".agd", in the same folder.
             pilotfilename = pilotfilename.ToLower().Replace(".cfg", ".agd");
-            string finalfpath = PanelPilot.globalclass.summary.getfpath2(savedfile);
+            string finalfpath = GraphicBarAlarmPlugin.summary.getfpath2(savedfile);
             //using StreamWriter.
             TextWriter writer = new StreamWriter(finalfpath + "\\" + pilotfilename);
             writer.Write(strtText);

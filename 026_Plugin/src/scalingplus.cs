@@ -198,7 +198,7 @@ namespace Plugin
 
             if (dMinDigit == dMaxDigit)
             {
-                MessageBox.Show("Voltage 1 and voltage 2 cannot be the same", "Invalid Voltage", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Value 1 and value 2 cannot be the same", "Invalid Values", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 i_MinDigit.Focus();
                 return false;
             }

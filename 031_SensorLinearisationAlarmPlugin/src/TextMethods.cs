@@ -211,7 +211,7 @@ namespace SensorLinearisationAlarmPlugin
         {
 
             ((TextBox)sender).Text = Append(((TextBox)sender).Text, _decimalplaces);
-            RemoveExcess(((TextBox)sender).Text); //for case RemoveExcess("-0") #r000021
+            ((TextBox)sender).Text = RemoveExcess(((TextBox)sender).Text); //for case RemoveExcess("-0") #r000021
 
         }
 
@@ -246,7 +246,7 @@ namespace SensorLinearisationAlarmPlugin
             return current;
         }
 
-        public static void RemoveExcess(string str)
+        public static string RemoveExcess(string str)
         {
 
             string[] carr;
@@ -299,20 +299,21 @@ namespace SensorLinearisationAlarmPlugin
 
                 if (mkNeg)
                 {
-                    /* Join any string appended to the first element. */
                     str = "-";
-                    str += carr[0];
+                }
 
-                    //got an array decimal values
-                    if (carr.Length != 1)
-                    {
-                        str = str + ds + carr[1];
-                    }
+                /* Join any string appended to the first element. */
+                str += carr[0];
 
+                //got an array decimal values
+                if (carr.Length != 1)
+                {
+                    str = str + ds + carr[1];
                 }
 
             }
 
+            return str;
         }
 
         /// <summary>

@@ -130,11 +130,11 @@ namespace SensorLinearisationAlarmPlugin
             // yet. The focused box is tidied here instead.
             if (textboxMaxAlarm.Focused)
             {
-                TextMethods.RemoveExcess(textboxMaxAlarm.Text);
+                textboxMaxAlarm.Text = TextMethods.RemoveExcess(textboxMaxAlarm.Text);
             }
             else if (textboxMinAlarm.Focused)
             {
-                TextMethods.RemoveExcess(textboxMinAlarm.Text);
+                textboxMinAlarm.Text = TextMethods.RemoveExcess(textboxMinAlarm.Text);
             }
             if (textBoxValCheck())
             {
@@ -330,11 +330,11 @@ namespace SensorLinearisationAlarmPlugin
         {
             if (textboxMaxAlarm.Focused)
             {
-                TextMethods.RemoveExcess(textboxMaxAlarm.Text);
+                textboxMaxAlarm.Text = TextMethods.RemoveExcess(textboxMaxAlarm.Text);
             }
             else if (textboxMinAlarm.Focused)
             {
-                TextMethods.RemoveExcess(textboxMinAlarm.Text);
+                textboxMinAlarm.Text = TextMethods.RemoveExcess(textboxMinAlarm.Text);
             }
             // Back skips validation. An enabled alarm with an empty box is switched off, so it is
             // saved as disabled rather than with no value.
@@ -792,7 +792,7 @@ namespace SensorLinearisationAlarmPlugin
                 }
                 else
                 {
-                    vars.AlmHiOn = null;
+                    vars.AlmLoOn = null;
                 }
                 vars.AlmLoIcon = _selectedVal2;
                 vars.AlmLoHold = Convert.ToInt32(holdCheckBoxLo.Checked);

@@ -8,6 +8,8 @@ using System.Text;
 using System.Windows.Forms;
 using PanelPilot;
 using Panel_Pilot_Framework;
+using GraphPoint = SensorLinearisationPlugin.GraphPoint;
+using Help = GraphicBarAlarmPlugin.Help;
 
 namespace SensorLinearisationAlarmPlugin {
     /// <summary>

@@ -474,9 +474,9 @@ namespace SensorLinearisationAlarmPlugin
         }
 
         /// <summary>
-        /// Returns the part of the path before its last backslash, e.g. "C:\a\b.cfg" gives "C:\a".
-        /// Returns an empty string when the path is null or empty or has no backslash after the
-        /// first character.
+        /// Returns the part of the path before its last backslash or slash, e.g. "C:\a\b.cfg" gives
+        /// "C:\a". Returns an empty string when the path is null or empty or has no separator after
+        /// the first character.
         /// </summary>
         public string getfpath2(string strin)
         {
@@ -494,7 +494,7 @@ namespace SensorLinearisationAlarmPlugin
                 for (short i = 1; i < strin.Length; i++)
                 {
                     buff4 = strin.Substring(i, 1);
-                    if (buff4 == "\\")
+                    if (buff4 == "\\" || buff4 == "/") // or the slash of the file dialog's path under Mono
                     {
                         buff5 = strin.Substring(0, i);
                     }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.IO;
 using PanelPilot;
 using Panel_Pilot_Framework;
+using Help = GraphicBarAlarmPlugin.Help;
 
 namespace SensorLinearisationPlugin
 {

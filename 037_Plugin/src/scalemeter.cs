@@ -836,7 +836,7 @@ namespace Plugin
                     "Missing Voltage",
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
-                textbox_tune_volt.Focus();
+                textbox_tune_digit.Focus();
                 return;
             }
             string value_holder = textbox_tune_volt.Text.Trim();
@@ -1118,7 +1118,7 @@ namespace Plugin
 
         private void pictureBox_hint_Click(object sender, EventArgs e)
         {
-            if (!m_parent.showpopup("Help", "Plugin", 50, 100, false))
+            if (!m_parent.showpopup(typeof(GraphicBarAlarmPlugin.Help).Name, typeof(GraphicBarAlarmPlugin.Help).Namespace, 50, 100, false))
             {
                 MessageBox.Show("Error loading help, please restart Panel Pilot and try again",
                     "Error Loading Help",
@@ -1747,7 +1747,7 @@ namespace Plugin
 
         private void button_hint_Click(object sender, EventArgs e)
         {
-            if (!m_parent.showpopup("Help", "Plugin", 50, 100, false))
+            if (!m_parent.showpopup(typeof(GraphicBarAlarmPlugin.Help).Name, typeof(GraphicBarAlarmPlugin.Help).Namespace, 50, 100, false))
             {
                 MessageBox.Show("Error loading help, please restart Panel Pilot and try again",
                     "Error Loading Help",

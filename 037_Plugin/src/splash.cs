@@ -855,7 +855,8 @@ namespace Plugin
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            // When actionFlag is 2, this page advances by itself. Otherwise the flag is reset to 0
+            timer1.Enabled = false;
+            // One-shot. When actionFlag is 2, this page advances by itself. Otherwise the flag is reset to 0
             // after ff is unfrozen.
             if (globalclass.actionFlag == 2)
             {

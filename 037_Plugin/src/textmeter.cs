@@ -472,8 +472,8 @@ namespace Plugin
             	Directory.CreateDirectory(PanelPilot.globalclass.temppath);
             }catch{}
             int iErrorCount = 0;
+            Random rnd = new Random();
             while(true){
-	            Random rnd = new Random();
 	            // File number is 10..998. A failed save retries with a new number, up to 20
 	            // attempts in all, then warns and returns false.
 	            int rnd_num = rnd.Next(10, 999);

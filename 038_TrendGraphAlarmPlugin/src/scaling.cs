@@ -10,6 +10,7 @@ using System.Xml.Serialization;
 using System.Drawing.Imaging;
 using Panel_Pilot_Framework;
 using PanelPilot;
+using Help = GraphicBarAlarmPlugin.Help;
 
 namespace TrendGraphAlarmPlugin
 {
@@ -714,6 +715,8 @@ namespace TrendGraphAlarmPlugin
                 {
                     d_value2.Text = d_value2.Text.Substring(0, d_value2.Text.Length - 1);
                 }
+                // Saved again, so the trimmed "12" (not "12.") reaches vars and the .cfg.
+                saveglobs();
 
                 bool dperror = false;
 

@@ -312,9 +312,9 @@ namespace TrendGraphAlarmPlugin
         }
 
         /// <summary>
-        /// Returns everything before the last backslash, for example "C:\a\b.cfg" gives "C:\a". A
-        /// string with no backslash after index 0 gives "". The short index limits input to 32767
-        /// characters.
+        /// Returns everything before the last backslash (or slash, as the file dialog's path has
+        /// under Mono), for example "C:\a\b.cfg" gives "C:\a". A string with no separator after
+        /// index 0 gives "". The short index limits input to 32767 characters.
         /// </summary>
         public string getfpath2(string strin)
         {
@@ -327,7 +327,7 @@ namespace TrendGraphAlarmPlugin
             for (short i = 1; i < strin.Length; i++)
             {
                 onechar = strin.Substring(i, 1);
-                if (onechar == "\\")
+                if (onechar == "\\" || onechar == "/") //back slash, or the slash of the file dialog's path under Mono
                 {
                     strout = strin.Substring(0, i);
                 }

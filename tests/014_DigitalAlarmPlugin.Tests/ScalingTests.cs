@@ -1,0 +1,131 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using DigitalAlarmPlugin;
+using DigitalbgAlarm420mAPlugin;
+using Panel_Pilot_Framework;
+using PanelPilot;
+using Xunit;
+
+public class ScalingTests
+{
+    static T F<T>(object o, string name)
+    {
+        return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+    }
+
+    /// <summary>Starts the part in the host as Host.exe does and gives back its first form.</summary>
+    static scaling Start(out Outerwin host)
+    {
+        globalclass.globalvars.Clear();
+        string dll = new Uri(typeof(scaling).Assembly.CodeBase).LocalPath;
+        string bin = Path.GetDirectoryName(dll);
+        File.Copy(Path.Combine(bin, "../../../../../014_DigitalAlarmPlugin/forms.txt"), Path.Combine(bin, "forms.txt"), true);
+        // The host finds 013's forms beside the loaded DLL, and xunit shadow-copies each DLL into a folder of its own.
+        string shadow = Path.Combine(Path.GetDirectoryName(typeof(scaling).Assembly.Location), "DigitalAlarm420mAPlugin.dll");
+        if (!File.Exists(shadow)) File.Copy(Path.Combine(bin, "DigitalAlarm420mAPlugin.dll"), shadow);
+        host = new Outerwin();
+        host.Show();
+        host.LoadPart(dll);
+        return (scaling)host.allforms[0];
+    }
+
+    static bool Key(scaling s, TextBox box, string handler, char key)
+    {
+        var e = new KeyPressEventArgs(key);
+        typeof(scaling).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(s, new object[] { box, e });
+        return e.Handled;
+    }
+
+    [Fact]
+    public void NextStoresTheScalingAndOpensTheAlarms()
+    {
+        scaling s = Start(out Outerwin host);
+        try
+        {
+            F<TextBox>(s, "d_input1").Text = "4";
+            F<TextBox>(s, "d_input2").Text = "20";
+            F<TextBox>(s, "d_meter1").Text = "0.0";
+            F<TextBox>(s, "d_meter2").Text = "100.0";
+            Assert.Equal("100.0", F<TextBox>(s, "maintext2").Text);
+            typeof(scaling).GetMethod("nextoff_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(s, new object[] { null, EventArgs.Empty });
+
+            Assert.Equal("4.00", vars.Min_Input);
+            Assert.Equal("20.00", vars.Max_Input);
+            Assert.Equal("0.0", vars.MinCalVal);
+            Assert.Equal("100.0", vars.MaxCalVal);
+            var alarms = (DigitalAlarm420mAPlugin.alarms)host.allforms[1];
+            Assert.Equal("Max: 100.0", F<Label>(alarms, "hiAlarmLabel").Text);
+        }
+        finally
+        {
+            host.Close();
+        }
+    }
+
+    [Fact]
+    public void TypingOverASelectionReplacesOnlyThatSelection()
+    {
+        scaling s = Start(out Outerwin host);
+        try
+        {
+            TextBox meter = F<TextBox>(s, "d_meter1");
+            meter.Text = "1.1";
+            meter.Select(0, 1);
+            Key(s, meter, "textBox_KeyPress2", '2');
+            Assert.Equal("2.1", meter.Text);
+
+            TextBox input = F<TextBox>(s, "d_input1");
+            input.Text = "1.1";
+            input.Select(2, 1);
+            Key(s, input, "textBox_KeyPress", '5');
+            Assert.Equal("1.5", input.Text);
+        }
+        finally
+        {
+            host.Close();
+        }
+    }
+
+    [Fact]
+    public void InputKeysOutsideTheInputRangeAreRefused()
+    {
+        scaling s = Start(out Outerwin host);
+        try
+        {
+            TextBox input = F<TextBox>(s, "d_input2");
+            input.Text = "2";
+            input.Select(1, 0);
+            Key(s, input, "textBox_KeyPress", '0');
+            Assert.Equal("20", input.Text);
+            input.Select(2, 0);
+            Assert.True(Key(s, input, "textBox_KeyPress", '1'));
+            Assert.True(Key(s, input, "textBox_KeyPress", 'x'));
+            Assert.Equal("20", input.Text);
+        }
+        finally
+        {
+            host.Close();
+        }
+    }
+
+    [Fact]
+    public void ArrowsStepTheInputWithinItsLimits()
+    {
+        scaling s = Start(out Outerwin host);
+        try
+        {
+            F<TextBox>(s, "d_input1").Text = "4.00";
+            s.d_inputButton_Click(F<PictureBox>(s, "d_iup1"), EventArgs.Empty);
+            Assert.Equal("4.01", F<TextBox>(s, "d_input1").Text);
+            F<TextBox>(s, "d_input2").Text = "20.00";
+            s.d_inputButton_Click(F<PictureBox>(s, "d_iup2"), EventArgs.Empty);
+            Assert.Equal("20.00", F<TextBox>(s, "d_input2").Text);
+        }
+        finally
+        {
+            host.Close();
+        }
+    }
+}

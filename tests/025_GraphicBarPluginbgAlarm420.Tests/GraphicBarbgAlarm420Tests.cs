@@ -1,0 +1,86 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GraphicBarPluginbgAlarm420;
+using Panel_Pilot_Framework;
+using PanelPilot;
+using Xunit;
+using summary = GraphicBarAlarmPlugin.summary;
+
+public class GraphicBarbgAlarm420Tests : IDisposable
+{
+    readonly Outerwin host = new Outerwin();
+    // Files joined with "\\" land beside dir as "d\\name"; both go with root.
+    static readonly string root = Path.Combine(Path.GetTempPath(), "gb025test" + Guid.NewGuid().ToString("N"));
+    readonly string dir = Path.Combine(root, "d");
+
+    public GraphicBarbgAlarm420Tests()
+    {
+        Directory.CreateDirectory(dir);
+        globalclass.savepath = dir;
+        globalclass.temppath = dir;
+        globalclass.globalvars.Clear();
+        host.Show();
+        host.LoadPart(typeof(vars).Assembly.Location);
+    }
+
+    public void Dispose()
+    {
+        host.Close();
+        Directory.Delete(root, true);
+    }
+
+    static string[] Lines(string cfg)
+    {
+        byte[] bytes = File.ReadAllBytes(cfg);
+        Assert.Equal(1024, bytes.Length);
+        return System.Text.Encoding.ASCII.GetString(bytes).Split(new[] { "\r\n" }, StringSplitOptions.None);
+    }
+
+    [Fact]
+    public void StartOpensTheTwinsScalingAndItsProgramSendsThisPartsCfg()
+    {
+        Assert.Equal(27, globalclass.globalvars.Count);
+        Assert.IsType<GraphicBarAlarmPlugin.scaling>(host.MdiChildren.Single());
+        foreach (string ext in new[] { ".hex", ".bin" })
+        {
+            string name = Path.Combine(Outerwin.FirmwareFolder, "Plugins/GraphicBarAlarmPlugin/GraphicBarAlarm" + ext);
+            Directory.CreateDirectory(Path.GetDirectoryName(name));
+            File.WriteAllText(name, "firmware");
+        }
+        vars.Max_Input = "20";
+        var form = new summary { MdiParent = host };
+        form.Show();
+        string before = summary.getfilename();
+        typeof(summary).GetMethod("program_off_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+        string cfg = new[] { before, summary.getfilename() }.Select(n => Path.Combine(Outerwin.MeterFolder, n)).First(File.Exists);
+        string[] lines = Lines(cfg);
+        Assert.Equal("#Plugin GraphicBarPluginbgAlarm420 GraphicBarbgAlarm420.xml", lines[0]);
+        Assert.Contains("Cal1Hi 20 100%", lines);
+        Assert.Contains("is420 0", lines);
+    }
+
+    [Fact]
+    public void MakefileWritesAlarmColoursAndDropsUnsetAlarmFields()
+    {
+        vars.AlmHiOn = "7.5";
+        vars.AlmHiIcon = 1;
+        vars.AlmHiCol = Color.Blue;
+        vars.AlmBothCol = Color.Lime;
+        vars.is_420 = 1;
+        vars.UseSplashScreen = true;
+        vars.SplashTime = 0;
+        File.WriteAllBytes(dir + "\\splash.bin", new byte[] { 9 });
+        string cfg = dir + "\\gauge.cfg";
+        Assert.True(vars.makefile(cfg));
+
+        string[] lines = Lines(cfg);
+        Assert.Subset(lines.ToHashSet(), new[] { "File_usr gauge.cfg", "AlmHiOn 7.50", "AlmHi_Icon 1", "AlmHiCol 001f", "AlmBothCol 07e0", "is420 1", "Flash 10" }.ToHashSet());
+        Assert.DoesNotContain(lines, l => l.StartsWith("AlmHi_Hold") || l.StartsWith("AlmLo"));
+        Assert.Equal(new byte[] { 9 }, File.ReadAllBytes(dir + "\\gauge.bin"));
+        Assert.False(File.Exists(dir + "\\gauge.agd"));
+    }
+}
