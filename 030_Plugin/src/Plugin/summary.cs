@@ -374,8 +374,8 @@ namespace Plugin
         }
 
         /// <summary>
-        /// Returns everything before the last backslash. It returns "" for null, for empty input,
-        /// or when there is no backslash after the first character.
+        /// Returns everything before the last backslash or slash. It returns "" for null, for empty
+        /// input, or when there is no separator after the first character.
         /// </summary>
         public string getfpath2(string strin) //gets path
         {
@@ -389,7 +389,7 @@ namespace Plugin
             for (short i = 1; i < strin.Length; i++)
             {
                 str = strin.Substring(i, 1);
-                if (str == "\\")
+                if (str == "\\" || str == "/") //back slash, or the slash of the file dialog's path under Mono
                 {
                     str2 = strin.Substring(0, i);
                 }

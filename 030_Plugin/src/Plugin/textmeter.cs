@@ -496,9 +496,9 @@ namespace Plugin
                 try
                 {
                     b.Image.Save(globalclass.temppath + "\\panel" + iRand + ".bmp", System.Drawing.Imaging.ImageFormat.Bmp);
-                    // The stored path is relative to temppath and starts with a backslash.
-                    // _iChannel (1 or 2) selects the slot in _sMeterImage.
-                    globalclass.meterimage = "\\panel" + iRand + ".bmp";
+                    // The stored name is relative to temppath, without a separator: readers add
+                    // it. _iChannel (1 or 2) selects the slot in _sMeterImage.
+                    globalclass.meterimage = "panel" + iRand + ".bmp";
                     _sMeterImage[_iChannel - 1] = globalclass.meterimage;
                 }
                 catch
