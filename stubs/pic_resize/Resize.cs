@@ -24,9 +24,10 @@ namespace pic_resize
 
         /// <summary>
         /// Fits the picture in src inside w×h (never enlarged, centred on black, as the parts'
-        /// splash pages do), writes it as a 24-bit .bmp to bmpOut and as the meter's .bin to
-        /// binOut. False when the picture can't be read or a file can't be written. tempDir is
-        /// not needed.
+        /// splash pages do), writes it as a .bmp to bmpOut and as the meter's .bin to binOut.
+        /// False when the picture can't be read or a file can't be written. tempDir is not
+        /// needed. The previews are 32-bit: libgdiplus draws a 24-bit picture shown at its own
+        /// size as black.
         /// </summary>
         public bool resizePic(string src, int w, int h, string bmpOut, string binOut, string tempDir)
         {
@@ -49,7 +50,7 @@ namespace pic_resize
 
         /// <summary>
         /// Reads a .bin written by resizePic (or the parts) for a w×h picture and writes it as a
-        /// 24-bit .bmp to bmpOut. False when the file is missing, too short or can't be written.
+        /// .bmp to bmpOut. False when the file is missing, too short or can't be written.
         /// tempDir is not needed.
         /// </summary>
         public bool makebmp(string binIn, string bmpOut, string tempDir, int w, int h)
@@ -61,7 +62,7 @@ namespace pic_resize
                 byte[] bin = File.ReadAllBytes(binIn);
                 if (bin.Length < BinHeader.Length + w * h * 2)
                     return false;
-                using (Bitmap pic = new Bitmap(w, h, PixelFormat.Format24bppRgb))
+                using (Bitmap pic = new Bitmap(w, h, PixelFormat.Format32bppRgb))
                 {
                     int pos = BinHeader.Length;
                     for (int y = 0; y < h; y++)
@@ -106,7 +107,7 @@ namespace pic_resize
                 double f = Math.Max(1, Math.Max((double)pic.Width / w, (double)pic.Height / h));
                 int nw = Math.Min(w, Math.Max(1, (int)Math.Round(pic.Width / f)));
                 int nh = Math.Min(h, Math.Max(1, (int)Math.Round(pic.Height / f)));
-                Bitmap dst = new Bitmap(w, h, PixelFormat.Format24bppRgb);
+                Bitmap dst = new Bitmap(w, h, PixelFormat.Format32bppRgb);
                 using (Graphics g = Graphics.FromImage(dst))
                 using (ImageAttributes wrap = new ImageAttributes())
                 {

@@ -53,10 +53,10 @@ namespace DigitalImagePlugin
       this.Shown += imagemeter_Shown;
 
       //initialize our image with the default
-      Properties.Resources.defaultImage.Save(globalclass.temppath + "halfimage.bmp", ImageFormat.Png);
+      Properties.Resources.defaultImage.Save(globalclass.temppath + "\\halfimage.bmp", ImageFormat.Png);
       // Seeds the preview files with the default picture so the step has an image before the user
       // browses.
-      ir_halfimage.resizePic(globalclass.temppath + "halfimage.bmp", 320, 120, globalclass.temppath + "\\halfimage_temp.bmp", globalclass.temppath + "\\halfimage_temp.bin", globalclass.temppath);
+      ir_halfimage.resizePic(globalclass.temppath + "\\halfimage.bmp", 320, 120, globalclass.temppath + "\\halfimage_temp.bmp", globalclass.temppath + "\\halfimage_temp.bin", globalclass.temppath);
 
       // Here the text is a full path, while browsing or reloading sets only a file name; saveglobs
       // stores whichever is current in globalvars[13].

@@ -1,0 +1,114 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DigitalImagePlugin;
+using Panel_Pilot_Framework;
+using PanelPilot;
+using Xunit;
+
+public class DigitalImageTests : IDisposable
+{
+    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+    readonly Outerwin host = new Outerwin();
+    static readonly string Cfg = Path.Combine(globalclass.hostpath, "replay.cfg");
+
+    static object Call(object form, string method, params object[] args)
+    {
+        return form.GetType().GetMethod(method, Any).Invoke(form, args);
+    }
+
+    static T Field<T>(object form, string name)
+    {
+        return (T)form.GetType().GetField(name, Any).GetValue(form);
+    }
+
+    /// <summary>Starts the part in the host as Host.exe does; its first form is imagemeter.</summary>
+    Form Start(params object[] slots)
+    {
+        globalclass.globalvars.Clear();
+        globalclass.globalvars.AddRange(slots);
+        host.Show();
+        host.LoadPart(typeof(imagemeter).Assembly.Location);
+        return host.MdiChildren.Single();
+    }
+
+    /// <summary>A saved configuration replayed (actionFlag 2) that names an image in slot 13.</summary>
+    Form Replay()
+    {
+        Start();
+        host.cancelprocess();
+        globalclass.globalvars[13] = "halfimage.bmp";
+        globalclass.openfilepath = Cfg;
+        globalclass.actionFlag = 2;
+        new PluginClass().executePlugin();
+        return host.MdiChildren.Single();
+    }
+
+    static string Picture(string name)
+    {
+        string path = Path.Combine(globalclass.hostpath, name);
+        using (var pic = new Bitmap(640, 240))
+        using (var g = Graphics.FromImage(pic))
+        {
+            g.Clear(Color.Yellow);
+            g.FillEllipse(Brushes.Red, 220, 20, 200, 200);
+            pic.Save(path);
+        }
+        return path;
+    }
+
+    public void Dispose()
+    {
+        globalclass.actionFlag = 0;
+        host.Close();
+    }
+
+    [Fact]
+    public void PickedImageIsShownUnderTheColouredReadingAndTheMeterIsCaptured()
+    {
+        File.Delete(globalclass.temppath + "\\halfimage.bmp");
+        Form form = Start(Color.Lime, Color.Red, null, Color.Navy, null, "Flow");
+        Assert.True(File.Exists(globalclass.temppath + "\\halfimage.bmp"));
+        Assert.Equal(Color.Lime, Field<Label>(form, "text_mainlab").ForeColor);
+        Assert.Equal(Color.Red, Field<Label>(form, "text_titlelab").ForeColor);
+        Assert.Equal("Flow", Field<Label>(form, "text_titlelab").Text);
+        Assert.Equal(Color.Navy, Field<Panel>(form, "meterback").BackColor);
+        Assert.Equal(false, globalclass.globalvars[11]);
+
+        Call(form, "show_image_on_screen", Picture("logo.png"));
+        Assert.Equal(new Size(320, 120), Field<PictureBox>(form, "pbox_image").Image.Size);
+        Field<TextBox>(form, "textbox_image").Text = "halfimage.bmp";
+        Call(form, "saveglobs");
+        Assert.True((bool)Call(form, "takescreen"));
+        Assert.Equal("halfimage.bmp", globalclass.globalvars[13]);
+        using (var meter = Image.FromFile(globalclass.temppath + globalclass.meterimage))
+            Assert.Equal(new Size(320, 240), meter.Size);
+    }
+
+    [Fact]
+    public void ReplayRebuildsTheImageSavedBesideTheConfiguration()
+    {
+        string bin = Cfg.Replace(".cfg", "hi.bin");
+        Assert.True(new pic_resize.Resize().resizePic(Picture("saved.png"), 320, 120, Path.Combine(globalclass.hostpath, "saved.bmp"), bin, globalclass.temppath));
+        globalclass.resultbool = false;
+        Form form = Replay();
+        Assert.True(globalclass.resultbool);
+        Assert.Equal("halfimage.bmp", globalclass.globalvars[13]);
+        Assert.Equal(File.ReadAllBytes(bin), File.ReadAllBytes(globalclass.temppath + "\\halfimage.bin"));
+        Assert.NotNull(Field<PictureBox>(form, "pbox_image").Image);
+    }
+
+    [Fact]
+    public void ReplayWithTheImageMissingAndNoMeterEndsWithNoImage()
+    {
+        File.Delete(Cfg.Replace(".cfg", "hi.bin"));
+        globalclass.resultbool = true;
+        Form form = Replay();
+        Assert.False(globalclass.resultbool);
+        Assert.Null(globalclass.globalvars[13]);
+        Assert.Equal("", Field<TextBox>(form, "textbox_image").Text);
+    }
+}
