@@ -327,10 +327,10 @@ namespace Plugin
             catch { }
 
             int iSaveFile = 0;
+            Random random = new Random();
             while (true)
             {
                 //Now save the result
-                Random random = new Random();
                 // Names run from panel10.bmp to panel998.bmp.
                 int randomnum = random.Next(10, 999);
 
@@ -338,8 +338,8 @@ namespace Plugin
                 try
                 {
                     pictureBox1.Image.Save(globalclass.temppath + "\\panel" + randomnum + ".bmp", ImageFormat.Bmp);
-                    // Stored relative to temppath with its leading backslash, e.g. "\panel57.bmp".
-                    globalclass.meterimage = "\\panel" + randomnum + ".bmp";
+                    // Stored relative to temppath without a separator, e.g. "panel57.bmp": readers add it.
+                    globalclass.meterimage = "panel" + randomnum + ".bmp";
                 }
                 catch
                 {
