@@ -45,6 +45,11 @@ namespace AnalogueDigTarePlugin
             set_blue.Click += new EventHandler(set_button_Click);
             set_black.Click += new EventHandler(set_button_Click);
             set_white.Click += new EventHandler(set_button_Click);
+
+            // Shift held while a sector is clicked fills the range from the last sector clicked.
+            KeyPreview = true;
+            KeyDown += (s, e) => shiftkeydown = e.Shift;
+            KeyUp += (s, e) => shiftkeydown = e.Shift;
         }
 
         /// <summary>
@@ -772,22 +777,21 @@ namespace AnalogueDigTarePlugin
             int maxg = sec21.BackColor.G;
             int maxb = sec21.BackColor.B;
 
-            // Integer division truncates toward zero. With sec1 red 0 and sec21 red 255 the step
-            // is 255 / 21 = 12, so sec2 gets 12 and sec20 gets 19 x 12 = 228. With 255 down to 0
-            // the step is -12 and sec20 gets 27. The change over the 19 filled sectors never
-            // exceeds the full difference, so each channel stays in 0..255 and FromArgb does not
-            // throw.
-            int rrng = (maxr - minr) / 21;
-            int grng = (maxg - ming) / 21;
-            int brng = (maxb - minb) / 21;
+            // sec1 to sec21 is 20 steps: sector i gets (i - 1) / 20 of the difference, truncated
+            // toward zero. With sec1 red 0 and sec21 red 255, sec2 gets 12 and sec20 gets
+            // 19 x 255 / 20 = 242. The change never exceeds the full difference, so each channel
+            // stays in 0..255 and FromArgb does not throw.
+            int rrng = maxr - minr;
+            int grng = maxg - ming;
+            int brng = maxb - minb;
 
 
             // sec1 and sec21 are the fixed endpoints. Only sec2..sec20 are recoloured.
             for (int i = 2; i < 21; i++)
             {
-                int newr = minr + ((i - 1) * rrng);
-                int newb = minb + ((i - 1) * brng);
-                int newg = ming + ((i - 1) * grng);
+                int newr = minr + ((i - 1) * rrng) / 20;
+                int newb = minb + ((i - 1) * brng) / 20;
+                int newg = ming + ((i - 1) * grng) / 20;
 
                 Color newcolor = Color.FromArgb(newr, newg, newb);
                 meterback.Controls["sec" + i].BackColor = newcolor;
@@ -1172,11 +1176,11 @@ namespace AnalogueDigTarePlugin
                 }
                 else
                 {
-                    // Outside actionFlag 1 the pointer gets the saved background colour and its
-                    // visibility is left as the designer set it.
-                    if (vars.BackgroundCol != null)
+                    // Outside actionFlag 1 the pointer gets its saved colour and its visibility is
+                    // left as the designer set it.
+                    if (vars.PointerCol != null)
                     {
-                        debpointer.BackColor = vars.BackgroundCol;
+                        debpointer.BackColor = vars.PointerCol;
                     }
                 }
                 if (PanelPilot.globalclass.actionFlag == 1)
