@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using PanelPilot;
+using DigitalAlarm420mAPlugin; // TextMethods
 
 using System.ComponentModel.Design;
 using System.Drawing.Drawing2D;
@@ -147,9 +148,9 @@ namespace AnalogueAlarmPlugin
             panel3.Visible = true;
             panel4.Visible = true;
 
-            // Replaces the designer defaults of "0.00" and "10.00" with the resource defaults.
-            a_input1.Text = AnalogueAlarmPlugin.Properties.Resources.DefaultInput_Low;
-            a_input2.Text = AnalogueAlarmPlugin.Properties.Resources.DefaultInput_High;
+            // Shows the saved inputs ("0.00" and "10.00" until they are set).
+            a_input1.Text = vars.Min_Input;
+            a_input2.Text = vars.Max_Input;
 
             Cursor = Cursors.WaitCursor;
             // This replaces the designer interval of 3000 ms. The wait cursor stays until the

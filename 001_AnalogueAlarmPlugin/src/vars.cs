@@ -9,6 +9,7 @@ using System.Resources;
 using System.Linq.Expressions;
 using AnalogueAlarmPlugin.Properties;
 using PanelPilot;
+using AnalogueDigitalAlarmPlugin; // summary.getfilename/getcolour/getfpath2
 
 namespace AnalogueAlarmPlugin {
     /// <summary>

@@ -61,11 +61,9 @@ namespace AnalogueDigitalAlarmPlugin
                         switch (Properties.Resources.MeterType)
                         {
                             case "Analogue":
-                                // Turns the calibration index into a percentage in steps of 2.5. 1
-                                // gives 0, and 41 gives (41 - 1) * 2.5 = 100. Convert.ToInt16
-                                // rounds to nearest with ties to even, so 2 gives 2.5, which is
-                                // written as 2.
-                                Int16 Max_display = Convert.ToInt16((((Convert.ToInt16(MaxCalVal)) - 1) * 2.5));
+                                // Turns the calibration step (1 to 21) into a percentage in steps
+                                // of 5, as summary does: 1 gives 0, and 21 gives (21 - 1) * 5 = 100.
+                                Int16 Max_display = Convert.ToInt16((((Convert.ToInt16(MaxCalVal)) - 1) * 5));
 
                                 switch (Properties.Resources.InputType)
                                 {
@@ -103,7 +101,7 @@ namespace AnalogueDigitalAlarmPlugin
                         switch (Properties.Resources.MeterType)
                         {
                             case "Analogue":
-                                Int16 Min_display = Convert.ToInt16((((Convert.ToInt16(MinCalVal)) - 1) * 2.5));
+                                Int16 Min_display = Convert.ToInt16((((Convert.ToInt16(MinCalVal)) - 1) * 5));
 
                                 switch (Properties.Resources.InputType)
                                 {
@@ -146,7 +144,8 @@ namespace AnalogueDigitalAlarmPlugin
                         dictionary.Add(label, BrightPercentage.ToString());
                         break;
                     case "AlmHiOn ":
-                        dictionary.Add(label, HighAlarmOn.ToString());
+                        // An unset alarm level is null, and its key is left out of the file.
+                        if (HighAlarmOn != null) dictionary.Add(label, HighAlarmOn);
                         break;
                     case "AlmHi_Icon ":
                         // -1 is the unset value. makefile leaves out negative whole-number alarm
@@ -157,7 +156,7 @@ namespace AnalogueDigitalAlarmPlugin
                         dictionary.Add(label, AlmHiHold.ToString());
                         break;
                     case "AlmLoOn ":
-                        dictionary.Add(label, LowAlarmOn.ToString());
+                        if (LowAlarmOn != null) dictionary.Add(label, LowAlarmOn);
                         break;
                     case "AlmLo_Icon ":
                         dictionary.Add(label, AlmLoIcon.ToString());
