@@ -531,9 +531,9 @@ namespace Plugin
 
 
         /// <summary>
-        /// Returns everything before the last backslash, without the backslash, for example
-        /// C:\a\b.cfg gives C:\a. Scanning starts at index 1, so a backslash at index 0 is not
-        /// counted. A path with no backslash, null or empty gives "".
+        /// Returns everything before the last backslash or slash, without it, for example
+        /// C:\a\b.cfg gives C:\a. Scanning starts at index 1, so a separator at index 0 is not
+        /// counted. A path with no separator, null or empty gives "".
         /// </summary>
         public string getfpath2(string strin) //get path with path to name still hanging, for saving. .
         {
@@ -548,7 +548,7 @@ namespace Plugin
             while (cntbytes < strin.Length)
             {
                 chartest = strin.Substring(cntbytes, 1);
-                if (chartest == "\\")
+                if (chartest == "\\" || chartest == "/") //back slash, or the slash of the file dialog's path under Mono
                 {
                     path = strin.Substring(0, cntbytes);
                 }

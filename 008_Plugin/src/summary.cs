@@ -481,9 +481,9 @@ namespace Plugin
         }
 
         /// <summary>
-        /// Returns the text before the last backslash, for example "C:\a\b.cfg" gives "C:\a". The
-        /// search starts at index 1, so a leading backslash is ignored. With no backslash, or with
-        /// empty or null input, it returns "".
+        /// Returns the text before the last backslash or slash, for example "C:\a\b.cfg" gives
+        /// "C:\a". The search starts at index 1, so a leading separator is ignored. With no
+        /// separator, or with empty or null input, it returns "".
         /// </summary>
         public string getfpath2(string strin)
         {
@@ -496,7 +496,7 @@ namespace Plugin
             for (short g = 1; g < strin.Length; g++)
             {
                 tester = strin.Substring(g, 1);
-                if (tester == "\\")
+                if (tester == "\\" || tester == "/") //back slash, or the slash of the file dialog's path under Mono
                 {
                     path = strin.Substring(0, g);
                 }

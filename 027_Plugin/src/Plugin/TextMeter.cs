@@ -534,13 +534,14 @@ namespace Plugin
                     Thread.Sleep(10);
                     // Screen 1's capture (seen here as _iCurrScreen == 2) also becomes
                     // globalclass.meterimage, as does the only capture when there is one screen.
+                    // Both are stored relative to temppath, without a separator: readers add it.
                     if (this._iNumScreen == 1 || this._iCurrScreen == 2)
-                        globalclass.meterimage = @"\panel" + iRandomNo + ".bmp";
+                        globalclass.meterimage = "panel" + iRandomNo + ".bmp";
 
                     // _iCurrScreen was already advanced by goto_next_form, so minus 2 is the
                     // zero-based slot of the screen just captured. Leaving screen 1 gives 2 - 2 =
                     // 0.
-                    this._sMeterImage[this._iCurrScreen - 2] = @"\panel" + iRandomNo + ".bmp";
+                    this._sMeterImage[this._iCurrScreen - 2] = "panel" + iRandomNo + ".bmp";
                 }
                 catch
                 {

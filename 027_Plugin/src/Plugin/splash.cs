@@ -588,7 +588,7 @@ namespace Plugin
             tw.WriteLine("goto.previous=" + i_iGotoPrev.ToString());
             for (int i = 0; i < i_iNumScreen; i++)
             {
-                tw.WriteLine("meter.image" + i.ToString() + "=" + i_sMeterImage[i]);
+                tw.WriteLine("meter.image" + (i + 1).ToString() + "=" + i_sMeterImage[i]);
             }
             tw.Flush();
             tw.Close();

@@ -350,6 +350,10 @@ namespace Plugin
             this.nextoff.MouseEnter += new System.EventHandler(this.nextoff_MouseEnter);
 
             // 
+            // timer1
+            // 
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            // 
             // timer2
             // 
             this.timer2.Interval = 3000;

@@ -323,12 +323,12 @@ namespace Plugin
                 string tstr = "";
                 string output = "";
 
-                // The scan keeps the last backslash found after position 0, so "C:\a\b.cfg" gives
-                // "C:\a". A path with no such backslash gives "".
+                // The scan keeps the last backslash or slash found after position 0, so
+                // "C:\a\b.cfg" gives "C:\a". A path with no such separator gives "".
                 for (short index = 1; index < strin.Length; index++)
                 {
                     tstr = strin.Substring(index,1);
-                    if (tstr == @"\")
+                    if (tstr == @"\" || tstr == "/") //back slash, or the slash of the file dialog's path under Mono
                     {
                         output = strin.Substring(0,index);
                     }
