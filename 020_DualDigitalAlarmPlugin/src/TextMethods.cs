@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace DualDigitalAlarmPlugin
 {
-    class TextMethods
+    public class TextMethods
     {
         private static int LHSLength = 4;
 
@@ -218,11 +218,12 @@ namespace DualDigitalAlarmPlugin
                     }
                     else
                     {
-                        // A selection that spans the decimal point will replace it, so the result
-                        // is checked against the total length rather than one side.
+                        // A selection that spans the decimal point will replace it, so all the
+                        // digits left become the integer part: the result is checked against the
+                        // integer limit.
                         if (cursSttPos <= decimalPointLocation && cursEndPos >= decimalPointLocation + 1)
                         {
-                            if ((TxtBoxVal.Length - currentTxt.SelectionLength + 1) > numRHS_chr)
+                            if ((TxtBoxVal.Length - currentTxt.SelectionLength + 1) > numLHS_char)
                             {
                                 KeyPress.Handled = true;
                                 return true;
@@ -262,11 +263,12 @@ namespace DualDigitalAlarmPlugin
             {
                 if (decCounter > 1)
                 {
-                    // Removing a selection that includes the point joins both sides, so the join
-                    // is refused if the remaining text is longer than numRHS_chr.
+                    // Removing a selection that includes the point joins both sides into the
+                    // integer part, so the join is refused if the remaining text is longer than
+                    // numLHS_char (as the Delete key's check does).
                     if (cursSttPos <= decimalPointLocation && cursEndPos >= decimalPointLocation + 1)
                     {
-                        if ((TxtBoxVal.Length - currentTxt.SelectionLength) > numRHS_chr)
+                        if ((TxtBoxVal.Length - currentTxt.SelectionLength) > numLHS_char)
                         {
                             KeyPress.Handled = true;
                             return true;
@@ -345,10 +347,10 @@ namespace DualDigitalAlarmPlugin
             if (KeyPress.KeyChar == '-')
             {
                 // When a minus sign already exists, a new '-' is accepted only as a replacement
-                // for a selection that starts at the sign.
+                // for a selection that starts at the sign (-1 after the shift past the sign).
                 if (isNeg)
                 {
-                    if (cursSttPos != 0 || currentTxt.SelectionLength == 0)
+                    if (cursSttPos != -1 || currentTxt.SelectionLength == 0)
                     {
                         KeyPress.Handled = true;
                         return true;

@@ -191,13 +191,13 @@ namespace DualDigitalAlarmPlugin
                     else
                     {
                         // A selection spanning the point removes it, so the whole remaining length
-                        // is checked instead.
+                        // becomes the integer part and is checked against LHSLength.
                         if (SelStart <= StopAray && SelEnd >= StopAray + 1)////Here is if the seleciton starts before the decimal point and ends after it
-                        {//Because the only number togo is on the RHS
+                        {
 
-                            // Example: "1.23" with ".2" selected gives 4 - 2 + 1 = 3, which is
-                            // more than 2, so the key is blocked.
-                            if ((txtBoxText.Length) - currentBox.SelectionLength + 1 > RHSLength)///-Sel gets rid of the highlighted text, +1 accounts for the new number that  is going to be entered.
+                            // Example: "123.45" with "3." selected gives 6 - 2 + 1 = 5, which is
+                            // more than 4, so the key is blocked.
+                            if ((txtBoxText.Length) - currentBox.SelectionLength + 1 > LHSLength)///-Sel gets rid of the highlighted text, +1 accounts for the new number that  is going to be entered.
                             {
                                 return KeyPress.Handled = true;//theret more than the allowed number of decimals that can by entered so no more changes are allowed to be made to the textbox
                             }
@@ -229,12 +229,12 @@ namespace DualDigitalAlarmPlugin
             {
                 if (arrLength > 1)
                 {
-                    // Deleting a selection across the point is allowed only if the text left over
-                    // fits within RHSLength.
+                    // Deleting a selection across the point is allowed only if the text left over,
+                    // which becomes the integer part, fits within LHSLength.
                     if (SelStart <= StopAray && SelEnd >= StopAray + 1)
                     {//at this statemetn we want to make sure that the infocus item is not only the '.'当mum, hence making sure it does not start before the decimal and does not end after it
 
-                        if (txtBoxText.Length - currentBox.SelectionLength > RHSLength)//at this stage we wnat to ensure that the number of selected items
+                        if (txtBoxText.Length - currentBox.SelectionLength > LHSLength)//at this stage we wnat to ensure that the number of selected items
                         {//with repspect to a capital D to the total length of the string is above the total allowence otherwise block it
                             return KeyPress.Handled = true;
                         }
@@ -308,9 +308,9 @@ namespace DualDigitalAlarmPlugin
             {
                 if (isNegative)
                 {
-                    // SelStart was shifted past the sign above, so 0 here is the first digit, not
-                    // the sign itself.
-                    if(SelStart == 0 && currentBox.SelectionLength > 0)//If we are already negative then we want to ensure the selects we want to make sure wcan replace it i.e. we want in a state to do so
+                    // SelStart was shifted past the sign above, so a selection starting at the sign
+                    // itself has SelStart -1.
+                    if(SelStart == -1 && currentBox.SelectionLength > 0)//If we are already negative then we want to ensure the selects we want to make sure wcan replace it i.e. we want in a state to do so
                     {
                         return KeyPress.Handled = false; //return false allowing the ruls of user entered changes to be entered on the textbox.
                     }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using System.Resources;
+using DualDigitalAlarmPlugin; // TextMethods
 
 namespace ThermocoupleThermoAlarm
 {
@@ -298,7 +299,8 @@ namespace ThermocoupleThermoAlarm
 
 			TextMethods.textboxAppend(textBoxMaxVal, _decimalPlaces);
 			TextMethods.textboxAppend(textBoxMinVal, _decimalPlaces);
-			foreach (Control ctrl in Controls)
+			// The boxes sit in panel3/panel4 inside type_a, not among the form's own Controls.
+			foreach (Control ctrl in new Control[] { textBoxMaxVal, textBoxMinVal })
 			{
 				if (ctrl is TextBox)
 				{
@@ -364,8 +366,8 @@ namespace ThermocoupleThermoAlarm
 			{
 				textBoxMinVal.Text += ".0";
 			}
-			TextMethods.DSReplace(textBoxMaxVal.Text);
-			TextMethods.DSReplace(textBoxMinVal.Text);
+			textBoxMaxVal.Text = TextMethods.DSReplace(textBoxMaxVal.Text);
+			textBoxMinVal.Text = TextMethods.DSReplace(textBoxMinVal.Text);
 		}
 
 		private void textBox_KeyDown(object sender, KeyEventArgs e)

@@ -94,7 +94,7 @@ namespace ThermocoupleThermoAlarm
 
             // K is shown as is. Any other unit gets a degree sign prepended, so the default "C"
             // shows as °C.
-            if (PanelPilot.globalclass.globalvars[209] == (object)"K")
+            if (PanelPilot.globalclass.globalvars[209].ToString() == "K")
             {
                 this.label_digit.Text = PanelPilot.globalclass.globalvars[209].ToString();
             }
