@@ -1248,7 +1248,17 @@ namespace Plugin
         {
             // Checks run in order: any voltage over 40, then equal voltages or equal bar levels,
             // then unequal decimal counts. Values are saved and the next step shown only when all
-            // of them pass.
+            // of them pass. An empty voltage box is reported first, as the Battery2 scaling does.
+            if (textbox_min_volt.Text == "")
+            {
+                MessageBox.Show("You have not entered a value for voltage 1", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                textbox_min_volt.Focus(); return;
+            }
+            if (textbox_max_volt.Text == "")
+            {
+                MessageBox.Show("You have not entered a value for voltage 2", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                textbox_max_volt.Focus(); return;
+            }
             string sMin = textbox_min_volt.Text.Trim(),
                 sMax = textbox_max_volt.Text.Trim();
             double dbMin = Convert.ToDouble(sMin.Replace(".", _sGlobalSeparator)),
@@ -1426,6 +1436,8 @@ namespace Plugin
         private void textbox_Leave(object sender, EventArgs e)
         {
             TextBox txtbox = (TextBox)sender;
+            // An empty box is left as it is, for Next to report.
+            if (txtbox.Text == "") return;
             double dbvalue = Convert.ToDouble(txtbox.Text.Replace(".", _sGlobalSeparator));
             // Normalizes to two decimals on leaving, so "5" becomes "5.00".
             txtbox.Text = dbvalue.ToString("#0.00").Replace(_sGlobalSeparator, ".");
@@ -1949,7 +1961,8 @@ namespace Plugin
             int iValue = 0;
             e.Handled = !int.TryParse(e.KeyChar.ToString(), out iValue);
 
-            if (!e.Handled) e.Handled = (e.KeyChar == 8 ? false : true);
+            // Backspace (8) is let through too.
+            if (e.Handled) e.Handled = (e.KeyChar == 8 ? false : true);
 
             // A "." is let through only when the box has none yet. Percentage boxes never get one.
             if (e.Handled && e.KeyChar == '.' && tbString.Name.IndexOf("batt") < 0) e.Handled = (tbString.Text.IndexOf(".") > -1 ? true : false);

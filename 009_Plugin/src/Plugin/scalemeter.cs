@@ -453,6 +453,8 @@ namespace Plugin
         {
             TextBox _textbox = (TextBox)sender;
             double dVoltage;
+            // An empty box is left as it is, for Next to report.
+            if (_textbox.Text == "") return;
             dVoltage = Convert.ToDouble(_textbox.Text.Replace(".", _sGlobalSeparator));
             // Normalises to two decimals with '.' on leaving the box: "5" becomes "5.00" and
             // "12.5" becomes "12.50".
@@ -487,7 +489,7 @@ namespace Plugin
 
             try { iValue = int.Parse(textbox_min_bar.Text.Substring(0, textbox_min_bar.Text.Length - 1)); }
             catch { iValue = 0; }
-            if (iValue < _iNumLevel)
+            if (iValue <= 100)
             {
                 // Written without '%'. textbox_Bar_TextChanged appends it and redraws the gauge.
                 if (sControlName.IndexOf("up") > -1) iValue++; else iValue--;
@@ -536,7 +538,7 @@ namespace Plugin
 
             try { iValue = int.Parse(textbox_max_bar.Text.Substring(0, textbox_max_bar.Text.Length - 1)); }
             catch { iValue = 0; }
-            if (iValue < _iNumLevel)
+            if (iValue <= 100)
             {
                 if (sControlName.IndexOf("up") > -1) iValue++; else iValue--;
                 if (iValue < 0) iValue = 0;

@@ -137,9 +137,10 @@ namespace Plugin
 
             try
             {
-                // Parsing uses the current culture. Text that does not parse, including an empty
-                // string, gives 0, and null gives 0 too.
-                dblValue = Convert.ToDouble(i_sValue);
+                // The '.' the slots and the box hold is swapped for the culture's separator before
+                // parsing. Text that does not parse, including an empty string, gives 0, and null
+                // gives 0 too.
+                dblValue = Convert.ToDouble(i_sValue.Replace(".", _sGlobalSeparator));
             }
             catch
             {

@@ -339,12 +339,12 @@ namespace Plugin
             {
                 Random rand = new Random();
                 // Gives a name from panel10.bmp to panel998.bmp. meterimage keeps it relative to
-                // temppath, with a leading backslash.
+                // temppath, without a separator: readers add it.
                 int iRandVal = rand.Next(10, 999);
                 try
                 {
                     pic.Image.Save(PanelPilot.globalclass.temppath + @"\panel" + iRandVal + ".bmp", ImageFormat.Bmp);
-                    PanelPilot.globalclass.meterimage = @"\panel" + iRandVal + ".bmp";
+                    PanelPilot.globalclass.meterimage = "panel" + iRandVal + ".bmp";
                 }
                 catch
                 {
