@@ -431,7 +431,7 @@ namespace DualBarGraphAlarmPlugin
 
         private void pictureBox2_Click(object sender, EventArgs e)
         {
-            Type thisform = typeof(DualBarGraphAlarmPlugin.Alarmpinshelp);
+            Type thisform = typeof(DualThermoDigitalPlugin.Alarmpinshelp);
             var formName = thisform.Name;
             // The help form is located by its type name and namespace. Renaming or moving
             // Alarmpinshelp would make this lookup fail and bring up the error box.

@@ -201,7 +201,9 @@ namespace DualThermoDigitalPlugin
                     }
                     else if (selectionStart <= decimalPosition && selectionLast >= decimalPosition + 1)
                     {
-                        if (textBoxContents.Length - txtBox.SelectionLength + 1 > RHSLength)
+                        // Typing over a selection holding the point leaves one integer part, so
+                        // the result is checked against the integer limit.
+                        if (textBoxContents.Length - txtBox.SelectionLength + 1 > LHSLength)
                         {
                             return KeyPress.Handled = true;
                         }
@@ -240,10 +242,10 @@ namespace DualThermoDigitalPlugin
                 if (decimalPosition > -1)
                 {
                     // Deleting a selection that includes the point would merge both parts into one
-                    // integer, so the remaining length is checked.
+                    // integer, so the remaining length is checked against LHSLength (as Delete does).
                     if (selectionStart <= decimalPosition && selectionLast >= decimalPosition + 1)
                     {
-                        if (textBoxContents.Length - txtBox.SelectionLength > RHSLength)
+                        if (textBoxContents.Length - txtBox.SelectionLength > LHSLength)
                         {
                             return KeyPress.Handled = true;
                         }
@@ -306,8 +308,8 @@ namespace DualThermoDigitalPlugin
                 if (hasNegativeSign)
                 {
                     // With a sign present, '-' is only accepted when it replaces a selection
-                    // starting at the sign.
-                    if (selectionStart == 0 && txtBox.SelectionLength > 0)
+                    // starting at the sign (-1 after the shift past the sign).
+                    if (selectionStart == -1 && txtBox.SelectionLength > 0)
                     {
                         return KeyPress.Handled = false;
                     }

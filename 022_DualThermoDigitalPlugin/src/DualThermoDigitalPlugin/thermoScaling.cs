@@ -49,10 +49,11 @@ namespace DualThermoDigitalPlugin
         }
         private void LoadUnit()
         {
-            if(PanelPilot.globalclass.globalvars[10] == null)  {
+            // The bare letter is in slot 25; slot 10 holds the unit as displayed ("°C").
+            if(PanelPilot.globalclass.globalvars[25] == null)  {
                 oldUnit = "C";
             } else {
-                oldUnit = PanelPilot.globalclass.globalvars[10].ToString();
+                oldUnit = PanelPilot.globalclass.globalvars[25].ToString();
             }
         }
         /// <summary>
