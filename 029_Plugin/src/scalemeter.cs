@@ -901,13 +901,14 @@ namespace Plugin
                 textbox_max_volt.Focus();
                 return;
             }
-            if (string.IsNullOrEmpty(textbox_min_bar.Text))
+            // A cleared bar box still holds the "%" that textbox_barlevel_TextChanged appends.
+            if (string.IsNullOrEmpty(textbox_min_bar.Text) || textbox_min_bar.Text == "%")
             {
                 MessageBox.Show("You have not entered the bar value for voltage 1", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 textbox_min_bar.Focus();
                 return;
             }
-            if (string.IsNullOrEmpty(textbox_max_bar.Text))
+            if (string.IsNullOrEmpty(textbox_max_bar.Text) || textbox_max_bar.Text == "%")
             {
                 MessageBox.Show("You have not entered the bar value for voltage 2", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 textbox_max_bar.Focus();
@@ -989,9 +990,11 @@ namespace Plugin
         }
         private string modify_percentage(string sValue)
         {
-            // Convert.ToInt32 drops leading zeros, so "050" is stored as "50". Non-numeric text
-            // throws.
-            return Convert.ToInt32(sValue).ToString();
+            // Parsing drops leading zeros, so "050" is stored as "50". A cleared box ("%" leaves
+            // "") counts as 0, the level textbox_barlevel_TextChanged draws for it.
+            int iValue;
+            int.TryParse(sValue, out iValue);
+            return iValue.ToString();
         }
         public void showmeter()
         {
@@ -1152,8 +1155,11 @@ namespace Plugin
         private void textbox_Leave(object sender, EventArgs e)
         {
             TextBox thisTxt = (TextBox)sender;
-            // Reformats to two decimals with '.', e.g. "5" becomes "5.00".
-            double dValue = Convert.ToDouble(thisTxt.Text.Replace(".", _sGlobalSeparator));
+            double dValue;
+            if (!double.TryParse(thisTxt.Text.Replace(".", _sGlobalSeparator), out dValue))
+                return;
+            // Reformats to two decimals with '.', e.g. "5" becomes "5.00". Unparsable text (an
+            // empty box, a lone ".") is left as typed.
             thisTxt.Text = dValue.ToString("#0.00").Replace(_sGlobalSeparator, ".");
         }
         private void pictureBox_hint_Click(object sender, EventArgs e)
