@@ -432,18 +432,20 @@ namespace ThermocoupleAlarmPlugin
 
             // Example: min "0" and max "40.5" give 0 and 2, so maxDP is 2, then 3 after the
             // increment. The midpoint 20.25 is rounded to 3 places and shows as "20.25".
-            int maxDP = CheckDP(Convert.ToDouble(c_minscale.Text));
+            // The stored values use "."; it becomes the culture's decimal separator before parsing.
+            string d = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+            int maxDP = CheckDP(Convert.ToDouble(c_minscale.Text.Replace(".", d)));
 
-            if (CheckDP(Convert.ToDouble(c_maxscale.Text)) > maxDP)
+            if (CheckDP(Convert.ToDouble(c_maxscale.Text.Replace(".", d))) > maxDP)
             {
-                maxDP = CheckDP(Convert.ToDouble(c_maxscale.Text));
+                maxDP = CheckDP(Convert.ToDouble(c_maxscale.Text.Replace(".", d)));
             }
             maxDP++;
 
             // Vars.MinCalVal and vars.MaxCalVal must be numeric strings, or Convert throws here
             // and in the CheckDP calls.
-            string tempresult = ((Convert.ToDecimal(vars.MinCalVal) +
-                                    Convert.ToDecimal(vars.MaxCalVal)) / 2).ToString();
+            string tempresult = ((Convert.ToDecimal(vars.MinCalVal.Replace(".", d)) +
+                                    Convert.ToDecimal(vars.MaxCalVal.Replace(".", d))) / 2).ToString();
 
             c_midscale.Text = ShortenToDP(Convert.ToDecimal(tempresult), maxDP);
     
@@ -475,13 +477,13 @@ namespace ThermocoupleAlarmPlugin
         }
 
         /// <summary>
-        /// Returns 0 for a whole number, otherwise the digit count after '.' plus one, capped at 3.
-        /// Examples: 7 gives 0, 2.5 gives 2, 1.25 gives 3.
+        /// Returns 0 for a whole number, otherwise the digit count after the culture's decimal
+        /// separator plus one, capped at 3. Examples: 7 gives 0, 2.5 gives 2, 1.25 gives 3.
         /// </summary>
         private int CheckDP(double Val)
         {
             string txtval = Convert.ToString(Val); ;
-            string[] txtsplit = txtval.Split('.');
+            string[] txtsplit = txtval.Split(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray()[0]);
             int count = txtsplit.Count();
             int DP;
 
