@@ -920,7 +920,8 @@ namespace Plugin
             TextBox tbSet = (TextBox)sender;
             int i = 0;
             e.Handled = !Int32.TryParse(e.KeyChar.ToString(), out i);
-            if (!e.Handled) e.Handled = e.KeyChar == 8 ? false : true;
+            // Digits and backspace (8) pass.
+            if (e.Handled) e.Handled = e.KeyChar == 8 ? false : true;
             // Tank boxes never accept '.'; other boxes accept one.
             if (e.Handled && e.KeyChar == '.')
             {
