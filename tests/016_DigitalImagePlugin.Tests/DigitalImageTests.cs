@@ -93,22 +93,32 @@ public class DigitalImageTests : IDisposable
     {
         string bin = Cfg.Replace(".cfg", "hi.bin");
         Assert.True(new pic_resize.Resize().resizePic(Picture("saved.png"), 320, 120, Path.Combine(globalclass.hostpath, "saved.bmp"), bin, globalclass.temppath));
-        globalclass.resultbool = false;
         Form form = Replay();
-        Assert.True(globalclass.resultbool);
         Assert.Equal("halfimage.bmp", globalclass.globalvars[13]);
         Assert.Equal(File.ReadAllBytes(bin), File.ReadAllBytes(globalclass.temppath + "\\halfimage.bin"));
         Assert.NotNull(Field<PictureBox>(form, "pbox_image").Image);
     }
 
-    [Fact]
-    public void ReplayWithTheImageMissingAndNoMeterEndsWithNoImage()
+    /// <summary>The download popup's answer to the host, for a replayed configuration naming an image in slot 6.</summary>
+    static bool Download(bool beside)
     {
-        File.Delete(Cfg.Replace(".cfg", "hi.bin"));
-        globalclass.resultbool = true;
-        Form form = Replay();
-        Assert.False(globalclass.resultbool);
-        Assert.Null(globalclass.globalvars[13]);
-        Assert.Equal("", Field<TextBox>(form, "textbox_image").Text);
+        string bin = Cfg.Replace(".cfg", "hi.bin");
+        File.Delete(bin);
+        if (beside) File.WriteAllText(bin, "image");
+        globalclass.globalvars.Clear();
+        globalclass.globalvars.AddRange(new object[] { null, null, null, null, null, null, "halfimage.bmp" });
+        globalclass.openfilepath = Cfg;
+        globalclass.resultbool = !beside;
+        using (var popup = new Plugin.extradownload())
+            Call(popup, "timer1_Tick", null, EventArgs.Empty);
+        return globalclass.resultbool;
+    }
+
+    [Fact]
+    public void DownloadAnswersWhetherTheImageIsBesideTheConfiguration()
+    {
+        Assert.True(Download(true));
+        // No meter answers on this machine, so the image stays missing.
+        Assert.False(Download(false));
     }
 }

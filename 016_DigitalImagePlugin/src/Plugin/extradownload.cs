@@ -142,15 +142,15 @@ namespace Plugin
         }
 
         /// <summary>
-        /// True when nothing needs fetching (slot 13 of globalvars, imagemeter's image, is null) or the
-        /// file is already local, e.g. "C:\p\panel.cfg" gives "C:\p\panelhi.bin". With fewer than 14
-        /// globalvars it returns false.
+        /// True when nothing needs fetching (slot 6 of globalvars is null) or the file is already
+        /// local, e.g. "C:\p\panel.cfg" gives "C:\p\panelhi.bin". With fewer than 7 globalvars it
+        /// returns false.
         /// </summary>
         private bool check_download_file()
         {
-            if (PanelPilot.globalclass.globalvars.Count > 13)
+            if (PanelPilot.globalclass.globalvars.Count > 6)
             {
-                if (PanelPilot.globalclass.globalvars[13] == null)
+                if (PanelPilot.globalclass.globalvars[6] == null)
 
                     return true;
                 if (System.IO.File.Exists(PanelPilot.globalclass.openfilepath.Replace(".cfg", "hi.bin")))
@@ -313,16 +313,16 @@ namespace Plugin
         }
 
         /// <summary>
-        /// True when no image is wanted or globalvars has fewer than 14 entries. Otherwise it is
+        /// True when no image is wanted or globalvars has fewer than 7 entries. Otherwise it is
         /// true only if the panel acknowledges the request and the XModem transfer is saved.
         /// </summary>
         public bool getfileval(SerialPort sp)
         {
             bool result = false;
 
-            if (PanelPilot.globalclass.globalvars.Count > 13)
+            if (PanelPilot.globalclass.globalvars.Count > 6)
             {
-                if (PanelPilot.globalclass.globalvars[13] != null)
+                if (PanelPilot.globalclass.globalvars[6] != null)
                 {
                     byte[] sendbuf = Encoding.ASCII.GetBytes("L");
                     byte[] replybuf = SendMessage(sp, sendbuf, 1000);
@@ -388,7 +388,7 @@ namespace Plugin
                 // false is returned.
                 if (data != null)
                 {
-                    // Written where check_download_file and imagemeter look for it: beside the .cfg.
+                    // Written where check_download_file and the image step look for it: beside the .cfg.
                     string path = PanelPilot.globalclass.openfilepath.Replace(".cfg", "hi.bin");
                     if (newbits.writefile(path, data))
                     {
