@@ -4,6 +4,8 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Data.OleDb;
 using Panel_Pilot_Framework;
+using Help = GraphicBarAlarmPlugin.Help;
+using PluginHelper = SensorLinearisationPlugin.PluginHelper;
 
 namespace CentredBarGraphPlugin
 {
