@@ -37,6 +37,25 @@ public class AnaloguebgAlarm420mATests : IDisposable
     }
 
     [Fact]
+    public void StartOpens001sScalingWhoseInputsReachTheFile()
+    {
+        var host = new Panel_Pilot_Framework.Outerwin();
+        host.Show();
+        globalclass.globalvars.Clear();
+        host.LoadPart(typeof(PluginSettings).Assembly.Location);
+        var form = (AnalogueAlarmPlugin.scaling)host.allforms[0];
+        Assert.Equal(48, globalclass.globalvars.Count);
+        form.Controls.Find("a_input1", true)[0].Text = "2.5";
+        form.Controls.Find("a_input2", true)[0].Text = "7.5";
+        form.GetType().GetMethod("nextoff_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+            .Invoke(form, new object[] { null, EventArgs.Empty });
+        string[] lines = Written();
+        Assert.Contains("Cal1Hi 7.5 100%", lines);
+        Assert.Contains("Cal1Lo 2.5 0%", lines);
+        host.Close();
+    }
+
+    [Fact]
     public void MakefileWritesTheScaledMeter()
     {
         Assert.Equal(48, globalclass.globalvars.Count);

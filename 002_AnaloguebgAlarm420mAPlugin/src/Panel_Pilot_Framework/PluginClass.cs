@@ -1,0 +1,36 @@
+using System.Windows.Forms;
+
+namespace Panel_Pilot_Framework
+{
+    /// <summary>
+    /// Starts this part in the host: its settings slots first, then 001's scaling form, which
+    /// writes the same slot layout (0..43).
+    /// </summary>
+    public class PluginClass : IPlugin
+    {
+        public string nextfilename { get; set; }
+        public string previousfilename { get; set; }
+
+        public void registerInitialRoutine(string name)
+        {
+        }
+
+        public void executePlugin()
+        {
+            Outerwin host = (Outerwin)Application.OpenForms["Panel_Pilot"];
+            AnaloguebgAlarm420mAPlugin.PluginSettings.Initialize();
+            host.ff = null;
+            host.openChildForm(new AnalogueAlarmPlugin.scaling { MdiParent = host }, false);
+        }
+
+        public bool selectedPlugin()
+        {
+            return true;
+        }
+
+        public string disposePlugin()
+        {
+            return "";
+        }
+    }
+}
