@@ -315,8 +315,8 @@ namespace Plugin
 
 		private void colourmeter_Shown(object sender, System.EventArgs e)
 		{
-			//unfreeze the frame window
-			if (globalclass.actionFlag==OPERATION.NEXTDLG)
+			//unfreeze the frame window, unless a replay moves on by itself (the timer)
+			if (globalclass.actionFlag!=OPERATION.NEXTDLG)
 			{
                 if (m_parent.ff != null)
                 {

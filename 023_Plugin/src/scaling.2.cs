@@ -785,6 +785,24 @@ namespace Plugin
 			double testval = Convert.ToDouble(b_voltage2.Text.Replace(".",decsep));
 			b_voltage2.Text = testval.ToString("#0.00").Replace(decsep,".");
 		}		
+		/// <summary>
+		/// Enter in a voltage box applies it as leaving the box does (the layout, 019's, wires
+		/// this to both boxes).
+		/// </summary>
+		void textBox_KeyDown(object sender, KeyEventArgs e)
+		{
+			if(e.KeyCode == Keys.Enter)
+			{
+				if(sender == b_voltage1)
+				{
+					d_voltage1_Leave(sender, e);
+				}
+				else if(sender == b_voltage2)
+				{
+					d_voltage2_Leave(sender, e);
+				}
+			}
+		}
 		void pictureBox2_Click(object sender, EventArgs e)
 		{
 			if(m_parent.showpopup("Help","Plugin",50,100,false) == false)
