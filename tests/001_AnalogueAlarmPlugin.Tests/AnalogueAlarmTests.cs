@@ -1,17 +1,16 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using AnalogueAlarmPlugin;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Xunit;
+using static FormDriver;
 
 public class AnalogueAlarmTests
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     static readonly Outerwin Host = new Outerwin();
 
     static AnalogueAlarmTests()
@@ -33,8 +32,6 @@ public class AnalogueAlarmTests
         return form;
     }
 
-    static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
-    static void Call(object o, string name, object sender = null) => o.GetType().GetMethod(name, Any).Invoke(o, new[] { sender, EventArgs.Empty });
     static Color Wedge(scaling f, string name) => f.Controls.Find(name, true)[0].BackColor;
 
     [Fact]
@@ -44,8 +41,8 @@ public class AnalogueAlarmTests
         Host.LoadPart(typeof(scaling).Assembly.Location);
         var form = (scaling)Host.allforms[0];
         Assert.Equal(44, globalclass.globalvars.Count);
-        Get<TextBox>(form, "a_input1").Text = "2.5";
-        Get<TextBox>(form, "a_input2").Text = "7.5";
+        Field<TextBox>(form, "a_input1").Text = "2.5";
+        Field<TextBox>(form, "a_input2").Text = "7.5";
         for (int i = 0; i < 3; i++) Call(form, "a_mup1_Click");
         for (int i = 0; i < 2; i++) Call(form, "a_mdown2_Click");
         Call(form, "nextoff_Click");
@@ -63,8 +60,8 @@ public class AnalogueAlarmTests
         vars.Max_Input = "6";
         vars.MinCalVal = "50%";
         scaling form = OpenScaling();
-        Assert.Equal("3.25", Get<TextBox>(form, "a_input1").Text);
-        Assert.Equal("6.00", Get<TextBox>(form, "a_input2").Text);
+        Assert.Equal("3.25", Field<TextBox>(form, "a_input1").Text);
+        Assert.Equal("6.00", Field<TextBox>(form, "a_input2").Text);
         Assert.Equal("11", vars.MinCalVal);
         Assert.Equal(vars.PointerCol, Wedge(form, "point11"));
         Assert.Equal(vars.PointerCol, Wedge(form, "point2_21"));
@@ -76,11 +73,11 @@ public class AnalogueAlarmTests
     public void ArrowsStepTheInputAndStopAtTheLimit()
     {
         scaling form = OpenScaling();
-        Get<TextBox>(form, "a_input1").Text = "2.50";
-        Call(form, "a_inputButton_Click", Get<PictureBox>(form, "a_iup1"));
-        Assert.Equal("2.51", Get<TextBox>(form, "a_input1").Text);
-        Call(form, "a_inputButton_Click", Get<PictureBox>(form, "a_iup2"));
-        Assert.Equal("10.00", Get<TextBox>(form, "a_input2").Text);
+        Field<TextBox>(form, "a_input1").Text = "2.50";
+        Call(form, "a_inputButton_Click", Field<PictureBox>(form, "a_iup1"));
+        Assert.Equal("2.51", Field<TextBox>(form, "a_input1").Text);
+        Call(form, "a_inputButton_Click", Field<PictureBox>(form, "a_iup2"));
+        Assert.Equal("10.00", Field<TextBox>(form, "a_input2").Text);
         form.Close();
     }
 

@@ -4,6 +4,7 @@ using System.IO;
 using AnaloguebgAlarm420mAPlugin;
 using PanelPilot;
 using Xunit;
+using static FormDriver;
 
 /// <summary>The settings store as the analogue scaling step (001's, same slots 0-43) fills it, then makefile.</summary>
 public class AnaloguebgAlarm420mATests : IDisposable
@@ -47,8 +48,7 @@ public class AnaloguebgAlarm420mATests : IDisposable
         Assert.Equal(48, globalclass.globalvars.Count);
         form.Controls.Find("a_input1", true)[0].Text = "2.5";
         form.Controls.Find("a_input2", true)[0].Text = "7.5";
-        form.GetType().GetMethod("nextoff_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-            .Invoke(form, new object[] { null, EventArgs.Empty });
+        Call(form, "nextoff_Click");
         string[] lines = Written();
         Assert.Contains("Cal1Hi 7.5 100%", lines);
         Assert.Contains("Cal1Lo 2.5 0%", lines);

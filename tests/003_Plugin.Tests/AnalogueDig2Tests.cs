@@ -2,43 +2,19 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Plugin;
 using Xunit;
+using static FormDriver;
 
 public class AnalogueDig2Tests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
 
-    static void Call(object form, string method, object sender = null)
-    {
-        try
-        {
-            form.GetType().GetMethod(method, Any, null, new[] { typeof(object), typeof(EventArgs) }, null).Invoke(form, new[] { sender, EventArgs.Empty });
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
-
     /// <summary>Starts the part in the host as Host.exe does; its first form is colourmeter.</summary>
-    Form Start()
-    {
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(typeof(colourmeter).Assembly.Location);
-        return host.MdiChildren.Single();
-    }
+    Form Start() => Launch<colourmeter>(host);
 
     Form Current()
     {

@@ -2,16 +2,15 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using AnalogueDigitalAlarm420mAPlugin;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Xunit;
+using static FormDriver;
 
 public class AnalogueDigitalAlarm420mATests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
     readonly string folder = Path.Combine(Path.GetTempPath(), "pp004-" + Guid.NewGuid().ToString("N"));
 
@@ -39,12 +38,7 @@ public class AnalogueDigitalAlarm420mATests : IDisposable
     }
 
     /// <summary>Starts the part in the host as Host.exe does; its first form is scaling.</summary>
-    Form Start()
-    {
-        host.Show();
-        host.LoadPart(typeof(scaling).Assembly.Location);
-        return host.MdiChildren.Single();
-    }
+    Form Start() => Launch<scaling>(host);
 
     /// <summary>The lines of a .cfg, padding dropped.</summary>
     static string[] Lines(string cfg)

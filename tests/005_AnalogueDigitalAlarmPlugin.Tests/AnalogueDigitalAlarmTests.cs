@@ -1,15 +1,14 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using AnalogueDigitalAlarmPlugin;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Xunit;
+using static FormDriver;
 
 public class AnalogueDigitalAlarmTests
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     static readonly Outerwin Host = new Outerwin();
 
     static AnalogueDigitalAlarmTests()
@@ -24,9 +23,6 @@ public class AnalogueDigitalAlarmTests
         PluginConfig.MinCalVal = "1";
         PluginConfig.MaxCalVal = "21";
     }
-
-    static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
-    static void Call(object o, string name) => o.GetType().GetMethod(name, Any).Invoke(o, new object[] { null, EventArgs.Empty });
 
     static summary OpenSummary()
     {
@@ -45,14 +41,14 @@ public class AnalogueDigitalAlarmTests
         Host.LoadPart(typeof(summary).Assembly.Location);
         Form scaling = (Form)Host.allforms[0];
         Assert.Equal("AnalogueDigitalAlarm420mAPlugin.scaling", scaling.GetType().FullName);
-        Get<TextBox>(scaling, "c_input1").Text = "4";
-        Get<TextBox>(scaling, "c_input2").Text = "20";
-        Get<TextBox>(scaling, "c1_value").Text = "0";
-        Get<TextBox>(scaling, "c2_value").Text = "150";
+        Field<TextBox>(scaling, "c_input1").Text = "4";
+        Field<TextBox>(scaling, "c_input2").Text = "20";
+        Field<TextBox>(scaling, "c1_value").Text = "0";
+        Field<TextBox>(scaling, "c2_value").Text = "150";
         Call(scaling, "nextoff_Click");
         var sum = Assert.IsType<summary>(Host.allforms[1]);
         Assert.Equal("0.40", PluginConfig.Min_Input);
-        string scale = Get<Label>(sum, "scalesumm").Text;
+        string scale = Field<Label>(sum, "scalesumm").Text;
         Assert.StartsWith("0% deflection && 0 @ ", scale);
         Assert.Contains("100% deflection && 150 @ ", scale);
         sum.Close();
@@ -68,10 +64,10 @@ public class AnalogueDigitalAlarmTests
         PluginConfig.HighAlarmOn = "8";
         PluginConfig.AlmHiIcon = 2;
         summary form = OpenSummary();
-        Assert.Equal("High @ 8.00", Get<Label>(form, "alarmsumm").Text);
-        Assert.True(Get<PictureBox>(form, "HiGreen1").Visible);
-        Assert.False(Get<PictureBox>(form, "LoRed1").Visible);
-        Get<TextBox>(form, "savedfile").Text = Cfg("Meter.cfg");
+        Assert.Equal("High @ 8.00", Field<Label>(form, "alarmsumm").Text);
+        Assert.True(Field<PictureBox>(form, "HiGreen1").Visible);
+        Assert.False(Field<PictureBox>(form, "LoRed1").Visible);
+        Field<TextBox>(form, "savedfile").Text = Cfg("Meter.cfg");
         Assert.True(form.makefile());
         byte[] bytes = File.ReadAllBytes(Cfg("Meter.cfg"));
         Assert.Equal(1024, bytes.Length);
@@ -94,8 +90,8 @@ public class AnalogueDigitalAlarmTests
         File.WriteAllText(Path.Combine(Outerwin.FirmwareFolder, "alarmpack1.bin"), "test");
         summary form = OpenSummary();
         Call(form, "program_off_Click");
-        Assert.Equal("sent", Get<TextBox>(form, "donesomething").Text);
-        Assert.Equal("", Get<TextBox>(form, "savedfile").Text);
+        Assert.Equal("sent", Field<TextBox>(form, "donesomething").Text);
+        Assert.Equal("", Field<TextBox>(form, "savedfile").Text);
         string sent = Path.Combine(Outerwin.MeterFolder, summary.getfilename());
         Assert.Equal(1024, new FileInfo(sent).Length);
         Assert.True(File.Exists(Path.Combine(Outerwin.MeterFolder, "alarmpack1.hex")));
@@ -110,7 +106,7 @@ public class AnalogueDigitalAlarmTests
         File.Delete(Path.Combine(Outerwin.MeterFolder, summary.getfilename()));
         summary form = OpenSummary();
         Call(form, "program_off_Click");
-        Assert.Equal(false.ToString(), Get<TextBox>(form, "donesomething").Text);
+        Assert.Equal(false.ToString(), Field<TextBox>(form, "donesomething").Text);
         Assert.False(File.Exists(Path.Combine(Outerwin.MeterFolder, summary.getfilename())));
         form.Close();
     }

@@ -8,38 +8,14 @@ using AnalogueDigTarePlugin;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Xunit;
+using static FormDriver;
 
 public class AnalogueDigTareTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
 
-    static void Call(object form, string method, object sender = null)
-    {
-        try
-        {
-            form.GetType().GetMethod(method, Any).Invoke(form, new[] { sender, EventArgs.Empty });
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
-
     /// <summary>Starts the part in the host as Host.exe does; its first form is colourmeter.</summary>
-    colourmeter Start()
-    {
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(typeof(colourmeter).Assembly.Location);
-        Application.DoEvents();
-        return (colourmeter)host.MdiChildren.Single();
-    }
+    colourmeter Start() => (colourmeter)Launch<colourmeter>(host, true);
 
     /// <summary>Picks a palette swatch, then applies it with a click handler of the meter.</summary>
     static void Paint(colourmeter form, string swatch, string handler, string element)

@@ -2,34 +2,16 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Plugin;
 using Xunit;
+using static FormDriver;
 
 public class BarGraphDigbgAlarm420Tests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
-
-    static object Call(object target, string method)
-    {
-        try
-        {
-            return target.GetType().GetMethod(method, Any).Invoke(target, new object[] { null, EventArgs.Empty });
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
 
     public void Dispose()
     {
@@ -40,10 +22,7 @@ public class BarGraphDigbgAlarm420Tests : IDisposable
     /// <summary>Starts the part as Host.exe does; slots set by the caller (the steps no part has) then show on a fresh summary.</summary>
     summary Start(params (int slot, object value)[] slots)
     {
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(typeof(summary).Assembly.Location);
-        Application.DoEvents();
+        Launch<summary>(host, true);
         if (slots.Length > 0)
         {
             foreach (var (slot, value) in slots) globalclass.globalvars[slot] = value;
@@ -81,14 +60,7 @@ public class BarGraphDigbgAlarm420Tests : IDisposable
     public void SaveWritesThe1024ByteConfigurationWithTheLargerDeflectionOnHi()
     {
         summary sum = Start((55, 41.0), (56, 1.0), (61, -1), (68, Color.Blue), (70, Color.Red), (71, 1));
-        string cfg = Path.Combine(Path.GetTempPath(), "bardig.cfg");
-        File.Delete(cfg);
-        Field<TextBox>(sum, "savedfile").Text = cfg;
-        Assert.True(sum.makefile());
-
-        byte[] bytes = File.ReadAllBytes(cfg);
-        Assert.Equal(1024, bytes.Length);
-        string[] lines = System.Text.Encoding.ASCII.GetString(bytes).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        string[] lines = SaveLines(sum, Path.Combine(Path.GetTempPath(), "bardig.cfg"));
         Assert.Equal("#Plugin 55 bargraphdigbgalarm420.xml", lines[0]);
         Assert.Subset(lines.ToHashSet(), new[] { "File_usr bardig.cfg", "Type1 E", "Cal1Hi 0.00 0.0 100%", "Cal1Lo 10.00 100.0 0%",
             "D1col ffff", "K1col 0000", "BLper 100", "AlmHiOn 90", "AlmHi_Icon 1", "AlmLo_Hold 0", "AlmHiCol 001f", "AlmBothCol f800", "is420 1" }.ToHashSet());
@@ -114,15 +86,7 @@ public class BarGraphDigbgAlarm420Tests : IDisposable
     {
         summary sum = Start();
         globalclass.savepath = Path.GetTempPath();
-        foreach (string old in Directory.GetFiles(Outerwin.MeterFolder).Concat(Directory.GetFiles(Outerwin.FirmwareFolder, "bgalarmpack1.*")))
-            File.Delete(old);
-        Call(sum, "program_off_Click");
-        Assert.Empty(Directory.GetFiles(Outerwin.MeterFolder));
-
-        foreach (string name in new[] { "bgalarmpack1.hex", "bgalarmpack1.bin" })
-            File.WriteAllText(Path.Combine(Outerwin.FirmwareFolder, name), "firmware");
-        Call(sum, "program_off_Click");
-        string cfg = Directory.GetFiles(Outerwin.MeterFolder, "config*.cfg").Single();
+        string cfg = ProgramNeedingFirmware(sum, "bgalarmpack1");
         Assert.Contains("Type1 E", File.ReadAllText(cfg));
         Assert.True(File.Exists(Path.Combine(Outerwin.MeterFolder, "bgalarmpack1.bin")));
         Assert.False(File.Exists(Path.Combine(Path.GetTempPath(), Path.GetFileName(cfg))));

@@ -2,34 +2,16 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Plugin;
 using Xunit;
+using static FormDriver;
 
 public class BarGraphbgAlarm420Tests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
-
-    static object Call(object target, string method, params object[] args)
-    {
-        try
-        {
-            return target.GetType().GetMethod(method, Any).Invoke(target, args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
 
     public void Dispose()
     {
@@ -40,10 +22,7 @@ public class BarGraphbgAlarm420Tests : IDisposable
     /// <summary>Starts the part as Host.exe does (alarmsBG first); slots set by the caller override the start's.</summary>
     Form Start(params (int slot, object value)[] slots)
     {
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(typeof(alarmsBG).Assembly.Location);
-        Application.DoEvents();
+        Launch<alarmsBG>(host, true);
         if (slots.Length > 0)
         {
             foreach (var (slot, value) in slots) globalclass.globalvars[slot] = value;
@@ -122,13 +101,7 @@ public class BarGraphbgAlarm420Tests : IDisposable
     {
         var sum = (summary)WalkToSummary();
         string cfg = Path.Combine(Path.GetTempPath(), "bar420.cfg");
-        File.Delete(cfg);
-        Field<TextBox>(sum, "savedfile").Text = cfg;
-        Assert.True(sum.makefile());
-
-        byte[] bytes = File.ReadAllBytes(cfg);
-        Assert.Equal(1024, bytes.Length);
-        string[] lines = System.Text.Encoding.ASCII.GetString(bytes).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        string[] lines = SaveLines(sum, cfg);
         Assert.Equal("#Plugin 54 bargraphbgalarm420.xml", lines[0]);
         Assert.Subset(lines.ToHashSet(), new[] { "File_usr bar420.cfg", "Type1 B", "Cal1Hi 20.00 100%", "Cal1Lo 4.00 0%", "K1col 0000",
             "BLper 100", "AlmHiOn 90", "AlmHi_Icon 1", "AlmLo_Hold 0", "AlmHiCol 001f", "AlmBothCol f800" }.ToHashSet());
@@ -141,15 +114,7 @@ public class BarGraphbgAlarm420Tests : IDisposable
     {
         Form sum = WalkToSummary();
         globalclass.savepath = Path.GetTempPath();
-        foreach (string old in Directory.GetFiles(Outerwin.MeterFolder).Concat(Directory.GetFiles(Outerwin.FirmwareFolder, "bgalarmpack1.*")))
-            File.Delete(old);
-        Call(sum, "program_off_Click");
-        Assert.Empty(Directory.GetFiles(Outerwin.MeterFolder));
-
-        foreach (string name in new[] { "bgalarmpack1.hex", "bgalarmpack1.bin" })
-            File.WriteAllText(Path.Combine(Outerwin.FirmwareFolder, name), "firmware");
-        Call(sum, "program_off_Click");
-        string cfg = Directory.GetFiles(Outerwin.MeterFolder, "config*.cfg").Single();
+        string cfg = ProgramNeedingFirmware(sum, "bgalarmpack1");
         Assert.Contains("AlmHiCol 001f", File.ReadAllText(cfg));
         Assert.True(File.Exists(Path.Combine(Outerwin.MeterFolder, "bgalarmpack1.hex")));
         Assert.False(File.Exists(Path.Combine(Path.GetTempPath(), Path.GetFileName(cfg))));

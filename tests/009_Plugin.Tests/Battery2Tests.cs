@@ -3,45 +3,25 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Plugin;
 using Xunit;
+using static FormDriver;
 
 public class Battery2Tests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
-
-    static void Call(object form, string method, object sender = null)
-    {
-        try
-        {
-            form.GetType().GetMethod(method, Any).Invoke(form, new[] { sender, EventArgs.Empty });
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
 
     Form Current => (Form)host.allforms[globalclass.formOn];
 
     /// <summary>Starts the part as Host.exe does (textmeter first), then opens page T with the slots the earlier pages write.</summary>
     Form Open<T>(params string[] scaling) where T : Form, new()
     {
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(typeof(textmeter).Assembly.Location);
-        if (typeof(T) == typeof(textmeter)) return host.MdiChildren.Single();
+        Form first = Launch<textmeter>(host);
+        if (typeof(T) == typeof(textmeter)) return first;
         object[] rest = new object[] { "Battery", "Volts" }.Concat(scaling).ToArray();
         for (int i = 0; i < rest.Length; i++) globalclass.globalvars[4 + i] = rest[i];
         return host.openChildForm(new T { MdiParent = host }, false);
@@ -117,7 +97,7 @@ public class Battery2Tests : IDisposable
         }
         Assert.IsType<summary>(Current);
         // The summary lifts the host's loading cover once its timer ticks.
-        for (DateTime end = DateTime.Now.AddSeconds(1); DateTime.Now < end;) Application.DoEvents();
+        Pump(1000);
         Assert.True(host.ff.IsDisposed);
     }
 
@@ -131,9 +111,7 @@ public class Battery2Tests : IDisposable
         Field<TextBox>(sum, "savedfile").Text = Path.Combine(dir, "b2.cfg");
         Assert.True(sum.makefile());
 
-        byte[] cfg = File.ReadAllBytes(Path.Combine(dir, "b2.cfg"));
-        Assert.Equal(1024, cfg.Length);
-        string[] lines = System.Text.Encoding.ASCII.GetString(cfg).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        string[] lines = CfgLines(Path.Combine(dir, "b2.cfg"));
         Assert.Equal("#Plugin 33 battery2.xml", lines[0]);
         Assert.Equal(new[] { "Type1 Battery2", "Cal1Hi 12.80 100.0 90%", "Cal1Lo 11.50 0.0 10%", "LoBatt 11.90", "Label1 Battery", "Label2 Volts",
             "D1col ffff", "K1col 0000", "L1col ffff", "L2col ffff", "BLper 100" }, lines.Skip(4).Take(11));

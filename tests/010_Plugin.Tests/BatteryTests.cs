@@ -1,49 +1,25 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Plugin;
 using Xunit;
+using static FormDriver;
 
 public class BatteryTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
-
-    static void Call(object form, string method, object sender, EventArgs e = null)
-    {
-        try
-        {
-            form.GetType().GetMethod(method, Any).Invoke(form, new[] { sender, e ?? EventArgs.Empty });
-        }
-        catch (TargetInvocationException ex)
-        {
-            throw ex.InnerException;
-        }
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
 
     Form Current => (Form)host.allforms[globalclass.formOn];
 
     /// <summary>Starts the part in the host as Host.exe does; its first form is textmeter.</summary>
-    Form Start()
-    {
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(typeof(textmeter).Assembly.Location);
-        return host.MdiChildren.Single();
-    }
+    Form Start() => Launch<textmeter>(host);
 
     Form ToScaling()
     {
-        Call(Start(), "nextoff_Click", null);
+        Call(Start(), "nextoff_Click");
         return Current;
     }
 
@@ -57,7 +33,7 @@ public class BatteryTests : IDisposable
     {
         Form text = Start();
         Field<ComboBox>(text, "combo_label_digital").Text = "Gals";
-        Call(text, "nextoff_Click", null);
+        Call(text, "nextoff_Click");
 
         Assert.Equal("Gals", globalclass.globalvars[85]);
         // Captured as "\panelNN.bmp" (with its separator); no step of this part reads it.
@@ -92,12 +68,12 @@ public class BatteryTests : IDisposable
         Field<TextBox>(scale, "textbox_max_volt").Text = "12.60";
         Field<TextBox>(scale, "textbox_max_batt").Text = "95";
         Field<TextBox>(scale, "textbox_max_digit").Text = "100.0";
-        Call(scale, "backbutoff_Click", null);
+        Call(scale, "backbutoff_Click");
 
         Assert.Equal(new object[] { "11.00", "20", "0.00", "12.60", "95", "100.0" }, globalclass.globalvars.GetRange(86, 6).ToArray());
         Form text = Current;
         Assert.IsType<textmeter>(text);
-        Call(text, "nextoff_Click", null);
+        Call(text, "nextoff_Click");
         Assert.Equal("95%", Field<TextBox>(Current, "textbox_max_batt").Text);
         Assert.Equal("11.00", Field<TextBox>(Current, "textbox_min_volt").Text);
     }

@@ -8,19 +8,10 @@ using DigitalbgAlarm420mAPlugin;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Xunit;
+using static FormDriver;
 
 public class AlarmsSummaryTests
 {
-    static T F<T>(object o, string name)
-    {
-        return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-    }
-
-    static void Call(object o, string name, object sender = null)
-    {
-        o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new[] { sender, EventArgs.Empty });
-    }
-
     /// <summary>Starts the part in the host as Host.exe does, with scaling limits 4.00 to 20.00 already in vars.</summary>
     static Outerwin Start()
     {
@@ -55,10 +46,10 @@ public class AlarmsSummaryTests
         try
         {
             var a = (alarms)host.allforms[0];
-            F<CheckBox>(a, "alarm1").Checked = true;
-            F<TextBox>(a, "textboxMaxAlarm").Text = "15.5";
-            Call(a, "AlmHiIcon_Click", F<PictureBox>(a, "green1"));
-            F<CheckBox>(a, "holdCheckBoxHi").Checked = true;
+            Field<CheckBox>(a, "alarm1").Checked = true;
+            Field<TextBox>(a, "textboxMaxAlarm").Text = "15.5";
+            Call(a, "AlmHiIcon_Click", Field<PictureBox>(a, "green1"));
+            Field<CheckBox>(a, "holdCheckBoxHi").Checked = true;
             Call(a, "nextoff_Click");
 
             Assert.Equal("15.5", vars.AlmHiOn);
@@ -67,8 +58,8 @@ public class AlarmsSummaryTests
             Assert.Equal("-1", vars.AlmLoOn);
             Assert.Equal(-1, vars.AlmLoIcon);
             var s = (summary)host.allforms[1];
-            Assert.Equal("High @ 15.50", F<Label>(s, "alarmsumm").Text);
-            Assert.Equal("High Alarm Hold Enabled", F<Label>(s, "alarmsumm2").Text);
+            Assert.Equal("High @ 15.50", Field<Label>(s, "alarmsumm").Text);
+            Assert.Equal("High Alarm Hold Enabled", Field<Label>(s, "alarmsumm2").Text);
 
             MeterFirmware();
             globalclass.savepath = Path.Combine(Path.GetTempPath(), "s013_" + Guid.NewGuid().ToString("N"));
@@ -123,9 +114,9 @@ public class AlarmsSummaryTests
         try
         {
             var a = (alarms)host.allforms[0];
-            F<CheckBox>(a, "alarm1").Checked = true;
-            F<TextBox>(a, "textboxMaxAlarm").Text = "12.00";
-            F<CheckBox>(a, "alarm2").Checked = true;
+            Field<CheckBox>(a, "alarm1").Checked = true;
+            Field<TextBox>(a, "textboxMaxAlarm").Text = "12.00";
+            Field<CheckBox>(a, "alarm2").Checked = true;
             Call(a, "backbutoff_Click");
 
             Assert.Equal("12.00", vars.AlmHiOn);

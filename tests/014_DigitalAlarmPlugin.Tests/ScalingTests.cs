@@ -1,20 +1,15 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using DigitalAlarmPlugin;
 using DigitalbgAlarm420mAPlugin;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Xunit;
+using static FormDriver;
 
 public class ScalingTests
 {
-    static T F<T>(object o, string name)
-    {
-        return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-    }
-
     /// <summary>Starts the part in the host as Host.exe does and gives back its first form.</summary>
     static scaling Start(out Outerwin host)
     {
@@ -34,7 +29,7 @@ public class ScalingTests
     static bool Key(scaling s, TextBox box, string handler, char key)
     {
         var e = new KeyPressEventArgs(key);
-        typeof(scaling).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(s, new object[] { box, e });
+        Call(s, handler, box, e);
         return e.Handled;
     }
 
@@ -44,19 +39,19 @@ public class ScalingTests
         scaling s = Start(out Outerwin host);
         try
         {
-            F<TextBox>(s, "d_input1").Text = "4";
-            F<TextBox>(s, "d_input2").Text = "20";
-            F<TextBox>(s, "d_meter1").Text = "0.0";
-            F<TextBox>(s, "d_meter2").Text = "100.0";
-            Assert.Equal("100.0", F<TextBox>(s, "maintext2").Text);
-            typeof(scaling).GetMethod("nextoff_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(s, new object[] { null, EventArgs.Empty });
+            Field<TextBox>(s, "d_input1").Text = "4";
+            Field<TextBox>(s, "d_input2").Text = "20";
+            Field<TextBox>(s, "d_meter1").Text = "0.0";
+            Field<TextBox>(s, "d_meter2").Text = "100.0";
+            Assert.Equal("100.0", Field<TextBox>(s, "maintext2").Text);
+            Call(s, "nextoff_Click");
 
             Assert.Equal("4.00", vars.Min_Input);
             Assert.Equal("20.00", vars.Max_Input);
             Assert.Equal("0.0", vars.MinCalVal);
             Assert.Equal("100.0", vars.MaxCalVal);
             var alarms = (DigitalAlarm420mAPlugin.alarms)host.allforms[1];
-            Assert.Equal("Max: 100.0", F<Label>(alarms, "hiAlarmLabel").Text);
+            Assert.Equal("Max: 100.0", Field<Label>(alarms, "hiAlarmLabel").Text);
         }
         finally
         {
@@ -70,13 +65,13 @@ public class ScalingTests
         scaling s = Start(out Outerwin host);
         try
         {
-            TextBox meter = F<TextBox>(s, "d_meter1");
+            TextBox meter = Field<TextBox>(s, "d_meter1");
             meter.Text = "1.1";
             meter.Select(0, 1);
             Key(s, meter, "textBox_KeyPress2", '2');
             Assert.Equal("2.1", meter.Text);
 
-            TextBox input = F<TextBox>(s, "d_input1");
+            TextBox input = Field<TextBox>(s, "d_input1");
             input.Text = "1.1";
             input.Select(2, 1);
             Key(s, input, "textBox_KeyPress", '5');
@@ -94,7 +89,7 @@ public class ScalingTests
         scaling s = Start(out Outerwin host);
         try
         {
-            TextBox input = F<TextBox>(s, "d_input2");
+            TextBox input = Field<TextBox>(s, "d_input2");
             input.Text = "2";
             input.Select(1, 0);
             Key(s, input, "textBox_KeyPress", '0');
@@ -116,12 +111,12 @@ public class ScalingTests
         scaling s = Start(out Outerwin host);
         try
         {
-            F<TextBox>(s, "d_input1").Text = "4.00";
-            s.d_inputButton_Click(F<PictureBox>(s, "d_iup1"), EventArgs.Empty);
-            Assert.Equal("4.01", F<TextBox>(s, "d_input1").Text);
-            F<TextBox>(s, "d_input2").Text = "20.00";
-            s.d_inputButton_Click(F<PictureBox>(s, "d_iup2"), EventArgs.Empty);
-            Assert.Equal("20.00", F<TextBox>(s, "d_input2").Text);
+            Field<TextBox>(s, "d_input1").Text = "4.00";
+            s.d_inputButton_Click(Field<PictureBox>(s, "d_iup1"), EventArgs.Empty);
+            Assert.Equal("4.01", Field<TextBox>(s, "d_input1").Text);
+            Field<TextBox>(s, "d_input2").Text = "20.00";
+            s.d_inputButton_Click(Field<PictureBox>(s, "d_iup2"), EventArgs.Empty);
+            Assert.Equal("20.00", Field<TextBox>(s, "d_input2").Text);
         }
         finally
         {

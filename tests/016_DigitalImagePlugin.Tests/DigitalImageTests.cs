@@ -2,28 +2,17 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DigitalImagePlugin;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Xunit;
+using static FormDriver;
 
 public class DigitalImageTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
     static readonly string Cfg = Path.Combine(globalclass.hostpath, "replay.cfg");
-
-    static object Call(object form, string method, params object[] args)
-    {
-        return form.GetType().GetMethod(method, Any).Invoke(form, args);
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
 
     /// <summary>Starts the part in the host as Host.exe does; its first form is imagemeter.</summary>
     Form Start(params object[] slots)

@@ -8,38 +8,14 @@ using Panel_Pilot_Framework;
 using PanelPilot;
 using Plugin;
 using Xunit;
+using static FormDriver;
 
 public class DigitalMaxMinTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
 
-    static object Call(object target, string method, params object[] args)
-    {
-        try
-        {
-            return target.GetType().GetMethod(method, Any).Invoke(target, args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
-
     /// <summary>Starts the part in the host as Host.exe does; its first form is colourmeter.</summary>
-    Form Start()
-    {
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(typeof(colourmeter).Assembly.Location);
-        Application.DoEvents();
-        return host.MdiChildren.Single();
-    }
+    Form Start() => Launch<colourmeter>(host, true);
 
     public void Dispose()
     {
@@ -124,14 +100,7 @@ public class DigitalMaxMinTests : IDisposable
     public void SaveWritesThe1024ByteConfigurationWithTheHigherVoltageOnHi()
     {
         summary form = Summary(host, "1.00", "5.00", "10", "50");
-        string cfg = Path.Combine(Path.GetTempPath(), "digmaxmin.cfg");
-        File.Delete(cfg);
-        Field<TextBox>(form, "savedfile").Text = cfg;
-        Assert.True(form.makefile());
-
-        byte[] bytes = File.ReadAllBytes(cfg);
-        Assert.Equal(1024, bytes.Length);
-        string[] lines = System.Text.Encoding.ASCII.GetString(bytes).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        string[] lines = SaveLines(form, Path.Combine(Path.GetTempPath(), "digmaxmin.cfg"));
         Assert.Equal("#Plugin 08 digmaxmin.xml", lines[0]);
         Assert.Contains("File_usr digmaxmin.cfg", lines);
         Assert.Contains("Cal1Hi 5.00 50", lines);
@@ -148,15 +117,7 @@ public class DigitalMaxMinTests : IDisposable
     public void ProgramNeedsTheFirmwareThenSendsItAndTheConfiguration()
     {
         summary form = Summary(host, "0.00", "10.00", "0.00", "100.0");
-        foreach (string old in Directory.GetFiles(Outerwin.MeterFolder).Concat(Directory.GetFiles(Outerwin.FirmwareFolder, "maxmin.*")))
-            File.Delete(old);
-        Call(form, "program_off_Click");
-        Assert.Empty(Directory.GetFiles(Outerwin.MeterFolder));
-
-        foreach (string name in new[] { "maxmin.hex", "maxmin.bin" })
-            File.WriteAllText(Path.Combine(Outerwin.FirmwareFolder, name), "firmware");
-        Call(form, "program_off_Click");
-        string cfg = Directory.GetFiles(Outerwin.MeterFolder, "config*.cfg").Single();
+        string cfg = ProgramNeedingFirmware(form, "maxmin");
         Assert.Contains("Cal1Hi 10.00 100.0", File.ReadAllText(cfg));
         Assert.True(File.Exists(Path.Combine(Outerwin.MeterFolder, "maxmin.hex")));
         Assert.Equal("sent", Field<TextBox>(form, "donesomething").Text);

@@ -8,44 +8,14 @@ using Panel_Pilot_Framework;
 using PanelPilot;
 using Plugin;
 using Xunit;
+using static FormDriver;
 
 public class DigitalUsbTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
 
-    static object Call(object target, string method, params object[] args)
-    {
-        try
-        {
-            return target.GetType().GetMethod(method, Any).Invoke(target, args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
-
-    static void Pump(int ms)
-    {
-        DateTime end = DateTime.Now.AddMilliseconds(ms);
-        while (DateTime.Now < end) Application.DoEvents();
-    }
-
     /// <summary>Starts the part in the host as Host.exe does; its first form is scalemeter.</summary>
-    Form Start()
-    {
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(typeof(scalemeter).Assembly.Location);
-        Application.DoEvents();
-        return host.MdiChildren.Single();
-    }
+    Form Start() => Launch<scalemeter>(host, true);
 
     public void Dispose()
     {
@@ -147,14 +117,7 @@ public class DigitalUsbTests : IDisposable
     public void SaveWritesThe1024ByteConfigurationWithTheHigherDisplayValueOnHi()
     {
         summary form = Summary(host, "100", "0");
-        string cfg = Path.Combine(Path.GetTempPath(), "digitalusb.cfg");
-        File.Delete(cfg);
-        Field<TextBox>(form, "savedfile").Text = cfg;
-        Assert.True(form.makefile());
-
-        byte[] bytes = File.ReadAllBytes(cfg);
-        Assert.Equal(1024, bytes.Length);
-        string[] lines = System.Text.Encoding.ASCII.GetString(bytes).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        string[] lines = SaveLines(form, Path.Combine(Path.GetTempPath(), "digitalusb.cfg"));
         Assert.Equal("#Plugin 28 digitalusb.xml", lines[0]);
         Assert.Contains("File_usr digitalusb.cfg", lines);
         Assert.Contains("Cal1Hi 2.00 100", lines);
@@ -171,15 +134,7 @@ public class DigitalUsbTests : IDisposable
     public void ProgramNeedsTheFirmwareThenSendsItAndATemporaryConfiguration()
     {
         summary form = Summary(host, "0", "100");
-        foreach (string old in Directory.GetFiles(Outerwin.MeterFolder).Concat(Directory.GetFiles(Outerwin.FirmwareFolder, "digitalusb.*")))
-            File.Delete(old);
-        Call(form, "program_off_Click");
-        Assert.Empty(Directory.GetFiles(Outerwin.MeterFolder));
-
-        foreach (string name in new[] { "digitalusb.hex", "digitalusb.bin" })
-            File.WriteAllText(Path.Combine(Outerwin.FirmwareFolder, name), "firmware");
-        Call(form, "program_off_Click");
-        string cfg = Directory.GetFiles(Outerwin.MeterFolder, "config*.cfg").Single();
+        string cfg = ProgramNeedingFirmware(form, "digitalusb");
         Assert.Contains("Cal1Hi 8.00 100", File.ReadAllText(cfg));
         Assert.True(File.Exists(Path.Combine(Outerwin.MeterFolder, "digitalusb.hex")));
         Assert.Equal("sent", Field<TextBox>(form, "donesomething").Text);

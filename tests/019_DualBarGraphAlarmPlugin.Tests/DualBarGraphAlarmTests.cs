@@ -2,34 +2,16 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DualBarGraphAlarmPlugin;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Xunit;
+using static FormDriver;
 
 public class DualBarGraphAlarmTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
-
-    static object Call(object form, string method, params object[] args)
-    {
-        try
-        {
-            return form.GetType().GetMethod(method, Any).Invoke(form, args);
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
 
     static void Next(Form form)
     {
@@ -41,10 +23,8 @@ public class DualBarGraphAlarmTests : IDisposable
     /// <summary>Starts the part as Host.exe does, then walks on by the host's own Next to the given page.</summary>
     Form Start(int page = 0)
     {
-        globalclass.globalvars.Clear();
         globalclass.formOn = 0;
-        host.Show();
-        host.LoadPart(typeof(scaling).Assembly.Location);
+        Launch<scaling>(host);
         for (int i = 0; i < page; i++) Assert.True(host.showNextForm());
         return Current;
     }
@@ -204,11 +184,7 @@ public class DualBarGraphAlarmTests : IDisposable
     public void SplashImageBecomesTheMetersPixelFile()
     {
         string bmp = globalclass.temppath + "\\splash_meter.bmp";
-        using (var red = new Bitmap(320, 240, System.Drawing.Imaging.PixelFormat.Format24bppRgb))
-        {
-            using (var g = Graphics.FromImage(red)) g.Clear(Color.Red);
-            red.Save(bmp, System.Drawing.Imaging.ImageFormat.Bmp);
-        }
+        SolidBmp(bmp, Color.Red);
         var form = new splash();
         Assert.True(form.convert565(bmp));
         Assert.True(form.makestring(globalclass.temppath + "\\splash_meter.agd"));

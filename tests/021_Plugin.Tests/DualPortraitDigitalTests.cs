@@ -2,50 +2,25 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Plugin;
 using Xunit;
+using static FormDriver;
 
 public class DualPortraitDigitalTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
-
-    static void Call(object form, string method, params object[] args)
-    {
-        try
-        {
-            form.GetType().GetMethod(method, Any).Invoke(form, args);
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
-
-    static void Click(object form, string method)
-    {
-        Call(form, method, null, EventArgs.Empty);
-    }
 
     /// <summary>Starts the part as Host.exe does (textmeter first), then opens page T with the slots the earlier pages write.</summary>
     Form Open<T>() where T : Form, new()
     {
-        globalclass.globalvars.Clear();
-        host.Show();
         // The part's own page list: the build may leave a referenced part's forms.txt here.
         string dll = typeof(textmeter).Assembly.Location;
         File.Copy(Path.Combine(Path.GetDirectoryName(dll), "../../../../../021_Plugin/forms.txt"), Path.Combine(Path.GetDirectoryName(dll), "forms.txt"), true);
-        host.LoadPart(dll);
-        if (typeof(T) == typeof(textmeter)) return host.MdiChildren.Single();
+        Form first = Launch<textmeter>(host);
+        if (typeof(T) == typeof(textmeter)) return first;
         object[] rest = { "Pressure", "bar", "Flow", "l/min", "4.00", "-5.00", "20.00", "95.50", "0.50", "60.50", "10.00", "0.00", 55, true, 3 };
         for (int i = 0; i < rest.Length; i++)
         {
@@ -136,7 +111,7 @@ public class DualPortraitDigitalTests : IDisposable
         Assert.Equal(new object[] { 35, true, 4 }, globalclass.globalvars.GetRange(21, 3).ToArray());
         Assert.IsType<summary>(host.MdiChildren.Single());
         // The summary lifts the host's loading cover once it is shown.
-        for (DateTime end = DateTime.Now.AddSeconds(1); DateTime.Now < end;) Application.DoEvents();
+        Pump(1000);
         Assert.True(host.ff.IsDisposed);
     }
 
@@ -150,9 +125,7 @@ public class DualPortraitDigitalTests : IDisposable
         Field<TextBox>(sum, "savedfile").Text = dir + "\\dual.cfg";
         Assert.True(sum.makefile());
 
-        byte[] cfg = File.ReadAllBytes(dir + "\\dual.cfg");
-        Assert.Equal(1024, cfg.Length);
-        string[] lines = System.Text.Encoding.ASCII.GetString(cfg).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        string[] lines = CfgLines(dir + "\\dual.cfg");
         Assert.Equal("#Plugin 24 dualportraitdigit.xml", lines[0]);
         Assert.Equal(new[] { "Cal1Hi 20.00 95.50", "Cal1Lo 4.00 -5.00", "Cal2Hi 0.50 60.50", "Cal2Lo 10.00 0.00" }, lines.Skip(5).Take(4));
         Assert.Contains("Label4 l/min", lines);

@@ -1,42 +1,18 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DualThermoDigitalPlugin;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Xunit;
+using static FormDriver;
 
 public class DualThermoDigitalTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
 
-    static void Call(object form, string method, object sender = null)
-    {
-        try
-        {
-            form.GetType().GetMethod(method, Any).Invoke(form, new[] { sender, EventArgs.Empty });
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
-
     /// <summary>Starts the part as Host.exe does; thermoScaling is its only page.</summary>
-    thermoScaling Start()
-    {
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(typeof(thermoScaling).Assembly.Location);
-        return (thermoScaling)host.MdiChildren.Single();
-    }
+    thermoScaling Start() => (thermoScaling)Launch<thermoScaling>(host);
 
     /// <summary>Offers a key to a box over the given selection; true when the box takes it.</summary>
     static bool Takes(thermoScaling form, string text, int start, int length, char key)

@@ -1,18 +1,16 @@
 using System;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GraphicBarAlarmPlugin;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Xunit;
+using static FormDriver;
 
 public class GraphicBarAlarmTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
     // Files joined with "\\" land beside dir as "d\\name"; both go with root.
     static readonly string root = Path.Combine(Path.GetTempPath(), "gb024test" + Guid.NewGuid().ToString("N"));
@@ -31,30 +29,8 @@ public class GraphicBarAlarmTests : IDisposable
         globalclass.actionFlag = 0;
     }
 
-    static object Call(object form, string method, params object[] args)
-    {
-        try { return form.GetType().GetMethod(method, Any).Invoke(form, args); }
-        catch (TargetInvocationException e) { throw e.InnerException; }
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
-
-    static void Click(object form, string handler)
-    {
-        Call(form, handler, null, EventArgs.Empty);
-    }
-
     /// <summary>Starts the part in the host as Host.exe does; its first form is scaling.</summary>
-    Form Start()
-    {
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(typeof(scaling).Assembly.Location);
-        return host.MdiChildren.Single();
-    }
+    Form Start() => Launch<scaling>(host);
 
     summary Summary()
     {
@@ -127,11 +103,7 @@ public class GraphicBarAlarmTests : IDisposable
     public void SplashPictureBecomesA565MeterFile()
     {
         string bmp = Path.Combine(dir, "red.bmp");
-        using (var b = new Bitmap(320, 240, PixelFormat.Format24bppRgb))
-        {
-            using (Graphics g = Graphics.FromImage(b)) g.Clear(Color.Red);
-            b.Save(bmp, ImageFormat.Bmp);
-        }
+        SolidBmp(bmp, Color.Red);
         globalclass.temppath = dir;
         var page = new splash();
         Assert.True(page.convert565(bmp));
@@ -157,9 +129,7 @@ public class GraphicBarAlarmTests : IDisposable
         string cfg = dir + "\\gauge.cfg";
         Assert.True(summary.makefile(cfg));
 
-        byte[] bytes = File.ReadAllBytes(cfg);
-        Assert.Equal(1024, bytes.Length);
-        string[] lines = System.Text.Encoding.ASCII.GetString(bytes).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        string[] lines = CfgLines(cfg);
         Assert.Equal("#Plugin GraphicBarAlarmPlugin GraphicBarAlarm.xml", lines[0]);
         Assert.Subset(lines.ToHashSet(), new[] { "File_usr gauge.cfg", "Cal1Hi 10 88%", "Cal1Lo 1.5 0%", "S1_0col f800", "AlmHiOn 5.00", "AlmHi_Icon 2", "Flash 20" }.ToHashSet());
         Assert.DoesNotContain(lines, l => l.StartsWith("AlmHi_Hold") || l.StartsWith("AlmLoOn"));

@@ -2,13 +2,13 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GraphicBarPluginbgAlarm420;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Xunit;
 using summary = GraphicBarAlarmPlugin.summary;
+using static FormDriver;
 
 public class GraphicBarbgAlarm420Tests : IDisposable
 {
@@ -33,13 +33,6 @@ public class GraphicBarbgAlarm420Tests : IDisposable
         Directory.Delete(root, true);
     }
 
-    static string[] Lines(string cfg)
-    {
-        byte[] bytes = File.ReadAllBytes(cfg);
-        Assert.Equal(1024, bytes.Length);
-        return System.Text.Encoding.ASCII.GetString(bytes).Split(new[] { "\r\n" }, StringSplitOptions.None);
-    }
-
     [Fact]
     public void StartOpensTheTwinsScalingAndItsProgramSendsThisPartsCfg()
     {
@@ -55,9 +48,9 @@ public class GraphicBarbgAlarm420Tests : IDisposable
         var form = new summary { MdiParent = host };
         form.Show();
         string before = summary.getfilename();
-        typeof(summary).GetMethod("program_off_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+        Call(form, "program_off_Click");
         string cfg = new[] { before, summary.getfilename() }.Select(n => Path.Combine(Outerwin.MeterFolder, n)).First(File.Exists);
-        string[] lines = Lines(cfg);
+        string[] lines = CfgLines(cfg);
         Assert.Equal("#Plugin GraphicBarPluginbgAlarm420 GraphicBarbgAlarm420.xml", lines[0]);
         Assert.Contains("Cal1Hi 20 100%", lines);
         Assert.Contains("is420 0", lines);
@@ -77,7 +70,7 @@ public class GraphicBarbgAlarm420Tests : IDisposable
         string cfg = dir + "\\gauge.cfg";
         Assert.True(vars.makefile(cfg));
 
-        string[] lines = Lines(cfg);
+        string[] lines = CfgLines(cfg);
         Assert.Subset(lines.ToHashSet(), new[] { "File_usr gauge.cfg", "AlmHiOn 7.50", "AlmHi_Icon 1", "AlmHiCol 001f", "AlmBothCol 07e0", "is420 1", "Flash 10" }.ToHashSet());
         Assert.DoesNotContain(lines, l => l.StartsWith("AlmHi_Hold") || l.StartsWith("AlmLo"));
         Assert.Equal(new byte[] { 9 }, File.ReadAllBytes(dir + "\\gauge.bin"));

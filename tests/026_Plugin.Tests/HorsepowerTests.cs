@@ -7,28 +7,11 @@ using Panel_Pilot_Framework;
 using PanelPilot;
 using Plugin;
 using Xunit;
+using static FormDriver;
 
 public class HorsepowerTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
-
-    static object Call(object target, string method, params object[] args)
-    {
-        try
-        {
-            return target.GetType().GetMethod(method, Any).Invoke(target, args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
 
     public void Dispose()
     {
@@ -37,14 +20,7 @@ public class HorsepowerTests : IDisposable
     }
 
     /// <summary>Starts the part as Host.exe does; its first form is scalingplus.</summary>
-    Form Start()
-    {
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(typeof(scalingplus).Assembly.Location);
-        Application.DoEvents();
-        return host.MdiChildren.Single();
-    }
+    Form Start() => Launch<scalingplus>(host, true);
 
     /// <summary>RPM and torque display values typed on scalingplus, then Next.</summary>
     Form WalkToSummary()
@@ -106,14 +82,7 @@ public class HorsepowerTests : IDisposable
     public void SaveWritesThe1024ByteConfigurationWithTheLargerValueOnHi()
     {
         var sum = (summary)WalkToSummary();
-        string cfg = Path.Combine(Path.GetTempPath(), "dyno.cfg");
-        File.Delete(cfg);
-        Field<TextBox>(sum, "savedfile").Text = cfg;
-        Assert.True(sum.makefile());
-
-        byte[] bytes = File.ReadAllBytes(cfg);
-        Assert.Equal(1024, bytes.Length);
-        string[] lines = System.Text.Encoding.ASCII.GetString(bytes).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        string[] lines = SaveLines(sum, Path.Combine(Path.GetTempPath(), "dyno.cfg"));
         Assert.Equal("#Plugin 35 horsepower.xml", lines[0]);
         Assert.Contains("File_usr dyno.cfg", lines);
         Assert.Contains("Cal1Hi 10.00 6000.0", lines);
@@ -131,15 +100,7 @@ public class HorsepowerTests : IDisposable
     {
         Form sum = WalkToSummary();
         globalclass.savepath = Path.GetTempPath();
-        foreach (string old in Directory.GetFiles(Outerwin.MeterFolder).Concat(Directory.GetFiles(Outerwin.FirmwareFolder, "horsepower.*")))
-            File.Delete(old);
-        Call(sum, "program_off_Click");
-        Assert.Empty(Directory.GetFiles(Outerwin.MeterFolder));
-
-        foreach (string name in new[] { "horsepower.hex", "horsepower.bin" })
-            File.WriteAllText(Path.Combine(Outerwin.FirmwareFolder, name), "firmware");
-        Call(sum, "program_off_Click");
-        string cfg = Directory.GetFiles(Outerwin.MeterFolder, "config*.cfg").Single();
+        string cfg = ProgramNeedingFirmware(sum, "horsepower");
         Assert.Contains("Cal1Hi 10.00 6000.0", File.ReadAllText(cfg));
         Assert.True(File.Exists(Path.Combine(Outerwin.MeterFolder, "horsepower.hex")));
         Assert.Equal("sent", Field<TextBox>(sum, "donesomething").Text);

@@ -1,43 +1,18 @@
 using System;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Plugin;
 using Xunit;
+using static FormDriver;
 
 public class MultiDigitalTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     static readonly string TempFile = globalclass.temppath + "\\multidigit.tmp";
     readonly Outerwin host = new Outerwin();
-
-    static object Call(object target, string method, params object[] args)
-    {
-        try
-        {
-            return target.GetType().GetMethod(method, Any).Invoke(target, args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
-
-    static void Pump(int ms)
-    {
-        for (DateTime end = DateTime.Now.AddMilliseconds(ms); DateTime.Now < end; System.Threading.Thread.Sleep(10))
-            Application.DoEvents();
-    }
 
     static void KeyPress(Control c, char key, string textBefore)
     {
@@ -60,9 +35,7 @@ public class MultiDigitalTests : IDisposable
     /// <summary>Starts the part in the host as Host.exe does; its first form is connectmeter.</summary>
     Form Start()
     {
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(typeof(connectmeter).Assembly.Location);
+        Launch<connectmeter>(host);
         return Current();
     }
 
@@ -188,9 +161,7 @@ public class MultiDigitalTests : IDisposable
             File.WriteAllText(Path.Combine(Outerwin.FirmwareFolder, name), "firmware");
         Call(form, "program_off_Click");
 
-        byte[] cfg = File.ReadAllBytes(Path.Combine(Outerwin.MeterFolder, "multi.cfg"));
-        Assert.Equal(1024, cfg.Length);
-        string[] lines = System.Text.Encoding.ASCII.GetString(cfg).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        string[] lines = CfgLines(Path.Combine(Outerwin.MeterFolder, "multi.cfg"));
         Assert.Equal("#Plugin 14 multidigit.xml", lines[0]);
         foreach (string line in new[] { "File_usr multi.cfg", "Type1 Multidigital", "I2Caddr 3A", "K1cl f800", "D1cl ffe0",
             "Lbl12 Amps", "L22cl 07e0", "A2cl ffff 001f ffff 001f", "K2cl 001f", "Lbl22 Hz", "BLper 50", "Flash 30" })
@@ -203,13 +174,7 @@ public class MultiDigitalTests : IDisposable
     public void ProgramWithoutSaveNeedsTheFirmwareThenSendsAndDropsItsOwnFile()
     {
         summary form = Summary();
-        Call(form, "program_off_Click");
-        Assert.Empty(Directory.GetFiles(Outerwin.MeterFolder));
-
-        foreach (string name in new[] { "multidigit.hex", "multidigit.bin" })
-            File.WriteAllText(Path.Combine(Outerwin.FirmwareFolder, name), "firmware");
-        Call(form, "program_off_Click");
-        string cfg = Directory.GetFiles(Outerwin.MeterFolder, "config*.cfg").Single();
+        string cfg = ProgramNeedingFirmware(form, "multidigit");
         Assert.Contains("Lbl21 Volts", File.ReadAllText(cfg));
         Assert.Single(Directory.GetFiles(Outerwin.MeterFolder, "config*.bin"));
         Assert.Equal("sent", Field<TextBox>(form, "donesomething").Text);
@@ -220,11 +185,7 @@ public class MultiDigitalTests : IDisposable
     public void SplashPictureBecomesTheMeterFileInRgb565()
     {
         string bmp = globalclass.temppath + "\\splash_meter.bmp";
-        using (var picture = new Bitmap(320, 240, PixelFormat.Format24bppRgb))
-        {
-            using (Graphics g = Graphics.FromImage(picture)) g.Clear(Color.Yellow);
-            picture.Save(bmp, ImageFormat.Bmp);
-        }
+        SolidBmp(bmp, Color.Yellow);
         var form = new splash();
         Assert.True(form.convert565(bmp));
         Assert.True(form.makestring(globalclass.temppath + "\\splash_meter.agd"));

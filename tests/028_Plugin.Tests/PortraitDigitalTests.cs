@@ -2,50 +2,25 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Plugin;
 using Xunit;
+using static FormDriver;
 
 public class PortraitDigitalTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
     static readonly string Temp = globalclass.temppath + "\\";
-
-    static object Call(object form, string method, params object[] args)
-    {
-        try
-        {
-            return form.GetType().GetMethod(method, Any).Invoke(form, args);
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
-
-    static void Click(object form, string method)
-    {
-        Call(form, method, null, EventArgs.Empty);
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
 
     Form Current => host.MdiChildren.Single(f => !f.IsDisposed);
 
     /// <summary>Starts the part as Host.exe does: textmeter first.</summary>
     Form Start()
     {
-        globalclass.globalvars.Clear();
         globalclass.actionFlag = 0;
-        host.Show();
-        host.LoadPart(typeof(textmeter).Assembly.Location);
+        Launch<textmeter>(host);
         return Current;
     }
 
@@ -57,13 +32,8 @@ public class PortraitDigitalTests : IDisposable
         Field<ComboBox>(text, "combo_label_bottom").Text = "kPa";
         Click(text, "nextoff_Click");
         // The image page lifts the host's loading cover once it is shown.
-        Pump();
+        Pump(500);
         return Current;
-    }
-
-    static void Pump()
-    {
-        for (DateTime end = DateTime.Now.AddSeconds(0.5); DateTime.Now < end;) Application.DoEvents();
     }
 
     static string Picture(string name)
@@ -127,7 +97,7 @@ public class PortraitDigitalTests : IDisposable
         Field<TextBox>(image, "textbox_image").Text = "halfimage.bmp";
         Assert.Equal(new Size(225, 145), Field<PictureBox>(image, "pbox_image").Image.Size);
 
-        Pump();
+        Pump(500);
         Call(image, "saveglobs");
         Assert.True((bool)Call(image, "takescreen"));
         Assert.Equal("halfimage.bmp", globalclass.globalvars[6]);

@@ -2,51 +2,26 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Plugin;
 using Xunit;
+using static FormDriver;
 
 public class PortraitDualBarTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
-
-    static void Call(object form, string method, params object[] args)
-    {
-        try
-        {
-            form.GetType().GetMethod(method, Any).Invoke(form, args);
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
 
     static void Click(object form, string method, object sender = null)
     {
         Call(form, method, sender ?? form, EventArgs.Empty);
     }
 
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
-
     Form Current => host.MdiChildren.Single(f => !f.IsDisposed);
 
     /// <summary>Starts the part as Host.exe does: colourmeter first.</summary>
-    Form Start()
-    {
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(typeof(colourmeter).Assembly.Location);
-        Application.DoEvents();
-        return Current;
-    }
+    Form Start() => Launch<colourmeter>(host, true);
 
     static void Pick(Form colours, string swatch, string handler, Control target)
     {

@@ -2,51 +2,26 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Plugin;
 using Xunit;
+using static FormDriver;
 
 public class PortraitDualFullTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
-
-    static void Call(object form, string method, params object[] args)
-    {
-        try
-        {
-            form.GetType().GetMethod(method, Any).Invoke(form, args);
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
 
     static void Click(object form, string method, object sender = null)
     {
         Call(form, method, sender ?? form, EventArgs.Empty);
     }
 
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
-
     Form Current => host.MdiChildren.Single(f => !f.IsDisposed);
 
     /// <summary>Starts the part as Host.exe does: colourmeter on channel 1.</summary>
-    Form Start()
-    {
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(typeof(colourmeter).Assembly.Location);
-        Application.DoEvents();
-        return Current;
-    }
+    Form Start() => Launch<colourmeter>(host, true);
 
     static void Pick(Form colours, string swatch, string target)
     {
@@ -102,7 +77,7 @@ public class PortraitDualFullTests : IDisposable
             Assert.Equal(Field<Panel>(text, "meterback").Width, shot.Width);
         Assert.StartsWith("Ch 1 : 0% && 0.00 @ 0.00V d.c. && 100% && 100.00 @ 10.00V d.c.", Field<Label>(sum, "scalesumm").Text);
         // The summary lifts the host's loading cover half a second after it is shown.
-        for (DateTime end = DateTime.Now.AddSeconds(1); DateTime.Now < end;) Application.DoEvents();
+        Pump(1000);
         Assert.True(host.ff.IsDisposed);
     }
 
@@ -178,9 +153,7 @@ public class PortraitDualFullTests : IDisposable
         Field<TextBox>(sum, "savedfile").Text = dir + "/Dual.cfg";
         Assert.True(sum.makefile());
 
-        byte[] bytes = File.ReadAllBytes(Path.Combine(dir, "Dual.cfg"));
-        Assert.Equal(4096, bytes.Length);
-        string[] lines = System.Text.Encoding.ASCII.GetString(bytes).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        string[] lines = CfgLines(Path.Combine(dir, "Dual.cfg"), 4096);
         Assert.Equal("#Plugin 31 portraitdualfull.xml", lines[0]);
         Assert.Contains("File_usr Dual.cfg", lines);
         Assert.Contains("Cal1Hi 10.00 500 100%", lines);

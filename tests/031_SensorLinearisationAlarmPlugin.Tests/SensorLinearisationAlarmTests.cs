@@ -2,43 +2,17 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using SensorLinearisationAlarmPlugin;
 using Xunit;
+using static FormDriver;
 
 public class SensorLinearisationAlarmTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
-
-    static object Call(object target, string method, params object[] args)
-    {
-        Type type = target as Type ?? target.GetType();
-        try
-        {
-            return type.GetMethod(method, Any).Invoke(target is Type ? null : target, args);
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
-
-    static string Csv(string text)
-    {
-        string path = Path.GetTempFileName();
-        File.WriteAllText(path, text.Replace("|", "\n"));
-        return path;
-    }
 
     public void Dispose()
     {
@@ -56,10 +30,7 @@ public class SensorLinearisationAlarmTests : IDisposable
     /// <summary>Starts the part as Host.exe does and imports a calibration CSV on its first form, scalemeter.</summary>
     scalemeter Start()
     {
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(typeof(scalemeter).Assembly.Location);
-        var scale = (scalemeter)Current;
+        var scale = (scalemeter)Launch<scalemeter>(host);
         Assert.Equal(1, scale.updateCSV(Csv("Voltage,Display|0.5,2|2,10|4,25|6,45|8,70|10,100|min,1,|max,,90")));
         return scale;
     }
@@ -178,9 +149,7 @@ public class SensorLinearisationAlarmTests : IDisposable
         var savedfile = Field<TextBox>(summary, "savedfile");
         savedfile.Text = globalclass.savepath + "\\saved31.cfg";
         Assert.True(summary.makefile());
-        byte[] cfg = File.ReadAllBytes(savedfile.Text);
-        Assert.Equal(1024, cfg.Length);
-        string[] lines = System.Text.Encoding.ASCII.GetString(cfg).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        string[] lines = CfgLines(savedfile.Text);
         Assert.Equal("#Plugin Plugins/SensorLinearisationAlarmPlugin/XmlMeterInfo.hxml", lines[0]);
         Assert.Contains("NOP 6", lines);
         Assert.Contains("max 9.35 90.00", lines);

@@ -2,50 +2,19 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using SensorLinearisationPlugin;
 using Xunit;
+using static FormDriver;
 
 public class SensorLinearisationTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
 
-    static object Call(object form, string method, params object[] args)
-    {
-        try
-        {
-            return form.GetType().GetMethod(method, Any).Invoke(form, args);
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
-
-    static string Csv(string text)
-    {
-        string path = Path.GetTempFileName();
-        File.WriteAllText(path, text.Replace("|", "\n"));
-        return path;
-    }
-
     /// <summary>Starts the part in the host as Host.exe does; its first form is scalemeter.</summary>
-    Form Start()
-    {
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(typeof(scalemeter).Assembly.Location);
-        return host.MdiChildren.Single();
-    }
+    Form Start() => Launch<scalemeter>(host);
 
     public void Dispose()
     {
@@ -157,11 +126,7 @@ public class SensorLinearisationTests : IDisposable
     {
         Directory.CreateDirectory(globalclass.temppath);
         string bmp = globalclass.temppath + "\\splash_meter.bmp";
-        using (var red = new Bitmap(320, 240, System.Drawing.Imaging.PixelFormat.Format24bppRgb))
-        {
-            using (var g = Graphics.FromImage(red)) g.Clear(Color.Red);
-            red.Save(bmp, System.Drawing.Imaging.ImageFormat.Bmp);
-        }
+        SolidBmp(bmp, Color.Red);
         var form = new splash();
         Assert.True(form.convert565(bmp));
         Assert.True(form.makestring(globalclass.temppath + "\\splash_meter.agd"));
@@ -191,14 +156,7 @@ public class SensorLinearisationTests : IDisposable
         host.Show();
         form.MdiParent = host;
         form.Show();
-        string cfg = Path.Combine(Path.GetTempPath(), "saved.cfg");
-        File.Delete(cfg);
-        Field<TextBox>(form, "savedfile").Text = cfg;
-        Assert.True(form.makefile());
-
-        byte[] bytes = File.ReadAllBytes(cfg);
-        Assert.Equal(1024, bytes.Length);
-        string[] lines = System.Text.Encoding.ASCII.GetString(bytes).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        string[] lines = SaveLines(form, Path.Combine(Path.GetTempPath(), "saved.cfg"));
         Assert.Equal("#Plugin Plugins/SensorLinearisationPlugin/XmlMeterInfo.hxml", lines[0]);
         Assert.Contains("File_usr saved.cfg", lines);
         Assert.Contains("NOP 3", lines);

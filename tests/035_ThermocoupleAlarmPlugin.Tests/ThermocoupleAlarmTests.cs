@@ -1,24 +1,18 @@
 using System;
 using System.Globalization;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using ThermocoupleAlarmPlugin;
 using Xunit;
+using static FormDriver;
 
 public class ThermocoupleAlarmTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
     readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
 
     static bool Refused(Form form, string handler, TextBox box, string text, char key)
     {
@@ -30,13 +24,7 @@ public class ThermocoupleAlarmTests : IDisposable
     }
 
     /// <summary>Starts the part as Host.exe does: vars.Initialize, then units.</summary>
-    Form Start()
-    {
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(typeof(units).Assembly.Location);
-        return host.MdiChildren.Single();
-    }
+    Form Start() => Launch<units>(host);
 
     /// <summary>units opened again, as when the step is re-entered.</summary>
     Form Reopen()

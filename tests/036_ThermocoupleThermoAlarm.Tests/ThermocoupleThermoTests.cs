@@ -7,36 +7,16 @@ using Panel_Pilot_Framework;
 using PanelPilot;
 using ThermocoupleThermoAlarm;
 using Xunit;
+using static FormDriver;
 
 public class ThermocoupleThermoTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
-
-    static object Call(object form, string method, object sender = null)
-    {
-        try
-        {
-            return form.GetType().GetMethod(method, Any, null, new[] { typeof(object), typeof(EventArgs) }, null).Invoke(form, new[] { sender, EventArgs.Empty });
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
 
     /// <summary>Starts the part as Host.exe does (037's colourmeter first) and moves on to scaling.</summary>
     Form Scaling()
     {
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(typeof(scaling).Assembly.Location);
-        Form colour = host.MdiChildren.Single();
+        Form colour = Launch<scaling>(host);
         Assert.IsType<Plugin.colourmeter>(colour);
         return Next(colour);
     }

@@ -2,34 +2,16 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using Plugin;
 using Xunit;
+using static FormDriver;
 
 public class ThermoDigitTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
-
-    static object Call(object form, string method, object sender = null)
-    {
-        try
-        {
-            return form.GetType().GetMethod(method, Any).Invoke(form, new[] { sender, EventArgs.Empty });
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
 
     static void Key(object form, string box, string text)
     {
@@ -43,10 +25,7 @@ public class ThermoDigitTests : IDisposable
         string dll = new Uri(typeof(colourmeter).Assembly.CodeBase).LocalPath;
         string dir = Path.GetDirectoryName(dll);
         File.Copy(Path.Combine(dir, "../../../../../037_Plugin/forms.txt"), Path.Combine(dir, "forms.txt"), true);
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(dll);
-        return host.MdiChildren.Single();
+        return Launch<colourmeter>(host);
     }
 
     Form Next(Form form)

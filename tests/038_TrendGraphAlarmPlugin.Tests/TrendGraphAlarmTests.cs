@@ -1,34 +1,16 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Panel_Pilot_Framework;
 using PanelPilot;
 using TrendGraphAlarmPlugin;
 using Xunit;
+using static FormDriver;
 
 public class TrendGraphAlarmTests : IDisposable
 {
-    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
     readonly Outerwin host = new Outerwin();
-
-    static object Call(object target, string method, params object[] args)
-    {
-        try
-        {
-            return target.GetType().GetMethod(method, Any).Invoke(target, args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
-        }
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, Any).GetValue(form);
-    }
 
     public void Dispose()
     {
@@ -37,14 +19,7 @@ public class TrendGraphAlarmTests : IDisposable
     }
 
     /// <summary>Starts the part as Host.exe does; its first form is scaling.</summary>
-    Form Start()
-    {
-        globalclass.globalvars.Clear();
-        host.Show();
-        host.LoadPart(typeof(scaling).Assembly.Location);
-        Application.DoEvents();
-        return host.MdiChildren.Single();
-    }
+    Form Start() => Launch<scaling>(host, true);
 
     /// <summary>Two calibration points typed on scaling (value 1 with a trailing point), then Next.</summary>
     Form WalkToSummary()
@@ -153,14 +128,8 @@ public class TrendGraphAlarmTests : IDisposable
         string folder = Path.Combine(Path.GetTempPath(), "trend038");
         Directory.CreateDirectory(folder);
         string cfg = folder + "/Trend.cfg"; // as the save dialog gives it under Mono
-        File.Delete(cfg);
         File.Delete(folder + "\\trend.bin");
-        Field<TextBox>(form, "savedfile").Text = cfg;
-        Assert.True(form.makefile());
-
-        byte[] bytes = File.ReadAllBytes(cfg);
-        Assert.Equal(1024, bytes.Length);
-        string[] lines = System.Text.Encoding.ASCII.GetString(bytes).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        string[] lines = SaveLines(form, cfg);
         Assert.Equal("#Plugin 40 trendgraphalarm.xml", lines[0]);
         Assert.Contains("File_usr Trend.cfg", lines);
         Assert.Contains("Cal1Hi 9.00 900", lines);
@@ -181,15 +150,7 @@ public class TrendGraphAlarmTests : IDisposable
     public void ProgramNeedsTheFirmwareThenSendsATemporaryConfiguration()
     {
         summary form = Summary();
-        foreach (string old in Directory.GetFiles(Outerwin.MeterFolder).Concat(Directory.GetFiles(Outerwin.FirmwareFolder, "trendgraphalarm.*")))
-            File.Delete(old);
-        Call(form, "program_off_Click");
-        Assert.Empty(Directory.GetFiles(Outerwin.MeterFolder));
-
-        foreach (string name in new[] { "trendgraphalarm.hex", "trendgraphalarm.bin" })
-            File.WriteAllText(Path.Combine(Outerwin.FirmwareFolder, name), "placeholder");
-        Call(form, "program_off_Click");
-        string cfg = Directory.GetFiles(Outerwin.MeterFolder, "config*.cfg").Single();
+        string cfg = ProgramNeedingFirmware(form, "trendgraphalarm");
         Assert.Contains("AlmHiOn 850", File.ReadAllText(cfg));
         Assert.True(File.Exists(Path.Combine(Outerwin.MeterFolder, "trendgraphalarm.hex")));
         Assert.Equal("sent", Field<TextBox>(form, "donesomething").Text);
