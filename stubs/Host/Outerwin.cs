@@ -198,7 +198,7 @@ namespace Panel_Pilot_Framework
 
         public bool showNextForm()
         {
-            if (globalclass.actionFlag == 3) globalclass.actionFlag = 0;
+            if (globalclass.actionFlag != 2) globalclass.actionFlag = 1;
             return Move(position + 1);
         }
 

@@ -125,17 +125,18 @@ public class DualBarGraphTests : IDisposable
         Assert.Equal("Lo", Field<Label>(top, "b1_minlabel").Text);
         Field<TextBox>(top, "b_voltage1").Text = "1.50";
         Field<TextBox>(top, "b_voltage2").Text = "8.25";
-        for (int i = 0; i < 3; i++) Call(top, "d_ddown1_Click");
+        // A page opened by Next starts with the first point at segment 1 and the second at 41.
+        for (int i = 0; i < 3; i++) Call(top, "d_dup1_Click");
         Call(top, "d_ddown2_Click");
         Call(top, "nextoff_Click");
-        Assert.Equal(new object[] { "1.50", "8.25", 38.0, 40.0 }, globalclass.globalvars.GetRange(97, 4).ToArray());
+        Assert.Equal(new object[] { "1.50", "8.25", 4.0, 40.0 }, globalclass.globalvars.GetRange(97, 4).ToArray());
 
         Form bottom = Current;
         Assert.Equal("2", Field<TextBox>(bottom, "meteron").Text);
         Field<TextBox>(bottom, "b_voltage1").Text = "2.00";
-        for (int i = 0; i < 2; i++) Call(bottom, "d_ddown1_Click");
+        for (int i = 0; i < 2; i++) Call(bottom, "d_dup1_Click");
         Call(bottom, "saveglobs");
-        Assert.Equal(new object[] { "2.00", "10.00", 39.0, 41.0 }, globalclass.globalvars.GetRange(101, 4).ToArray());
+        Assert.Equal(new object[] { "2.00", "10.00", 3.0, 41.0 }, globalclass.globalvars.GetRange(101, 4).ToArray());
     }
 
     /// <summary>A replayed configuration may give positions as percentages: 50% is segment 21.</summary>

@@ -74,7 +74,7 @@ public class MultiDigitalTests : IDisposable
         Assert.Equal(Color.Red.ToArgb(), ((Color)globalclass.globalvars[1]).ToArgb());
         Assert.Equal(Color.Red.ToArgb(), ((Color)globalclass.globalvars[11]).ToArgb());
         Assert.Equal("Volts", globalclass.globalvars[9]);
-        Assert.Equal("", globalclass.globalvars[19]);
+        Assert.Equal("Label 1", globalclass.globalvars[19]);   // an untyped label keeps the designer text
         Assert.Equal(100, globalclass.globalvars[81]);
         Assert.Equal(false, globalclass.globalvars[82]);
         Assert.Matches(@"^panel\d+\.bmp$", globalclass.meterimage);
