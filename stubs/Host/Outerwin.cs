@@ -58,7 +58,8 @@ namespace Panel_Pilot_Framework
         public bool canOpenMdichildren = true;
 
         Assembly part;
-        string folder;
+        /// <summary>The types of the part's DLL, then of every other DLL beside it, read once at the start.</summary>
+        Type[] types = new Type[0];
         readonly List<string> forms = new List<string>();
         int position = -1;
         Form current, popup;
@@ -111,7 +112,9 @@ namespace Panel_Pilot_Framework
         public void LoadPart(string dllPath)
         {
             part = Assembly.LoadFrom(dllPath);
-            folder = Path.GetDirectoryName(dllPath);
+            string folder = Path.GetDirectoryName(dllPath);
+            types = new[] { part }.Concat(Directory.GetFiles(folder, "*.dll").Select(Assembly.LoadFrom).Where(a => a != part))
+                .SelectMany(Types).ToArray();
             string list = Path.Combine(folder, Path.GetFileNameWithoutExtension(dllPath) + ".forms.txt");
             if (File.Exists(list))
                 forms.AddRange(File.ReadAllLines(list).Select(l => l.Trim()).Where(l => l.Length > 0));
@@ -124,10 +127,7 @@ namespace Panel_Pilot_Framework
 
         Type FindType(string name, Type baseType)
         {
-            var assemblies = new List<Assembly> { part };
-            assemblies.AddRange(Directory.GetFiles(folder, "*.dll").Select(Assembly.LoadFrom).Where(a => a != part));
-            return assemblies.SelectMany(Types)
-                .FirstOrDefault(t => baseType.IsAssignableFrom(t) && (t.FullName == name || t.Name == name));
+            return types.FirstOrDefault(t => baseType.IsAssignableFrom(t) && (t.FullName == name || t.Name == name));
         }
 
         static Type[] Types(Assembly assembly)
