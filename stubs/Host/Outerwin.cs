@@ -65,6 +65,7 @@ namespace Panel_Pilot_Framework
         Form current, popup;
         readonly StatusStrip status = new StatusStrip();
         readonly ToolStripStatusLabel statusText = new ToolStripStatusLabel();
+        readonly MenuStrip menu = new MenuStrip();
 
         /// <summary>Where the meter stand-in keeps what it is sent (setting "meterfolder").</summary>
         public static string MeterFolder => Setting("meterfolder", Path.Combine(globalclass.hostpath, "meter"));
@@ -80,6 +81,9 @@ namespace Panel_Pilot_Framework
             ClientSize = new Size(1024, 740);
             status.Items.Add(statusText);
             Controls.Add(status);
+            menu.Items.Add("Restart", null, (s, e) => Restart());
+            MainMenuStrip = menu;
+            Controls.Add(menu);
             foreach (string folder in new[] { globalclass.hostpath, globalclass.temppath, Path.Combine(globalclass.hostpath, "saved"), MeterFolder, FirmwareFolder })
                 Directory.CreateDirectory(folder);
             if (File.Exists(ConfigFile))
@@ -120,6 +124,23 @@ namespace Panel_Pilot_Framework
                 forms.AddRange(File.ReadAllLines(list).Select(l => l.Trim()).Where(l => l.Length > 0));
             allforms = new object[forms.Count];
             globalclass.actionFlag = 1;
+            StartPlugin();
+        }
+
+        /// <summary>
+        /// The host's restart: closes the part's forms and starts the part again as a saved configuration
+        /// being loaded (actionFlag 2), over the settings held in memory.
+        /// </summary>
+        public void Restart()
+        {
+            if (part == null) return;
+            CloseAll();
+            globalclass.actionFlag = 2;
+            StartPlugin();
+        }
+
+        void StartPlugin()
+        {
             var plugin = (IPlugin)Activator.CreateInstance(part.GetType("Panel_Pilot_Framework.PluginClass", true));
             plugin.registerInitialRoutine(part.GetName().Name);
             plugin.executePlugin();
@@ -183,7 +204,7 @@ namespace Panel_Pilot_Framework
             Type type = FindType(forms[at], typeof(Form));
             if (type == null) return false;
             globalclass.formOn = at;
-            ff = new FreezeCover(this);
+            if (ff == null || ff.IsDisposed) ff = new FreezeCover(this);
             try
             {
                 Open((Form)Activator.CreateInstance(type), at);
@@ -199,6 +220,14 @@ namespace Panel_Pilot_Framework
         public bool showNextForm()
         {
             if (globalclass.actionFlag != 2) globalclass.actionFlag = 1;
+            else if (position + 1 == forms.Count)
+            {
+                // A loaded configuration has reached the part's last form: the user takes over there.
+                globalclass.actionFlag = 0;
+                ff?.Unfreeze(true);
+                ff = null;
+                return true;
+            }
             return Move(position + 1);
         }
 
