@@ -20,11 +20,13 @@ namespace AnalogueDigitalAlarm420mAPlugin
 
         private Outerwin m_parent = null;
         private string[] times = new string[5];
+        private static string keptfile = "", keptstate = "";
 
         public summary()
         {
             InitializeComponent();
             BackgroundImage = new Bitmap(Properties.Resources.plainbg);
+            FormClosed += delegate { keptfile = savedfile.Text; keptstate = donesomething.Text; };
         }
 
         private void summary_Load(object sender, System.EventArgs e)
@@ -40,6 +42,11 @@ namespace AnalogueDigitalAlarm420mAPlugin
             if (PanelPilot.globalclass.actionFlag != (int)PanelPilot.globalclass.frompreview.load) //if this page is being loaded by loading a config or restarting then the save text box will already contain a filename, in 
             {                                                                                    //these instances we don't want to lose this value from the textbox
                 savedfile.Text = "";
+            }
+            else
+            {
+                savedfile.Text = keptfile;
+                donesomething.Text = keptstate;
             }
             showmeter(); //show the meter preview on this screen first thing so it's there waiting when the user comes to this screen.
             drawAlarms();

@@ -306,9 +306,9 @@ namespace AnalogueDigTarePlugin
 
         private void nextoff_Click(object sender, EventArgs e)
         {
-            // Color equality compares how a colour was made as well as its channels. A named
-            // colour and an ARGB colour with the same R,G,B count as different here.
-            if (pointer.BackColor == meterback.BackColor)
+            // The colours' values are compared: Reset and Undo rebuild them with FromArgb, which is
+            // not == to the named colour of the same value.
+            if (pointer.BackColor.ToArgb() == meterback.BackColor.ToArgb())
             {
                 MessageBox.Show("The pointer and background colour cannot be the same", "Invalid Colours", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }

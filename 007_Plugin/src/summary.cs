@@ -16,10 +16,15 @@ namespace Plugin
 
         private string[] times = new string[5];
 
+        // The saved file and its saved/sent state, shown again when the configuration is restarted
+        // (upload_cfg).
+        private static string keptfile = "", keptstate = "";
+
         public summary()
         {
             InitializeComponent();
             BackgroundImage = new System.Drawing.Bitmap(Properties.Resources.plainbg); //setting the background here so that panel can be transparent
+            FormClosed += delegate { keptfile = savedfile.Text; keptstate = donesomething.Text; };
         }
 
         private void summary_Load(object sender, EventArgs e)
@@ -34,6 +39,11 @@ namespace Plugin
             if (globalclass.actionFlag != (int)Panel_Pilot_Framework.menuflag.upload_cfg) //must have been loaded
             {
                 savedfile.Text = "";
+            }
+            else
+            {
+                savedfile.Text = keptfile;
+                donesomething.Text = keptstate;
             }
             showmeter();
             drawAlarms();

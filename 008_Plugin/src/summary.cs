@@ -13,11 +13,15 @@ namespace Plugin
         private Panel_Pilot_Framework.Outerwin m_parent;
         private string firmwarefile = "", fontfile = "";
         private string[] times = new string[5];
+        // The saved file and its saved/sent state, shown again when the configuration is restarted
+        // (actionFlag 2).
+        private static string keptfile = "", keptstate = "";
 
         public summary()
         {
             InitializeComponent();
             BackgroundImage = new Bitmap(Properties.Resources.plainbg);
+            FormClosed += delegate { keptfile = savedfile.Text; keptstate = donesomething.Text; };
         }
 
         private void summary_Load(object sender, EventArgs e)
@@ -37,6 +41,11 @@ namespace Plugin
             if (globalclass.actionFlag != 2)
             {
                 savedfile.Text = "";
+            }
+            else
+            {
+                savedfile.Text = keptfile;
+                donesomething.Text = keptstate;
             }
 
             showmeter();

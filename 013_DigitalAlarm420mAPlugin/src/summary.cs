@@ -17,7 +17,7 @@ namespace DigitalAlarm420mAPlugin
         private string firmwarefile = "";
         private string fontfile = "";
         private string[] times = new string[5];
-        private string savedfile = "";
+        private static string savedfile = "";
         private IContainer components = null;
         private PictureBox backbuton;
         private PictureBox nexton;
@@ -61,7 +61,7 @@ namespace DigitalAlarm420mAPlugin
         private PictureBox program_on;
         private PictureBox save_off;
         private PictureBox program_off;
-        private SummaryState summState;
+        private static SummaryState summState;
         private Label label9;
         private Label alarmsumm;
         private Label alarmsumm2;
@@ -310,7 +310,7 @@ namespace DigitalAlarm420mAPlugin
             for (short i = 1; i < strin.Length; i++)
             {
                 charr = strin.Substring(i, 1);
-                if (charr == "\\")
+                if (charr == "\\" || charr == "/") //back slash, or the slash of the file dialog's path under Mono
                 {
                     toreturn = strin.Substring(0,i);
                 }

@@ -97,8 +97,8 @@ namespace DigitalAlarmPlugin
             d_label2.Text = d_label1.Text;
             d_input1.Text = Convert.ToDouble(vars.Min_Input).ToString("#0.00");
             d_input2.Text = Convert.ToDouble(vars.Max_Input).ToString("#0.00");
-            d_meter1.Text = Convert.ToDouble(vars.MinCalVal).ToString();
-            d_meter2.Text = Convert.ToDouble(vars.MaxCalVal).ToString();
+            d_meter1.Text = vars.MinCalVal;
+            d_meter2.Text = vars.MaxCalVal;
             // This replaces the 3000 ms interval set in the designer. The tick only does anything
             // when actionFlag is 2.
             timer1.Interval = 500;

@@ -47,6 +47,9 @@ namespace Plugin
 		private string fontfile = "";
         private string[] times = new string[5];
 		private string _sTempFile = globalclass.temppath + @"\dualportraitdigit.tmp";
+        // The saved file and its saved/sent state, for the form that opens when the configuration
+        // is restarted (actionFlag 2).
+        private static string keptfile = "", keptstate = "";
 
         static private char DecimalSeparator()
         {
@@ -68,6 +71,7 @@ namespace Plugin
             // actionFlag 2 means this form is being shown again. In that case the earlier save
             // path and the save/send state are kept.
             if (globalclass.actionFlag != 2) savedfile.Text = "";
+            else { savedfile.Text = keptfile; donesomething.Text = keptstate; }
 
             showmeter();
 
@@ -80,6 +84,7 @@ namespace Plugin
         {
             InitializeComponent();
             this.BackgroundImage = new System.Drawing.Bitmap(DualPortraitDigitalPlugin.Properties.Resources.plainbg);
+            this.FormClosed += delegate { keptfile = savedfile.Text; keptstate = donesomething.Text; };
         }
 
         /// <summary>

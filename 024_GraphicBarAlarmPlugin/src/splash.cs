@@ -524,7 +524,7 @@ namespace GraphicBarAlarmPlugin
                 try
                 {
                     int i = 0;
-                    for (i = 54; i < buffer.Length - 1; i++)
+                    for (i = 54; i < buffer.Length; i++)
                     {
                         loadcounter += 1;
                         newdata[loadcounter] = buffer[i];

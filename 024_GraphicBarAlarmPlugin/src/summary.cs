@@ -15,9 +15,9 @@ namespace GraphicBarAlarmPlugin
         private Outerwin m_parent;
         #region "vars"
 
-        private SummaryState summState;
+        private static SummaryState summState;
 
-        private string savedfile;
+        private static string savedfile;
         private string firmwarefile = "";
         private string fontfile = "";
         private string[] times = new string[5];

@@ -14,12 +14,14 @@ namespace Plugin
         string firmwarefile = "";
         string fontfile = "";
         string[] times = new string[5];
+        static string keptfile = "", keptstate = "";
 
         public summary()
         {
             InitializeComponent();
 
             this.BackgroundImage = new Bitmap(Plugin.Properties.Resources.plainbg);
+            this.FormClosed += delegate { keptfile = savedfile.Text; keptstate = donesomething.Text; };
 
         }
 
@@ -38,6 +40,11 @@ namespace Plugin
             if (globalclass.actionFlag != 2)
             {
                 this.savedfile.Text = "";
+            }
+            else
+            {
+                this.savedfile.Text = keptfile;
+                this.donesomething.Text = keptstate;
             }
             this.showmeter();
         }
@@ -323,8 +330,8 @@ namespace Plugin
             return true;
         }
         /// <summary>
-        /// Returns everything before the last backslash, or "" when the input is empty or has none.
-        /// "C:\dir\a.cfg" gives "C:\dir". A backslash at index 0 is never matched.
+        /// Returns everything before the last backslash or slash, or "" when the input is empty or has none.
+        /// "C:\dir\a.cfg" gives "C:\dir". A separator at index 0 is never matched.
         /// </summary>
         public string getfpath2(string strin)
         {
@@ -335,7 +342,7 @@ namespace Plugin
             {
                 strin2 = strin.Substring(a, 1);
 
-                if (strin2 == "\\")
+                if (strin2 == "\\" || strin2 == "/") //back slash, or the slash of the file dialog's path under Mono
                 {
                     ret = strin.Substring(0, a);
                 }

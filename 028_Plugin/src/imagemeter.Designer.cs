@@ -661,7 +661,9 @@ namespace Plugin
             {
                 if (!string.IsNullOrEmpty((string)PanelPilot.globalclass.globalvars[6]))
                 {
-                    string _bin_file = PanelPilot.globalclass.openfilepath.Replace(".cfg", "hi" + ".bin");
+                    // A restart over the settings in memory has no configuration from disk: the image
+                    // is then rebuilt from this run's meter image, halfimage.bin.
+                    string _bin_file = PanelPilot.globalclass.openfilepath == "" ? PanelPilot.globalclass.temppath + @"\halfimage.bin" : PanelPilot.globalclass.openfilepath.Replace(".cfg", "hi" + ".bin");
                     string s_image_name = "halfimage.bmp";
                     PanelPilot.globalclass.globalvars[6] = null;
                     textbox_image.Text = "";
@@ -673,13 +675,16 @@ namespace Plugin
                             textbox_image.Text = s_image_name;
                             pbox_image.BackgroundImage = new Bitmap(PanelPilot.globalclass.temppath + @"\" + textbox_image.Text);
                             pbox_image.Refresh();
-                            try
+                            if (_bin_file != PanelPilot.globalclass.temppath + @"\halfimage.bin")
                             {
-                                File.Delete(PanelPilot.globalclass.temppath + @"\" + "halfimage.bin");
+                                try
+                                {
+                                    File.Delete(PanelPilot.globalclass.temppath + @"\" + "halfimage.bin");
+                                }
+                                catch {
+                                }
+                                File.Copy(_bin_file, PanelPilot.globalclass.temppath + @"\" + @"halfimage.bin");
                             }
-                            catch { 
-                            }
-                            File.Copy(_bin_file, PanelPilot.globalclass.temppath + @"\" + @"halfimage.bin");
                             PanelPilot.globalclass.globalvars[6] = textbox_image.Text;
                         }
                     }

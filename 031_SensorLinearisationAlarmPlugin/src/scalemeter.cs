@@ -1457,9 +1457,10 @@ namespace SensorLinearisationAlarmPlugin {
                     }
                     // pointIndex below 2 means fewer than three points were stored.
                     if (pointIndex < 2) throw new FormatException(_errorFileEmpty);
+                    reorder_read_point(pointIndex + 1, ref voltValuePoints);
                     // Row 0 is the minimum and row 1 the maximum. Columns 2 and 3 flag whether the
                     // voltage or the display value of that limit was given, and only the given
-                    // field is compared with the first and last stored points.
+                    // field is compared with the lowest and highest points (sorted just above).
                     if ((voltValueRanges[0, 0] < voltValuePoints[0, 0]) && (voltValueRanges[0, 2] == 1)) throw new FormatException(string.Format(_errorMinVoltOutOfRange, voltValueRanges[0, 0].ToString()));
                     if ((voltValueRanges[1, 0] > voltValuePoints[voltValuePoints.GetLength(0) - 1, 0]) && (voltValueRanges[1, 2] == 1)) throw new FormatException(string.Format(_errorMaxVoltOutOfRange, voltValueRanges[1, 0].ToString()));
                     if ((voltValueRanges[0, 1] < voltValuePoints[0, 1]) && (voltValueRanges[0, 3] == 1)) throw new FormatException(string.Format(_errorMinValOutOfRange, voltValueRanges[0, 1].ToString()));

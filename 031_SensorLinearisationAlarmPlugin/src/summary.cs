@@ -19,11 +19,14 @@ namespace SensorLinearisationAlarmPlugin
         private string _sTempFile = PanelPilot.globalclass.temppath + "\\sensorlinearisation.tmp";
 
         private int _iMaxPt = 20;
+        // The saved file and its saved/sent state, shown again when the configuration is restarted (actionFlag 2).
+        private static string keptfile = "", keptstate = "";
         public summary()
         {
             InitializeComponent();
 
             this.BackgroundImage = new Bitmap(global::SensorLinearisationAlarmPlugin.Properties.Resources.plainbg);
+            FormClosed += delegate { keptfile = savedfile.Text; keptstate = donesomething.Text; };
         }
 
         /// <summary>
@@ -51,6 +54,11 @@ namespace SensorLinearisationAlarmPlugin
             // before showmeter, which resets the flag to 0.
             if (globalclass.actionFlag != 2)
                 savedfile.Text = "";
+            else
+            {
+                savedfile.Text = keptfile;
+                donesomething.Text = keptstate;
+            }
 
             _sGlobalSeparator = DecimalSeparator().ToString();
 

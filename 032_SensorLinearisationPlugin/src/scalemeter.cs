@@ -774,7 +774,8 @@ namespace SensorLinearisationPlugin
                     throw new System.FormatException(_errorFileEmpty);
                 }
 
-                //Check Range of max and min
+                //Check Range of max and min against the lowest and highest points
+                reorder_read_point(iPoint + 1, ref voltValuePoints);
                 if (voltValueRanges[0, 0] < voltValuePoints[0, 0]  && voltValueRanges[0, 2] == 1)
                 {
                     throw new System.FormatException(string.Format(_errorMinVoltOutOfRange, voltValueRanges[0, 0].ToString()));

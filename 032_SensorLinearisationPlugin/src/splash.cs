@@ -448,7 +448,7 @@ namespace SensorLinearisationPlugin
 				byte[] newbytearray = new byte[newlen];
 				b = r.ReadBytes((int)numBytes);
 
-				for (int x = 54; x < b.Length-1; x++) {
+				for (int x = 54; x < b.Length; x++) {
 					added += 1;
 					newbytearray[added] = b[x];
 				}

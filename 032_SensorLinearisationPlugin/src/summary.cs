@@ -47,6 +47,8 @@ namespace SensorLinearisationPlugin
 
         private int _iMaxPt = 20; 
         private string _sGlobalSeparator;
+        // The saved file and its saved/sent state, shown again when the configuration is restarted (actionFlag 2).
+        private static string keptfile = "", keptstate = "";
 
         public summary()
         {
@@ -57,6 +59,7 @@ namespace SensorLinearisationPlugin
 
             Bitmap bmp = new Bitmap(Properties.Resources.plainbg);
             BackgroundImage = bmp;
+            FormClosed += delegate { keptfile = savedfile.Text; keptstate = donesomething.Text; };
         }
 
         /// <summary>
@@ -470,6 +473,11 @@ namespace SensorLinearisationPlugin
             if (PanelPilot.globalclass.actionFlag != 2)
             {
                 savedfile.Text = "";
+            }
+            else
+            {
+                savedfile.Text = keptfile;
+                donesomething.Text = keptstate;
             }
 
             _sGlobalSeparator = DecimalSeparator().ToString();

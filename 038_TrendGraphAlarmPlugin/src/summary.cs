@@ -14,12 +14,15 @@ namespace TrendGraphAlarmPlugin
         private string firmwarefile = "";
         private string fontfile = "";
         private string[] times = new string[5];
+        // The saved file and its saved/sent state, shown again when the configuration is restarted (actionFlag 2).
+        private static string keptfile = "", keptstate = "";
 
         
         public summary()
         {
             InitializeComponent();
             BackgroundImage = new Bitmap(TrendGraphAlarmPlugin.Properties.Resources.plainbg);
+            FormClosed += delegate { keptfile = savedfile.Text; keptstate = donesomething.Text; };
         }
         
         private void summary_Load(object sender, EventArgs e)
@@ -33,6 +36,9 @@ namespace TrendGraphAlarmPlugin
             // A loaded configuration keeps its saved path; any other arrival starts with no file.
             if (globalclass.actionFlag != MYACTIONS.LOADED) {
                 savedfile.Text = "";
+            } else {
+                savedfile.Text = keptfile;
+                donesomething.Text = keptstate;
             }
             showmeter();
         }

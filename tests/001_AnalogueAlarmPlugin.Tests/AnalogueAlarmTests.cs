@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using AnalogueAlarmPlugin;
@@ -124,5 +125,22 @@ public class AnalogueAlarmTests
         Assert.Contains("Cal1Hi 10 100%\r\nCal1Lo 0 0%\r\n", text);
         Assert.Contains("AlmHiOn 8.00\r\nAlmHi_Icon 1\r\nAlmLoOn -1.50\r\nFlash 30\r\n", text);
         Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Folder() + "\\splash.bin"));
+    }
+
+    [Fact]
+    public void RestartShowsTheEnteredInputAndNeedleAgain()
+    {
+        globalclass.globalvars.Clear();
+        Host.LoadPart(typeof(scaling).Assembly.Location);
+        Form first = Host.MdiChildren.Single();
+        Field<TextBox>(first, "a_input1").Text = "2.5";
+        Call(first, "a_mup1_Click");
+        Call(first, "nextoff_Click");
+        Host.Restart();
+        var again = (scaling)Host.MdiChildren.Single();
+        Assert.Equal("2.50", Field<TextBox>(again, "a_input1").Text);
+        Assert.Equal(vars.PointerCol, Wedge(again, "point2"));
+        Assert.Equal(44, globalclass.globalvars.Count);   // the start gave no second set of slots
+        again.Close();
     }
 }

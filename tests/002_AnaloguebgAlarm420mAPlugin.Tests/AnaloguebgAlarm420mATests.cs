@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using AnaloguebgAlarm420mAPlugin;
 using PanelPilot;
 using Xunit;
@@ -102,5 +103,21 @@ public class AnaloguebgAlarm420mATests : IDisposable
         {
             globalclass.temppath = temppath;
         }
+    }
+
+    [Fact]
+    public void RestartShows001sScalingWithTheEnteredInput()
+    {
+        var host = new Panel_Pilot_Framework.Outerwin();
+        host.Show();
+        globalclass.globalvars.Clear();
+        host.LoadPart(typeof(PluginSettings).Assembly.Location);
+        var first = host.MdiChildren.Single();
+        first.Controls.Find("a_input2", true)[0].Text = "7.5";
+        Call(first, "nextoff_Click");
+        host.Restart();
+        Assert.Equal("7.50", host.MdiChildren.Single().Controls.Find("a_input2", true)[0].Text);
+        Assert.Equal(48, globalclass.globalvars.Count);   // the start gave no second set of slots
+        host.Close();
     }
 }

@@ -126,4 +126,17 @@ public class AnalogueDig2Tests : IDisposable
         Assert.IsType<textmeter>(Current());
         Assert.Equal(2, globalclass.actionFlag);
     }
+
+    [Fact]
+    public void RestartShowsTheChosenColourAgain()
+    {
+        Form colour = Start();
+        Field<Control>(colour, "selcol").BackColor = Color.Yellow;
+        Call(colour, "set_textcolour", Field<Label>(colour, "label_header"));
+        Call(colour, "nextoff_Click");
+        host.Restart();
+        Form again = host.MdiChildren.Single();
+        Assert.IsType<colourmeter>(again);
+        Assert.Equal(Color.Yellow.ToArgb(), Field<Label>(again, "label_header").ForeColor.ToArgb());
+    }
 }

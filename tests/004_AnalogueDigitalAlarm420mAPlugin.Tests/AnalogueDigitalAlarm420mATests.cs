@@ -156,4 +156,19 @@ public class AnalogueDigitalAlarm420mATests : IDisposable
         Assert.Equal("C:\\cfg", summary.getfpath2("C:\\cfg\\a.cfg"));
         Assert.Equal("/home/u/cfg", summary.getfpath2("/home/u/cfg/a.cfg"));   // the Save dialog's path under Mono
     }
+
+    [Fact]
+    public void RestartShowsTheInputAndTheSummaryKeepsItsSavedFile()
+    {
+        Form form = Start();
+        Box(form, "c_input1").Text = "5.00";
+        Call(form, "nextoff_Click");
+        string cfg = Path.Combine(folder, "kept.cfg");
+        Box(host.MdiChildren.Single(), "savedfile").Text = cfg;
+        host.Restart();
+        Form again = host.MdiChildren.Single();
+        Assert.Equal("5.00", Box(again, "c_input1").Text);
+        Call(again, "timer1_Tick");   // the replay goes on to summary by itself
+        Assert.Equal(cfg, Box(host.MdiChildren.Single(), "savedfile").Text);
+    }
 }

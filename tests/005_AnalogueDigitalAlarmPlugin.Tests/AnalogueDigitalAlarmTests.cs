@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using AnalogueDigitalAlarmPlugin;
 using Panel_Pilot_Framework;
@@ -122,5 +123,29 @@ public class AnalogueDigitalAlarmTests
         Assert.Contains("Type1 C\r\nCal1Hi 2 100%\r\nCal1Lo 0.4 0%\r\n", text);
         Assert.DoesNotContain("AlmHi", text);
         Assert.Contains("AlmLoOn 1.50\r\n", text);
+    }
+
+    [Fact]
+    public void RestartShowsTheInputAndTheSummaryKeepsItsSavedFile()
+    {
+        globalclass.globalvars.Clear();
+        Host.LoadPart(typeof(summary).Assembly.Location);
+        Form scaling = Host.MdiChildren.Single();
+        Field<TextBox>(scaling, "c_input1").Text = "5";
+        Call(scaling, "nextoff_Click");
+        Field<TextBox>(Host.MdiChildren.Single(), "savedfile").Text = Cfg("Kept.cfg");
+        Host.Restart();
+        Form again = Host.MdiChildren.Single();
+        Assert.Equal("5.00", Field<TextBox>(again, "c_input1").Text);
+        Call(again, "timer1_Tick");   // the replay goes on to summary by itself
+        var sum = Assert.IsType<summary>(Host.MdiChildren.Single());
+        Assert.Equal(Cfg("Kept.cfg"), Field<TextBox>(sum, "savedfile").Text);
+        sum.Close();
+    }
+
+    [Fact]
+    public void SaveRemembersTheFolderOfTheDialogsSlashPath()
+    {
+        Assert.Equal("/home/u/cfg", summary.getfpath2("/home/u/cfg/a.cfg"));   // the Save dialog's path under Mono
     }
 }

@@ -29,6 +29,25 @@ public class AnalogueDigTareTests : IDisposable
         return Field<Control>(form, name).BackColor;
     }
 
+    /// <summary>Runs a handler that shows a message box, closes the box once it is up and gives back its caption.</summary>
+    static string BoxCaption(Action show)
+    {
+        string caption = null;
+        var timer = new Timer { Interval = 100 };
+        timer.Tick += (s, e) =>
+        {
+            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+            if (box == null) return;
+            timer.Stop();
+            caption = box.Text;
+            box.Close();
+        };
+        timer.Start();
+        show();
+        timer.Dispose();
+        return caption;
+    }
+
     public void Dispose()
     {
         host.ff = null;
@@ -97,6 +116,31 @@ public class AnalogueDigTareTests : IDisposable
         Assert.Equal(Color.Red.ToArgb(), Back(form, "sec2").ToArgb());
         Call(form, "reset_on_Click");
         Assert.Equal(Color.Green.ToArgb(), Back(form, "sec2").ToArgb());
+    }
+
+    [Fact]
+    public void NextAfterResetRefusesABlackPointerOnTheBlackBackground()
+    {
+        colourmeter form = Start();
+        Call(form, "reset_on_Click");
+        Paint(form, "col_0000", "pointer_Click", "pointer");
+        Assert.Equal("Invalid Colours", BoxCaption(() => Click(form, "nextoff_Click")));
+    }
+
+    [Fact]
+    public void RestartShowsTheColoursEnteredBeforeAndLeavesTheUserThere()
+    {
+        colourmeter form = Start();
+        Paint(form, "col_F800", "pointer_Click", "pointer");
+        Paint(form, "col_001F", "sec_Click", "sec9");
+        form.saveglobs();
+
+        host.Restart();
+        var again = (colourmeter)host.MdiChildren.Single();
+        Assert.Equal(Color.Red, Back(again, "pointer"));
+        Assert.Equal(Color.Blue, Back(again, "sec9"));
+        Pump(1000);
+        Assert.Equal(0, globalclass.actionFlag);
     }
 
     [Fact]

@@ -82,6 +82,17 @@ public class BarGraphDigbgAlarm420Tests : IDisposable
     }
 
     [Fact]
+    public void RestartShowsTheSummaryAgainWithItsSavedFile()
+    {
+        string cfg = Path.Combine(Path.GetTempPath(), "bardig.cfg");
+        SaveLines(Start((62, null)), cfg);
+        host.Restart();
+        summary again = (summary)host.MdiChildren.Single();
+        Assert.Equal(cfg, Field<TextBox>(again, "savedfile").Text);
+        Assert.Equal("High @ 90", Field<Label>(again, "alarmsumm").Text);
+    }
+
+    [Fact]
     public void ProgramNeedsTheFirmwareThenSendsItAndFinishClosesThePart()
     {
         summary sum = Start();

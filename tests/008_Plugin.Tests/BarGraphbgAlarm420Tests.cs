@@ -97,6 +97,21 @@ public class BarGraphbgAlarm420Tests : IDisposable
     }
 
     [Fact]
+    public void RestartRefillsTheRowsAndReachesTheSummaryWithItsSavedFile()
+    {
+        var sum = (summary)WalkToSummary();
+        string cfg = Path.Combine(Path.GetTempPath(), "bar420.cfg");
+        SaveLines(sum, cfg);
+
+        host.Restart();
+        Form bg = host.MdiChildren.Single();
+        Assert.True(Field<CheckBox>(bg, "cb_enableHigh").Checked);
+        Assert.Equal("#FF0000FF", Field<TextBox>(bg, "tbValueHi").Text);
+        Pump(1500);
+        Assert.Equal(cfg, Field<TextBox>(host.MdiChildren.OfType<summary>().Single(), "savedfile").Text);
+    }
+
+    [Fact]
     public void SaveWritesThe1024ByteConfigurationAndKeepsTheFolderOfADialogPath()
     {
         var sum = (summary)WalkToSummary();

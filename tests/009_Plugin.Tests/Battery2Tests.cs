@@ -119,6 +119,34 @@ public class Battery2Tests : IDisposable
     }
 
     [Fact]
+    public void ADialogsSlashPathGivesItsFolderForTheSavePathAndTheTemporaryFile()
+    {
+        var sum = (summary)Open<summary>("11.50", "10", "0.0", "12.80", "90", "100.0", "11.90");
+        string dir = Path.Combine(Path.GetTempPath(), "save009");
+        Assert.Equal(dir, sum.getfpath2(dir + "/b2.cfg"));
+    }
+
+    [Fact]
+    public void RestartShowsTheTextAgainAndReachesTheSummaryWithItsSavedFile()
+    {
+        Form text = Open<textmeter>();
+        Field<ComboBox>(text, "combo_header").Text = "Tank";
+        Call(text, "nextoff_Click");
+        globalclass.globalvars.SetRange(6, new[] { "11.50", "10", "0.0", "12.80", "90", "100.0", "11.90" });
+        var sum = (summary)host.openChildForm(new summary { MdiParent = host }, false);
+        string cfg = Path.Combine(Path.GetTempPath(), "save009", "b2.cfg");
+        Directory.CreateDirectory(Path.GetDirectoryName(cfg));
+        Field<TextBox>(sum, "savedfile").Text = cfg;
+        Assert.True(sum.makefile());
+
+        host.Restart();
+        Assert.Equal("Tank", Field<ComboBox>(host.MdiChildren.Single(), "combo_header").Text);
+        Pump(3000);
+        Assert.IsType<summary>(Current);
+        Assert.Equal(cfg, Field<TextBox>(Current, "savedfile").Text);
+    }
+
+    [Fact]
     public void ProgramSendsOnlyWhenTheFirmwareIsThereThenCleansUpAndFinishes()
     {
         var sum = Open<summary>("11.50", "10", "0.0", "12.80", "90", "100.0", "11.90");

@@ -46,6 +46,21 @@ public class BatteryTests : IDisposable
     }
 
     [Fact]
+    public void RestartShowsTheUnitAgainAndEndsOnTheScalingForTheUser()
+    {
+        Form text = Start();
+        Field<ComboBox>(text, "combo_label_digital").Text = "Gals";
+        Call(text, "nextoff_Click");
+
+        host.Restart();
+        Assert.Equal("Gals", Field<ComboBox>(host.MdiChildren.Single(), "combo_label_digital").Text);
+        Pump(1500);
+        Assert.IsType<scalemeter>(host.MdiChildren.Single());
+        Assert.Equal(0, globalclass.actionFlag);
+        Assert.Null(host.ff);
+    }
+
+    [Fact]
     public void ScalingBoxesTakeDigitsAndBackspaceButNoLetters()
     {
         Form scale = ToScaling();

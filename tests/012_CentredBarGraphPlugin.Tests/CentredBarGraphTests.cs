@@ -69,6 +69,18 @@ public class CentredBarGraphTests : IDisposable
     }
 
     [Fact]
+    public void RestartShowsTheVoltagesEnteredBefore()
+    {
+        scaling form = Start();
+        Field<TextBox>(form, "b_voltage1").Text = "3.25";
+        form.saveglobs();   // what Next does first
+        host.Restart();
+        FormDriver.Pump(700);
+        Assert.Equal("3.25", Field<TextBox>(host.MdiChildren.Single(), "b_voltage1").Text);
+        Assert.Equal(0, globalclass.actionFlag);
+    }
+
+    [Fact]
     public void ArrowsAndLeaveKeepTwoDecimalVoltsWithin0To40()
     {
         scaling form = Start();

@@ -90,9 +90,9 @@ public class AlarmsSummaryTests
             Directory.CreateDirectory(dir);
             string saved = dir + "/kept013.cfg";
             Assert.True(vars.makefile(saved));
-            FieldInfo state = typeof(summary).GetField("summState", BindingFlags.NonPublic | BindingFlags.Instance);
+            FieldInfo state = typeof(summary).GetField("summState", BindingFlags.NonPublic | BindingFlags.Static);
             state.SetValue(s, Enum.Parse(state.FieldType, "saved"));
-            typeof(summary).GetField("savedfile", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(s, saved);
+            typeof(summary).GetField("savedfile", BindingFlags.NonPublic | BindingFlags.Static).SetValue(s, saved);
             MeterFirmware();
 
             Call(s, "program_off_Click");
@@ -105,6 +105,52 @@ public class AlarmsSummaryTests
         {
             host.Close();
         }
+    }
+
+    [Fact]
+    public void RestartShowsTheAlarmsAgainAndUploadsTheSavedFile()
+    {
+        Outerwin host = Start();
+        try
+        {
+            var a = (alarms)host.allforms[0];
+            Field<CheckBox>(a, "alarm1").Checked = true;
+            Field<TextBox>(a, "textboxMaxAlarm").Text = "15.5";
+            Call(a, "nextoff_Click");
+            string dir = Path.Combine(Path.GetTempPath(), "s013_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string saved = dir + "/restart013.cfg";
+            Assert.True(vars.makefile(saved));
+            // What Save leaves in the summary: the file name and the saved state.
+            FieldInfo state = typeof(summary).GetField("summState", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance);
+            state.SetValue(host.allforms[1], Enum.Parse(state.FieldType, "saved"));
+            typeof(summary).GetField("savedfile", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance).SetValue(host.allforms[1], saved);
+            int slots = globalclass.globalvars.Count;
+
+            host.Restart();
+            Assert.Equal("15.50", Field<TextBox>(host.MdiChildren.Single(), "textboxMaxAlarm").Text);
+            Assert.Equal(slots, globalclass.globalvars.Count);
+            Pump(700);
+            var s = (summary)host.MdiChildren.Single();
+            Assert.Equal(0, globalclass.actionFlag);
+            MeterFirmware();
+            Call(s, "program_off_Click");
+
+            Assert.True(File.Exists(saved));
+            Assert.Equal(File.ReadAllBytes(saved), File.ReadAllBytes(Path.Combine(Outerwin.MeterFolder, "restart013.cfg")));
+            File.Delete(Path.Combine(Outerwin.MeterFolder, "restart013.cfg"));
+        }
+        finally
+        {
+            host.Close();
+        }
+    }
+
+    [Fact]
+    public void SaveFolderOfAFileDialogPathWithSlashes()
+    {
+        Assert.Equal("/tmp/saved", summary.getfpath2("/tmp/saved/mine.cfg"));
+        Assert.Equal("C:\\saved", summary.getfpath2("C:\\saved\\mine.cfg"));
     }
 
     [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DigitalAlarmPlugin;
 using DigitalbgAlarm420mAPlugin;
@@ -52,6 +53,34 @@ public class ScalingTests
             Assert.Equal("100.0", vars.MaxCalVal);
             var alarms = (DigitalAlarm420mAPlugin.alarms)host.allforms[1];
             Assert.Equal("Max: 100.0", Field<Label>(alarms, "hiAlarmLabel").Text);
+        }
+        finally
+        {
+            host.Close();
+        }
+    }
+
+    [Fact]
+    public void RestartShowsTheScalingEnteredBefore()
+    {
+        scaling s = Start(out Outerwin host);
+        try
+        {
+            Field<TextBox>(s, "d_input1").Text = "4";
+            Field<TextBox>(s, "d_meter1").Text = "-50.0";
+            Field<TextBox>(s, "d_meter2").Text = "250.0";
+            Call(s, "nextoff_Click");
+            int slots = globalclass.globalvars.Count;
+
+            host.Restart();
+            var again = (scaling)host.MdiChildren.Single();
+            Assert.Equal("4.00", Field<TextBox>(again, "d_input1").Text);
+            Assert.Equal("-50.0", Field<TextBox>(again, "d_meter1").Text);
+            Assert.Equal("250.0", Field<TextBox>(again, "d_meter2").Text);
+            Assert.Equal(slots, globalclass.globalvars.Count);
+            Pump(1000);
+            Assert.IsType<DigitalAlarm420mAPlugin.summary>(host.MdiChildren.Single());
+            Assert.Equal("-50.0", vars.MinCalVal);
         }
         finally
         {

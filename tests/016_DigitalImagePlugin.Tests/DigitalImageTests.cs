@@ -88,6 +88,27 @@ public class DigitalImageTests : IDisposable
         Assert.NotNull(Field<PictureBox>(form, "pbox_image").Image);
     }
 
+    [Fact]
+    public void RestartShowsThePickedImageAgain()
+    {
+        globalclass.openfilepath = "";   // as in Host.exe: no configuration loaded from disk
+        Form form = Start();
+        // What Browse does with the picked picture, then Next's saveglobs.
+        Assert.True(new pic_resize.Resize().resizePic(Picture("picked.png"), 320, 120, globalclass.temppath + "\\halfimage.bmp", globalclass.temppath + "\\halfimage.bin", globalclass.temppath));
+        Call(form, "show_image_on_screen", Picture("picked.png"));
+        Field<TextBox>(form, "textbox_image").Text = "halfimage.bmp";
+        Call(form, "saveglobs");
+        Color picked = ((Bitmap)Field<PictureBox>(form, "pbox_image").Image).GetPixel(160, 60);
+
+        host.Restart();
+        Form again = host.MdiChildren.Single();
+        Assert.Equal("halfimage.bmp", Field<TextBox>(again, "textbox_image").Text);
+        Assert.Equal(picked, ((Bitmap)Field<PictureBox>(again, "pbox_image").Image).GetPixel(160, 60));
+        Pump(700);
+        Assert.Equal(0, globalclass.actionFlag);
+        Assert.Equal("halfimage.bmp", globalclass.globalvars[13]);
+    }
+
     /// <summary>The download popup's answer to the host, for a replayed configuration naming an image in slot 6.</summary>
     static bool Download(bool beside)
     {

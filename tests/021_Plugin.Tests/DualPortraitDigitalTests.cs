@@ -161,4 +161,15 @@ public class DualPortraitDigitalTests : IDisposable
         Click(sum, "nextoff_Click");
         Assert.Empty(host.MdiChildren);
     }
+
+    [Fact]
+    public void RestartShowsTheLabelsAgainAndTheSummaryKeepsTheSavedFile()
+    {
+        var sum = Open<summary>();
+        Field<TextBox>(sum, "savedfile").Text = "/tmp/cfg/dual.cfg";
+        host.Restart();
+        Assert.Equal("Pressure", Field<ComboBox>(host.MdiChildren.Single(), "combo_label_ttop").Text);
+        Pump(2500);
+        Assert.Equal("/tmp/cfg/dual.cfg", Field<TextBox>(host.MdiChildren.OfType<summary>().Single(), "savedfile").Text);
+    }
 }

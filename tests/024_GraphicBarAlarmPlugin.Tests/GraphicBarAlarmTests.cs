@@ -175,10 +175,42 @@ public class GraphicBarAlarmTests : IDisposable
 
         string mine = dir + "\\mine.cfg";
         Assert.True(summary.makefile(mine));
-        typeof(summary).GetField("savedfile", Any).SetValue(form, mine);
-        typeof(summary).GetField("summState", Any).SetValue(form, Enum.Parse(typeof(summary).Assembly.GetType("GraphicBarAlarmPlugin.SummaryState"), "saved"));
+        typeof(summary).GetField("savedfile", Any | System.Reflection.BindingFlags.Static).SetValue(form, mine);
+        typeof(summary).GetField("summState", Any | System.Reflection.BindingFlags.Static).SetValue(form, Enum.Parse(typeof(summary).Assembly.GetType("GraphicBarAlarmPlugin.SummaryState"), "saved"));
         Click(form, "program_off_Click");
         Assert.True(File.Exists(mine));
         Assert.True(File.Exists(Path.Combine(Outerwin.MeterFolder, "mine.cfg")));
+    }
+
+    [Fact]
+    public void AWhiteSplashKeepsItsLastPixelWhite()
+    {
+        string bmp = Path.Combine(dir, "white.bmp");
+        SolidBmp(bmp, Color.White);
+        globalclass.temppath = dir;
+        var page = new splash();
+        Assert.True(page.convert565(bmp));
+        Assert.True(page.makestring(dir + "\\splash_meter.agd"));
+        byte[] bin = File.ReadAllBytes(dir + "\\splash.bin");
+        Assert.Equal(new byte[] { 0xFF, 0xFF }, bin.Skip(bin.Length - 2));
+    }
+
+    [Fact]
+    public void RestartShowsTheVoltageAgainOnTheSameSlotsAndTheSummaryKeepsTheSavedFile()
+    {
+        Form form = Start();
+        Field<TextBox>(form, "g_voltage1").Text = "1.5";
+        Click(form, "nextoff_Click");
+        Click(host.MdiChildren.Single(), "nextoff_Click");
+        string mine = dir + "\\mine.cfg";
+        typeof(summary).GetField("savedfile", Any | System.Reflection.BindingFlags.Static).SetValue(null, mine);
+
+        host.Restart();
+        Form again = host.MdiChildren.Single();
+        Assert.Equal("1.50", Field<TextBox>(again, "g_voltage1").Text);
+        Assert.Equal(23, globalclass.globalvars.Count);
+        Pump(1500);
+        summary last = host.MdiChildren.OfType<summary>().Single();
+        Assert.Equal(mine, typeof(summary).GetField("savedfile", Any | System.Reflection.BindingFlags.Static).GetValue(last));
     }
 }

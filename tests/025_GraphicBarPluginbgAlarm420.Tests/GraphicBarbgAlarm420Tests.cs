@@ -76,4 +76,15 @@ public class GraphicBarbgAlarm420Tests : IDisposable
         Assert.Equal(new byte[] { 9 }, File.ReadAllBytes(dir + "\\gauge.bin"));
         Assert.False(File.Exists(dir + "\\gauge.agd"));
     }
+
+    [Fact]
+    public void RestartShowsTheVoltageAgainOnTheSameSlots()
+    {
+        Form form = host.MdiChildren.Single();
+        Field<TextBox>(form, "g_voltage2").Text = "20.00";
+        Click(form, "nextoff_Click");
+        host.Restart();
+        Assert.Equal("20.00", Field<TextBox>(host.MdiChildren.Single(), "g_voltage2").Text);
+        Assert.Equal(27, globalclass.globalvars.Count);
+    }
 }

@@ -109,4 +109,23 @@ public class HorsepowerTests : IDisposable
         Call(sum, "nextoff_Click");
         Assert.Empty(host.MdiChildren);
     }
+
+    [Fact]
+    public void SaveKeepsTheFolderOfTheDialogsSlashPath()
+    {
+        var sum = (summary)WalkToSummary();
+        Assert.Equal("/home/u/cfg", sum.getfpath2("/home/u/cfg/dyno.cfg"));   // the Save dialog's path under Mono
+    }
+
+    [Fact]
+    public void RestartShowsTheTypedValuesAgainAndEndsOnTheSummary()
+    {
+        Field<TextBox>(WalkToSummary(), "savedfile").Text = "/saved/dyno.cfg";
+        host.Restart();
+        Form again = host.MdiChildren.Single();
+        Assert.Equal("6000.0", Field<TextBox>(again, "textbox_rpm_max_digit").Text);
+        Pump(1500);
+        Assert.Equal("/saved/dyno.cfg", Field<TextBox>(host.MdiChildren.Single(), "savedfile").Text);   // the summary keeps the saved file
+        Assert.Equal(0, globalclass.actionFlag);
+    }
 }

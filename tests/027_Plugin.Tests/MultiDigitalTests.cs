@@ -195,4 +195,29 @@ public class MultiDigitalTests : IDisposable
         Assert.Equal(new byte[] { 0xFF, 0xE0, 0xFF, 0xE0 }, bin.Skip(40).Take(4));
         form.Dispose();
     }
+
+    [Fact]
+    public void SplashMeterFileKeepsTheLastPixel()
+    {
+        string bmp = globalclass.temppath + "\\splash_meter.bmp";
+        SolidBmp(bmp, Color.White);
+        var form = new splash();
+        Assert.True(form.convert565(bmp));
+        Assert.True(form.makestring(globalclass.temppath + "\\splash_meter.agd"));
+        Assert.Equal(new byte[] { 0xFF, 0xFF }, File.ReadAllBytes(globalclass.temppath + "\\splash.bin").Skip(153638));
+        form.Dispose();
+    }
+
+    [Fact]
+    public void RestartShowsTheEnteredAddressAndWalksToTheSummary()
+    {
+        Call(WalkToSplash(), "nextoff_Click");
+        Field<TextBox>(Current(), "savedfile").Text = "/saved/multi.cfg";
+        host.Restart();
+        Form again = host.MdiChildren.Single();
+        Assert.Equal("3A", Field<TextBox>(again, "textbox_i2c_value").Text);
+        Pump(5000);
+        Assert.Equal("/saved/multi.cfg", Field<TextBox>(Current(), "savedfile").Text);   // the summary keeps the saved file
+        Assert.Equal("Volts", globalclass.globalvars[9]);
+    }
 }

@@ -126,6 +126,26 @@ public class PortraitDigitalTests : IDisposable
         Assert.Null(globalclass.globalvars[6]);
     }
 
+    [Fact]
+    public void RestartPassesTheDownloadAndShowsTheTextsAndTheImageEnteredBefore()
+    {
+        globalclass.openfilepath = "";   // as in Host.exe: no configuration loaded from disk
+        Form image = ImagePage();
+        Assert.True(Field<pic_resize.Resize>(image, "ir_halfimage").resizePic(Picture("restart028.png"), 240, 160, Temp + "halfimage.bmp", Temp + "halfimage.bin", globalclass.temppath));
+        Field<TextBox>(image, "textbox_image").Text = "halfimage.bmp";
+        Call(image, "saveglobs");
+
+        host.Restart();   // 016's extradownload first: no meter answers here
+        Form text = Current;
+        Assert.IsType<textmeter>(text);
+        Assert.Equal("Volts", Field<ComboBox>(text, "combo_label_top").Text);
+        Pump(1500);
+        Form again = Current;
+        Assert.IsType<imagemeter>(again);
+        Assert.Equal("halfimage.bmp", Field<TextBox>(again, "textbox_image").Text);
+        Assert.Equal(0, globalclass.actionFlag);
+    }
+
     /// <summary>A saved configuration replayed (actionFlag 2) whose slot 6 names the image.</summary>
     Form Replay(string cfg)
     {

@@ -150,4 +150,17 @@ public class PortraitDualBarTests : IDisposable
         Click(Current, "pictureBox_hint_Click");
         Assert.Equal("Help", host.OwnedForms.Single().GetType().Name);
     }
+
+    [Fact]
+    public void RestartShowsTheChosenColoursAndEndsOnTheScalePage()
+    {
+        Form colours = Start();
+        Pick(colours, "col_FFE0", "set_backcolour", Field<Panel>(colours, "meterback"));
+        Click(colours, "nextoff_Click");
+        host.Restart();
+        Assert.Equal(Color.Yellow.ToArgb(), Field<Panel>(Current, "meterback").BackColor.ToArgb());
+        Pump(6000);
+        Assert.IsType<scalemeter>(Current);
+        Assert.Equal(0, globalclass.actionFlag);
+    }
 }

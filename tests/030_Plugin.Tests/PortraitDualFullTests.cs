@@ -190,4 +190,22 @@ public class PortraitDualFullTests : IDisposable
         Assert.Equal("", Field<TextBox>(sum, "savedfile").Text);
         Assert.Empty(Directory.GetFiles(globalclass.savepath, "config*.cfg"));
     }
+
+    [Fact]
+    public void RestartShowsTheChosenColourAndEndsOnTheSummary()
+    {
+        Form colours = Start();
+        Pick(colours, "col_F800", "meterback");
+        Click(colours, "nextoff_Click");
+        Click(colours, "nextoff_Click");
+        Form texts = Current;
+        Click(texts, "nextoff_Click");
+        Click(texts, "nextoff_Click");
+        Field<TextBox>(Current, "savedfile").Text = "/saved/dual.cfg";
+        host.Restart();
+        Assert.Equal(Color.Red.ToArgb(), Field<Panel>(Current, "meterback").BackColor.ToArgb());
+        Pump(4000);
+        Assert.Equal("/saved/dual.cfg", Field<TextBox>(Current, "savedfile").Text);   // the summary keeps the saved file
+        Assert.Equal(0, globalclass.actionFlag);
+    }
 }

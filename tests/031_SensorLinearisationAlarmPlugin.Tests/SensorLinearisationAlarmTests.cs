@@ -68,6 +68,14 @@ public class SensorLinearisationAlarmTests : IDisposable
     }
 
     [Fact]
+    public void CsvCutOffsAreCheckedAgainstTheLowestAndHighestPoints()
+    {
+        var args = new object[] { Csv("4.0,60|0.5,5|2.0,25|6.5,150|MIN,1.0,|MAX,,120"), new double[0, 2], new double[2, 4] };
+        Assert.True((bool)Call(new scalemeter(), "read_csv_file", args));
+        Assert.Equal(1.0, ((double[,])args[2])[0, 0]);
+    }
+
+    [Fact]
     public void ManualDataBecomesAnImportedCalibration()
     {
         scalemeter scale = Start();
@@ -132,6 +140,19 @@ public class SensorLinearisationAlarmTests : IDisposable
         Form help = host.OwnedForms.Single(f => f is Alarmhelp);
         Call(help, "close_Click", null, EventArgs.Empty);
         Assert.True(help.IsDisposed);
+    }
+
+    [Fact]
+    public void RestartShowsTheSettingsAndKeepsTheSavedFile()
+    {
+        Form summary = Next(Next(Alarms("80.00", "10.00")));
+        Field<TextBox>(summary, "savedfile").Text = "kept.cfg";
+
+        host.Restart();
+        Assert.Equal(85, globalclass.globalvars.Count);
+        Assert.Equal("90.00", Field<Label>(Current, "label_max_value").Text);
+        Pump(3000);
+        Assert.Equal("kept.cfg", Field<TextBox>(Current, "savedfile").Text);
     }
 
     [Fact]

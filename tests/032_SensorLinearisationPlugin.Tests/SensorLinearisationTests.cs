@@ -41,6 +41,14 @@ public class SensorLinearisationTests : IDisposable
         Assert.Equal(new double[] { 0, 50, 0, 1 }, new[] { bounds[1, 0], bounds[1, 1], bounds[1, 2], bounds[1, 3] });
     }
 
+    [Fact]
+    public void CsvCutOffsAreCheckedAgainstTheLowestAndHighestPoints()
+    {
+        var args = new object[] { Csv("4.0,60|0.5,5|2.0,25|6.5,150|MIN,1.0,|MAX,,120"), new double[0, 2], new double[2, 4] };
+        Assert.True((bool)Call(new scalemeter(), "read_csv_file", args));
+        Assert.Equal(1.0, ((double[,])args[2])[0, 0]);
+    }
+
     [Theory]
     [InlineData("0,0|1,10|41,20")]        // a voltage past 40 V
     [InlineData("0,0|1,10|1,20")]         // the same voltage twice
@@ -135,6 +143,35 @@ public class SensorLinearisationTests : IDisposable
         Assert.Equal(new byte[] { 0xF8, 0x00 }, bin.Skip(40).Take(2));
         Assert.Equal("f800", form.getcolour("FF", "00", "00"));
         Assert.Equal("07e0", form.getcolour("00", "FF", "00"));
+    }
+
+    [Fact]
+    public void RestartShowsTheCalibrationAndKeepsTheSavedFile()
+    {
+        Form scale = Start();
+        SavedCalibration();
+        ((scalemeter)scale).loadmeter();
+        Click(scale, "nextoff_Click");
+        Click(host.MdiChildren.Single(), "nextoff_Click");
+        Click(host.MdiChildren.Single(), "nextoff_Click");
+        Field<TextBox>(host.MdiChildren.Single(), "savedfile").Text = "kept.cfg";
+
+        host.Restart();
+        Form again = host.MdiChildren.Single();
+        Assert.Equal("3", Field<TextBox>(again, "textbox_point_cnt").Text);
+        Pump(3000);
+        Assert.Equal("kept.cfg", Field<TextBox>(host.MdiChildren.Single(), "savedfile").Text);
+    }
+
+    [Fact]
+    public void SplashBinKeepsTheLastPixel()
+    {
+        Directory.CreateDirectory(globalclass.temppath);
+        string bmp = globalclass.temppath + "\\splash_meter.bmp";
+        SolidBmp(bmp, Color.White);
+        var form = new splash();
+        Assert.True(form.convert565(bmp) && form.makestring(globalclass.temppath + "\\splash_meter.agd"));
+        Assert.Equal(new byte[] { 0xFF, 0xFF }, File.ReadAllBytes(globalclass.temppath + "\\splash.bin").Skip(153638));
     }
 
     static summary Summary(bool splash)

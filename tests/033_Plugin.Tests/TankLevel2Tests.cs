@@ -153,4 +153,19 @@ public class TankLevel2Tests : IDisposable
         Call(colour, "timer1_Tick");
         Assert.IsType<textmeter>(Current());
     }
+
+    [Fact]
+    public void RestartShowsTheColoursEnteredAndWalksToScaling()
+    {
+        Form colour = Start();
+        Field<Control>(colour, "selcol").BackColor = Color.Lime;
+        Call(colour, "halfcol_Click", Field<Control>(colour, "topcol"));
+        Next(Next(colour));
+        host.Restart();
+        Form again = host.MdiChildren.Single();
+        Assert.Equal(Color.Lime.ToArgb(), Field<Control>(again, "topcol").BackColor.ToArgb());
+        Pump(3000);
+        Assert.IsType<scalemeter>(host.MdiChildren.Single());
+        Assert.Equal(0, globalclass.actionFlag);
+    }
 }

@@ -142,6 +142,20 @@ public class TankLevelTests : IDisposable
     }
 
     [Fact]
+    public void RestartShowsThePointsEntered()
+    {
+        scalemeter form = Start();
+        Field<TextBox>(form, "textbox_min_volt").Text = "2.50";
+        Field<TextBox>(form, "textbox_max_tank").Text = "70";
+        // What Next does once its checks pass (nothing follows this part in its list).
+        form.saveglobs();
+        host.Restart();
+        Form again = host.MdiChildren.Single();
+        Assert.Equal("2.50", Field<TextBox>(again, "textbox_min_volt").Text);
+        Assert.Equal("70%", Field<TextBox>(again, "textbox_max_tank").Text);
+    }
+
+    [Fact]
     public void HelpOpens()
     {
         scalemeter form = Start();

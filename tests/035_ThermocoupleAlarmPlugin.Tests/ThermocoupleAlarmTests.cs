@@ -65,6 +65,20 @@ public class ThermocoupleAlarmTests : IDisposable
     }
 
     [Fact]
+    public void RestartKeepsTheLabelsEntered()
+    {
+        Form form = Start();
+        Field<TextBox>(form, "c_minscale").Text = "-10";
+        Field<TextBox>(form, "c_label1").Text = "Oven";
+        ((units)form).saveglobs();
+        // The start calls vars.Initialize again, which fills only an empty list.
+        host.Restart();
+        Form again = host.MdiChildren.Single();
+        Assert.Equal("-10", Field<TextBox>(again, "c_minscale").Text);
+        Assert.Equal("Oven", Field<TextBox>(again, "c_label1").Text);
+    }
+
+    [Fact]
     public void MidpointFollowsTheRangeInACommaCulture()
     {
         Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");

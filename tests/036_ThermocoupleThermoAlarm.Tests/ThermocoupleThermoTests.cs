@@ -102,6 +102,21 @@ public class ThermocoupleThermoTests : IDisposable
     }
 
     [Fact]
+    public void RestartShowsTheColourEnteredAndWalksToTheText()
+    {
+        Form colour = Launch<scaling>(host);
+        Field<Control>(colour, "selcol").BackColor = System.Drawing.Color.Red;
+        Call(colour, "set_textcolour", Field<Label>(colour, "label_max"));
+        Next(Next(colour));
+        host.Restart();
+        Form again = host.MdiChildren.Single();
+        Assert.Equal(System.Drawing.Color.Red.ToArgb(), Field<Label>(again, "label_max").ForeColor.ToArgb());
+        Pump(3000);
+        Assert.IsType<textmeter>(host.MdiChildren.Single());
+        Assert.Equal(0, globalclass.actionFlag);
+    }
+
+    [Fact]
     public void HelpOpensTheScalingHelp()
     {
         Form scale = Scaling();

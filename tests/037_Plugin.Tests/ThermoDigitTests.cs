@@ -150,6 +150,21 @@ public class ThermoDigitTests : IDisposable
     }
 
     [Fact]
+    public void RestartShowsTheColourEnteredAndWalksToSplash()
+    {
+        Form colour = Start();
+        Field<Control>(colour, "selcol").BackColor = Color.Red;
+        Call(colour, "set_textcolour", Field<Label>(colour, "label_max"));
+        Next(Next(Next(Next(colour))));
+        host.Restart();
+        Form again = host.MdiChildren.Single();
+        Assert.Equal(Color.Red.ToArgb(), Field<Label>(again, "label_max").ForeColor.ToArgb());
+        Pump(4000);
+        Assert.IsType<splash>(host.MdiChildren.Single());
+        Assert.Equal(0, globalclass.actionFlag);
+    }
+
+    [Fact]
     public void SplashTimerRunsOnce()
     {
         Form splash = ToSplash();

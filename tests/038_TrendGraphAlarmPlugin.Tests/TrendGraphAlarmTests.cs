@@ -62,6 +62,16 @@ public class TrendGraphAlarmTests : IDisposable
     }
 
     [Fact]
+    public void RestartShowsThePointsAndKeepsTheSavedFile()
+    {
+        Field<TextBox>(WalkToSummary(), "savedfile").Text = "kept.cfg";
+        host.Restart();
+        Assert.Equal("25.00", Field<TextBox>(host.MdiChildren.Single(), "d_voltage2").Text);
+        Pump(2000);
+        Assert.Equal("kept.cfg", Field<TextBox>(host.MdiChildren.Single(), "savedfile").Text);
+    }
+
+    [Fact]
     public void ArrowsStepWithinTheirLimits()
     {
         Form scale = Start();

@@ -3,7 +3,8 @@ using System.Windows.Forms;
 namespace Panel_Pilot_Framework
 {
     /// <summary>Starts this part in the host: gives vars its slots and defaults (no colour, alarm or
-    /// splash page of this part writes them), then opens its first form, scaling.</summary>
+    /// splash page of this part writes them; not on a restart, actionFlag 2), then opens its first
+    /// form, scaling.</summary>
     public class PluginClass : IPlugin
     {
         public string nextfilename { get; set; }
@@ -16,7 +17,8 @@ namespace Panel_Pilot_Framework
         public void executePlugin()
         {
             Outerwin host = (Outerwin)Application.OpenForms["Panel_Pilot"];
-            AnalogueAlarmPlugin.vars.Initialize();
+            if (PanelPilot.globalclass.actionFlag != 2)
+                AnalogueAlarmPlugin.vars.Initialize();
             host.ff = null;
             host.openChildForm(new AnalogueAlarmPlugin.scaling { MdiParent = host }, false);
         }

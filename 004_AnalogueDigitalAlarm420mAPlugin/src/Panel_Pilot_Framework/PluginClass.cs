@@ -3,7 +3,7 @@ using AnalogueDigitalAlarm420mAPlugin;
 
 namespace Panel_Pilot_Framework
 {
-    /// <summary>Starts this part in the host: gives PluginSettings its 47 slots and their defaults, then opens scaling.</summary>
+    /// <summary>Starts this part in the host: gives PluginSettings its 47 slots and their defaults (not on a restart, actionFlag 2), then opens scaling.</summary>
     public class PluginClass : IPlugin
     {
         public string nextfilename { get; set; }
@@ -16,7 +16,8 @@ namespace Panel_Pilot_Framework
         public void executePlugin()
         {
             Outerwin host = (Outerwin)Application.OpenForms["Panel_Pilot"];
-            PluginSettings.Initialize();
+            if (PanelPilot.globalclass.actionFlag != 2)
+                PluginSettings.Initialize();
             host.ff = null;
             host.openChildForm(new scaling { MdiParent = host }, false);
         }

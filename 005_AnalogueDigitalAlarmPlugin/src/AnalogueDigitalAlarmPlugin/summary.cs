@@ -70,11 +70,13 @@ namespace AnalogueDigitalAlarmPlugin
         private PictureBox LoRedDis1;
         private PictureBox LoRed1;
         private System.ComponentModel.IContainer components = null;
+        private static string keptfile = "", keptstate = "";
 
         public summary()
         {
             InitializeComponent();
             this.BackgroundImage = new Bitmap(Properties.Resources.plainbg);
+            this.FormClosed += delegate { keptfile = savedfile.Text; keptstate = donesomething.Text; };
         }
 
         private void summary_Load(object sender, EventArgs e)
@@ -92,6 +94,11 @@ namespace AnalogueDigitalAlarmPlugin
             if (globalclass.actionFlag != 2)
             {
                 this.savedfile.Text = "";
+            }
+            else
+            {
+                this.savedfile.Text = keptfile;
+                this.donesomething.Text = keptstate;
             }
             showmeter();      
             drawAlarms();
@@ -541,9 +548,9 @@ namespace AnalogueDigitalAlarmPlugin
         }
 
         /// <summary>
-        /// Returns everything before the last backslash, without the backslash itself:
+        /// Returns everything before the last backslash or slash, without the separator itself:
         /// "C:\dir\a.cfg" gives "C:\dir". Returns "" for null, for empty, or for a path with no
-        /// backslash after its first character.
+        /// separator after its first character.
         /// </summary>
         public static string getfpath2(string strin)
         {
@@ -558,7 +565,7 @@ namespace AnalogueDigitalAlarmPlugin
             {
                 chare = strin.Substring(g, 1);
 
-                if (chare == "\\")
+                if (chare == "\\" || chare == "/") //back slash, or the slash of the file dialog's path under Mono
                 {
                     temp = strin.Substring(0, g);
                 }

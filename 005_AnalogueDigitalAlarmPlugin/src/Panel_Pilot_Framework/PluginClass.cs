@@ -2,9 +2,9 @@ using System.Windows.Forms;
 
 namespace Panel_Pilot_Framework
 {
-    /// <summary>Starts this part in the host: gives PluginConfig its 47 slots and their defaults, then
-    /// opens the twin part's (004) scaling page, which writes the inputs, needle steps and display
-    /// values that summary reads in the same slots.</summary>
+    /// <summary>Starts this part in the host: gives PluginConfig its 47 slots and their defaults (not
+    /// on a restart, actionFlag 2), then opens the twin part's (004) scaling page, which writes the
+    /// inputs, needle steps and display values that summary reads in the same slots.</summary>
     public class PluginClass : IPlugin
     {
         public string nextfilename { get; set; }
@@ -17,7 +17,8 @@ namespace Panel_Pilot_Framework
         public void executePlugin()
         {
             Outerwin host = (Outerwin)Application.OpenForms["Panel_Pilot"];
-            AnalogueDigitalAlarmPlugin.PluginConfig.Initialize();
+            if (PanelPilot.globalclass.actionFlag != 2)
+                AnalogueDigitalAlarmPlugin.PluginConfig.Initialize();
             host.ff = null;
             host.openChildForm(new AnalogueDigitalAlarm420mAPlugin.scaling { MdiParent = host }, false);
         }

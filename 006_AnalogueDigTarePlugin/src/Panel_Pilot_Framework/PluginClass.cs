@@ -20,7 +20,8 @@ namespace Panel_Pilot_Framework
             Outerwin host = (Outerwin)Application.OpenForms["Panel_Pilot"];
             while (globalclass.globalvars.Count < 46)
                 globalclass.globalvars.Add(null);
-            AnalogueDigTarePlugin.vars.globsInitialize();
+            if (globalclass.actionFlag != 2)
+                AnalogueDigTarePlugin.vars.globsInitialize();
             host.ff = null;
             host.openChildForm(new AnalogueDigTarePlugin.colourmeter { MdiParent = host }, false);
         }

@@ -50,11 +50,15 @@ namespace Plugin
         private string fontfile = "";
         private string[] times = new string[5];
         private IContainer components = null;
+        // The saved file and its saved/sent state, shown again when the configuration is restarted
+        // (actionFlag 2).
+        private static string keptfile = "", keptstate = "";
 
         public summary()
         {
             InitializeComponent();
             this.BackgroundImage = new Bitmap(Battery2Plugin.Properties.Resources.plainbg);
+            this.FormClosed += delegate { keptfile = savedfile.Text; keptstate = donesomething.Text; };
         }
 
         private void summary_Load(object sender, EventArgs e)
@@ -74,6 +78,11 @@ namespace Plugin
             if (globalclass.actionFlag != 2)
             {
                 savedfile.Text = "";
+            }
+            else
+            {
+                savedfile.Text = keptfile;
+                donesomething.Text = keptstate;
             }
 
 
@@ -426,8 +435,8 @@ namespace Plugin
         }
 
         /// <summary>
-        /// Returns the text before the last backslash, or "" for null, empty, or no backslash after
-        /// the first character. For example, "C:\a\b.cfg" gives "C:\a".
+        /// Returns the text before the last backslash or slash, or "" for null, empty, or no
+        /// separator after the first character. For example, "C:\a\b.cfg" gives "C:\a".
         /// </summary>
         public string getfpath2(string strin)
         {
@@ -443,7 +452,7 @@ namespace Plugin
             {
                 a = strin.Substring(i, 1);
 
-                if (a == "\\")
+                if (a == "\\" || a == "/") //back slash, or the slash of the file dialog's path under Mono
                 {
                     b = strin.Substring(0, i);
 

@@ -16,7 +16,8 @@ namespace Panel_Pilot_Framework
         public void executePlugin()
         {
             Outerwin host = (Outerwin)Application.OpenForms["Panel_Pilot"];
-            vars.Initialize();
+            if (PanelPilot.globalclass.actionFlag != 2)
+                vars.Initialize();
             host.ff = null;
             host.openChildForm(new DigitalAlarmPlugin.scaling { MdiParent = host }, false);
         }

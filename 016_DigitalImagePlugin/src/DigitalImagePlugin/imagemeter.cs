@@ -429,7 +429,9 @@ namespace DigitalImagePlugin
 
           // The saved image data sits beside the configuration, e.g. "meter.cfg" becomes
           // "meterhi.bin"; every ".cfg" in the path is replaced.
-          string bnm = PanelPilot.globalclass.openfilepath.Replace(".cfg", "hi.bin");
+          // A restart over the settings in memory has no configuration from disk: the image is then
+          // rebuilt from this run's meter image, halfimage.bin.
+          string bnm = PanelPilot.globalclass.openfilepath == "" ? PanelPilot.globalclass.temppath + @"\halfimage.bin" : PanelPilot.globalclass.openfilepath.Replace(".cfg", "hi.bin");
           string sTemp = "halfimage.bmp";
 
           // The stored image is cleared first, so if the .bin file is absent or conversion fails
@@ -452,13 +454,16 @@ namespace DigitalImagePlugin
                 pbox_image.Refresh();
                 
                 //need to rewrite this file so that it can be used when saving
-                try
+                if (bnm != PanelPilot.globalclass.temppath + @"\halfimage.bin")
                 {
-                  File.Delete(PanelPilot.globalclass.temppath + @"\halfimage.bin");
+                  try
+                  {
+                    File.Delete(PanelPilot.globalclass.temppath + @"\halfimage.bin");
+                  }
+                  catch
+                  { }
+                  File.Copy(bnm, PanelPilot.globalclass.temppath + @"\halfimage.bin");
                 }
-                catch
-                { }
-                File.Copy(bnm, PanelPilot.globalclass.temppath + @"\halfimage.bin");
 
                 PanelPilot.globalclass.globalvars[13] = textbox_image.Text;
               }

@@ -16,7 +16,7 @@ namespace Panel_Pilot_Framework
         public void executePlugin()
         {
             Outerwin host = (Outerwin)Application.OpenForms["Panel_Pilot"];
-            GraphicBarAlarmPlugin.vars.Initialize();
+            if (PanelPilot.globalclass.actionFlag != 2) GraphicBarAlarmPlugin.vars.Initialize();
             host.ff = null;
             host.openChildForm(new GraphicBarAlarmPlugin.scaling { MdiParent = host }, false);
         }

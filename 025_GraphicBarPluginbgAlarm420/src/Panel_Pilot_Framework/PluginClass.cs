@@ -16,7 +16,7 @@ namespace Panel_Pilot_Framework
         public void executePlugin()
         {
             Outerwin host = (Outerwin)Application.OpenForms["Panel_Pilot"];
-            GraphicBarPluginbgAlarm420.vars.Initialize();
+            if (PanelPilot.globalclass.actionFlag != 2) GraphicBarPluginbgAlarm420.vars.Initialize();
             GraphicBarAlarmPlugin.summary.makefile = GraphicBarPluginbgAlarm420.vars.makefile;
             host.ff = null;
             host.openChildForm(new GraphicBarAlarmPlugin.scaling { MdiParent = host }, false);

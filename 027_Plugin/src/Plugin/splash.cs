@@ -408,7 +408,7 @@ namespace Plugin
                 ba = readerimage.ReadBytes((int)FileSize);
                 // Pixel data from offset 54 is moved down to start at offset 40, just after the
                 // new header.
-                for (int k = 54; k < ba.Length - 1; k++)
+                for (int k = 54; k < ba.Length; k++)
                 {
                     nli++;
                     ba3[nli] = ba[k];

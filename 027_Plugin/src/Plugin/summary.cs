@@ -16,6 +16,7 @@ namespace Plugin
         private string fontfile = "";
         private string _sTempFile = PanelPilot.globalclass.temppath + "\\multidigit.tmp";
         private string[] times = new string[5];
+        private static string keptfile = "", keptstate = "";
         private int _iNextScreen;
         private string[] _sMeterImage;
 
@@ -23,6 +24,7 @@ namespace Plugin
         {
             InitializeComponent();
             this.BackgroundImage = new Bitmap(MultiDigitalPlugin.Properties.Resources.plainbg);
+            this.FormClosed += delegate { keptfile = savedfile.Text; keptstate = donesomething.Text; };
         }
 
 
@@ -42,6 +44,11 @@ namespace Plugin
             if (globalclass.actionFlag != 2)
             {
                 savedfile.Text = "";
+            }
+            else
+            {
+                savedfile.Text = keptfile;
+                donesomething.Text = keptstate;
             }
 
             int iNumScreen;

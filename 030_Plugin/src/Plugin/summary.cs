@@ -20,11 +20,13 @@ namespace Plugin
         string _sTempFile = PanelPilot.globalclass.temppath + "\\portraitdualfull.tmp";
         string _sGlobalSeparator;
         string[] _sMeterImage = new string[2];
+        static string keptfile = "", keptstate = "";
 		
         public summary()
         {
             InitializeComponent();
             this.BackgroundImage = new Bitmap(PortraitDualFullPlugin.Properties.Resources.plainbg);
+            this.FormClosed += delegate { keptfile = savedfile.Text; keptstate = donesomething.Text; };
         }
         private static char DecimalSeparator()
         {
@@ -40,6 +42,7 @@ namespace Plugin
             times[3] = "4 Seconds";
             times[4] = "5 Seconds";
             if (globalclass.actionFlag != 2) savedfile.Text = "";
+            else { savedfile.Text = keptfile; donesomething.Text = keptstate; }
             showmeter();
             // Set after showmeter, so only later steps such as makefile can rely on it.
             _sGlobalSeparator = DecimalSeparator().ToString();

@@ -3,7 +3,7 @@ using SensorLinearisationAlarmPlugin;
 
 namespace Panel_Pilot_Framework
 {
-    /// <summary>Starts this part in the host: gives vars its 85 slots and their defaults, then opens scalemeter.</summary>
+    /// <summary>Starts this part in the host: gives vars its 85 slots and their defaults (not on a restart, actionFlag 2), then opens scalemeter.</summary>
     public class PluginClass : IPlugin
     {
         public string nextfilename { get; set; }
@@ -16,7 +16,8 @@ namespace Panel_Pilot_Framework
         public void executePlugin()
         {
             Outerwin host = (Outerwin)Application.OpenForms["Panel_Pilot"];
-            vars.Initialize();
+            if (PanelPilot.globalclass.actionFlag != 2)
+                vars.Initialize();
             host.ff = null;
             host.openChildForm(new scalemeter { MdiParent = host }, false);
         }
