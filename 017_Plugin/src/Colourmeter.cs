@@ -154,7 +154,7 @@ namespace Plugin
                     if (PanelPilot.globalclass.globalvars[11] != null)
                         dmm_label1.Text = PanelPilot.globalclass.globalvars[11].ToString();
                     if (PanelPilot.globalclass.globalvars[12] != null)
-                        dmm_label2.Text = PanelPilot.globalclass.globalvars[12].ToString();
+                        dmm_label2.Text = dmm_label3.Text = dmm_label4.Text = PanelPilot.globalclass.globalvars[12].ToString();
                 }
 
                 checkwidth();

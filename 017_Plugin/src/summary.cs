@@ -17,6 +17,8 @@ private Outerwin m_parent;
 
 string firmwarefile="",fontfile="";
 string[] times=new string[5];
+//the saved file and its saved/sent state, shown again when the configuration is restarted (actionFlag 2)
+static string keptfile="",keptstate="";
 
 private  System.Windows.Forms.Label label1;
 private  System.Windows.Forms.PictureBox pictureBox1;
@@ -57,6 +59,7 @@ private  System.Windows.Forms.PictureBox nextoff;
 		InitializeComponent();
 		//back drops image
 		this.BackgroundImage =new Bitmap(Plugin.Properties.Resources.plainbg);
+		this.FormClosed+=delegate{keptfile=savedfile.Text;keptstate=donesomething.Text;};
 	}
 
 	//************************************************************
@@ -74,6 +77,9 @@ private  System.Windows.Forms.PictureBox nextoff;
 		if (globalclass.actionFlag!=2){
 			// Only a loaded configuration keeps its file path.
 			savedfile.Text="";
+		}else{
+			savedfile.Text=keptfile;
+			donesomething.Text=keptstate;
 		}
 		//************************
 		showmeter();
@@ -345,8 +351,8 @@ private  System.Windows.Forms.PictureBox nextoff;
 	//extracts folders, ie the filepath up to the file name
 	//***************************************************************
 	public string getfpath2(string strin){
-		// Returns everything before the last backslash, so "C:\cfg\a.cfg" gives "C:\cfg". With no
-		// backslash, or one only at index 0, the result is "".
+		// Returns everything before the last backslash or slash, so "C:\cfg\a.cfg" gives "C:\cfg". With
+		// no separator, or one only at index 0, the result is "".
 		if (strin=="" || strin==null)
 			return "";
 		string lastchar="";
@@ -357,7 +363,7 @@ private  System.Windows.Forms.PictureBox nextoff;
 		for(short i=1;i<strin.Length;i++)	{
 			lastchar=strin.Substring(i,1);
 
-			if (lastchar == @"\" ){
+			if (lastchar == @"\" || lastchar == "/"){ //back slash, or the slash of the file dialog's path under Mono
 				tempfolder=strin.Substring(0,i);
 			}          
 		}        

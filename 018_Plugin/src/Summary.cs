@@ -53,6 +53,9 @@ namespace Plugin
 
         private string[] times = new string[5];
 
+        // The saved file and its saved/sent state, shown again when the configuration is restarted (actionFlag 2).
+        private static string keptfile = "", keptstate = "";
+
         private string _sTempFile = globalclass.temppath + @"\digitalusb.tmp";
 
         private int _iMaxPt = 20;
@@ -65,6 +68,7 @@ namespace Plugin
             InitializeComponent();
             // Set the plugin window's background image.
             this.BackgroundImage = new Bitmap(DigitalUSBPlugin.Properties.Resources.plainbg);
+            this.FormClosed += delegate { keptfile = savedfile.Text; keptstate = donesomething.Text; };
         }
 
         // Derive culture-sensitive decimal separator.
@@ -87,6 +91,11 @@ namespace Plugin
 
             if (globalclass.actionFlag != 2)
                 savedfile.Text = "";
+            else
+            {
+                savedfile.Text = keptfile;
+                donesomething.Text = keptstate;
+            }
 
             _sGlobalSeparator = DecimalSeparator().ToString();
 
@@ -481,13 +490,13 @@ namespace Plugin
             string a = "";
             string tmpstr = "";
 
-            // Starts at 1, so a backslash at index 0 is ignored. The result is the text before the
-            // last backslash, so "C:\a\b.cfg" gives "C:\a", and a name without a backslash gives
+            // Starts at 1, so a separator at index 0 is ignored. The result is the text before the
+            // last backslash or slash, so "C:\a\b.cfg" gives "C:\a", and a name without one gives
             // "".
             for (short count = 1; count < strin.Length; count++)
             {
                 a = strin.Substring(count, 1);
-                if (a == "\\")
+                if (a == "\\" || a == "/") //back slash, or the slash of the file dialog's path under Mono
                 {
                     tmpstr = strin.Substring(0, count);
                 }

@@ -1001,7 +1001,7 @@ namespace DualBarGraphAlarmPlugin
                 buffer = br.ReadBytes((int)numBytes);
 
                 int j = 54;
-                while (j < (buffer.Length - 1))
+                while (j < (buffer.Length))
                 {
                     oc = oc + 1;
                     buff[oc] = buffer[j];

@@ -123,4 +123,22 @@ public class DigitalMaxMinTests : IDisposable
         Assert.Equal("sent", Field<TextBox>(form, "donesomething").Text);
         Assert.Equal("", Field<TextBox>(form, "savedfile").Text);
     }
+
+    [Fact]
+    public void RestartShowsTheLabelsAgainAndTheSummaryKeepsTheSavedFile()
+    {
+        string cfg = Path.Combine(Path.GetTempPath(), "restart17.cfg");
+        SaveLines(WalkToSummary(), cfg);
+        host.Restart();
+        Form again = host.MdiChildren.Single();
+        Assert.Equal("Max", Field<Label>(again, "dmm_label3").Text);
+        Pump(2000);
+        Assert.Equal(cfg, Field<TextBox>(host.MdiChildren.Single(), "savedfile").Text);
+    }
+
+    [Fact]
+    public void SaveKeepsTheFolderOfTheDialogsSlashPath()
+    {
+        Assert.Equal("/home/u/cfg", new summary().getfpath2("/home/u/cfg/a.cfg"));   // the Save dialog's path under Mono
+    }
 }

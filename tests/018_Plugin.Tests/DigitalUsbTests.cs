@@ -140,4 +140,22 @@ public class DigitalUsbTests : IDisposable
         Assert.Equal("sent", Field<TextBox>(form, "donesomething").Text);
         Assert.Equal("", Field<TextBox>(form, "savedfile").Text);
     }
+
+    [Fact]
+    public void RestartShowsTheScalingAgainAndTheSummaryKeepsTheSavedFile()
+    {
+        string cfg = Path.Combine(Path.GetTempPath(), "restart18.cfg");
+        SaveLines(WalkToSummary(), cfg);
+        host.Restart();
+        Form again = host.MdiChildren.Single();
+        Assert.Equal("20.00", Field<TextBox>(again, "textbox_max_volt").Text);
+        Pump(2000);
+        Assert.Equal(cfg, Field<TextBox>(host.MdiChildren.Single(), "savedfile").Text);
+    }
+
+    [Fact]
+    public void SaveKeepsTheFolderOfTheDialogsSlashPath()
+    {
+        Assert.Equal("/home/u/cfg", new summary().getfpath2("/home/u/cfg/a.cfg"));   // the Save dialog's path under Mono
+    }
 }

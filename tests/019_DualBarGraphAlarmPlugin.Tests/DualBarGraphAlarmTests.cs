@@ -192,4 +192,28 @@ public class DualBarGraphAlarmTests : IDisposable
         Assert.Equal(153640, bin.Length);
         Assert.Equal(new byte[] { 0xF8, 0x00 }, bin.Skip(40).Take(2));
     }
+
+    [Fact]
+    public void AWhiteSplashKeepsItsLastPixelWhite()
+    {
+        string bmp = globalclass.temppath + "\\splash_meter.bmp";
+        SolidBmp(bmp, Color.White);
+        var form = new splash();
+        Assert.True(form.convert565(bmp));
+        Assert.True(form.makestring(globalclass.temppath + "\\splash_meter.agd"));
+        Assert.Equal(new byte[] { 0xFF, 0xFF }, File.ReadAllBytes(globalclass.temppath + "\\splash.bin").Skip(153638));
+    }
+
+    [Fact]
+    public void RestartShowsTheTopVoltageAgainAndEndsOnSplash()
+    {
+        Form top = Start();
+        Field<TextBox>(top, "b_voltage1").Text = "1.50";
+        Next(top);
+        host.Restart();
+        Assert.Equal("1.50", Field<TextBox>(Current, "b_voltage1").Text);
+        for (int i = 0; i < 150 && globalclass.actionFlag == 2; i++) Pump(100);
+        Assert.IsType<splash>(Current);
+        Assert.Null(host.ff);
+    }
 }

@@ -130,4 +130,20 @@ public class DualThermoDigitalTests : IDisposable
         Call(form, "canceloff_Click");
         Assert.Empty(host.MdiChildren);
     }
+
+    [Fact]
+    public void RestartShowsTheRangeAgainAndLeavesTheUserOnThePage()
+    {
+        thermoScaling form = Start();
+        Field<RadioButton>(form, "radioButtonFTemp").Checked = true;
+        Field<TextBox>(form, "textBoxMaxVal").Text = "500.0";
+        Call(form, "backbutoff_Click");
+        host.Restart();
+        Form again = host.MdiChildren.Single();
+        Assert.Equal("500.0", Field<TextBox>(again, "textBoxMaxVal").Text);
+        Assert.True(Field<RadioButton>(again, "radioButtonFTemp").Checked);
+        Pump(1000);
+        Assert.Same(again, host.MdiChildren.Single());
+        Assert.Equal(0, globalclass.actionFlag);
+    }
 }

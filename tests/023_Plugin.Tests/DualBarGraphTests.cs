@@ -191,4 +191,24 @@ public class DualBarGraphTests : IDisposable
         Call(top, "textBox_KeyPress", box, digit);
         Assert.False(digit.Handled);
     }
+
+    /// <summary>Restart: the colour page shows the stored colours again and the replay ends on the bottom bar's scaling.</summary>
+    [Fact]
+    public void RestartShowsTheColoursAgainAndEndsOnTheBottomScaling()
+    {
+        Form colours = Start();
+        Call(colours, "col_Click", Field<PictureBox>(colours, "col_F81F"), EventArgs.Empty);
+        Call(colours, "b_sec_Click", Field<Label>(colours, "b_sec41"), EventArgs.Empty);
+        Color magenta = Field<Label>(colours, "b_sec41").BackColor;
+        Call(colours, "nextoff_Click");
+        Call(Current, "nexton_Click");
+        Call(Current, "nextoff_Click");
+        Call(Current, "saveglobs");
+        host.Restart();
+        Assert.Equal(magenta, Field<Label>(Current, "b_sec41").BackColor);
+        for (int i = 0; i < 150 && globalclass.actionFlag == 2; i++)
+            for (DateTime end = DateTime.Now.AddMilliseconds(100); DateTime.Now < end;) Application.DoEvents();
+        Assert.Equal("2", Field<TextBox>(Current, "meteron").Text);
+        Assert.Null(host.ff);
+    }
 }

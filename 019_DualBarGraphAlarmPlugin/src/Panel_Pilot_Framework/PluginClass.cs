@@ -19,7 +19,8 @@ namespace Panel_Pilot_Framework
             Outerwin host = (Outerwin)Application.OpenForms["Panel_Pilot"];
             while (globalclass.globalvars.Count < 122)
                 globalclass.globalvars.Add(null);
-            DualBarGraphAlarmPlugin.vars.globsInitialize();
+            if (globalclass.actionFlag != 2)
+                DualBarGraphAlarmPlugin.vars.globsInitialize();
             host.ff = null;
             host.openChildForm(new DualBarGraphAlarmPlugin.scaling { MdiParent = host }, false);
         }
