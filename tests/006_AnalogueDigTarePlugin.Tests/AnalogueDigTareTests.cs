@@ -139,7 +139,7 @@ public class AnalogueDigTareTests : IDisposable
         var again = (colourmeter)host.MdiChildren.Single();
         Assert.Equal(Color.Red, Back(again, "pointer"));
         Assert.Equal(Color.Blue, Back(again, "sec9"));
-        Pump(1000);
+        AwaitReplayEnd();
         Assert.Equal(0, globalclass.actionFlag);
     }
 

@@ -107,7 +107,7 @@ public class BarGraphbgAlarm420Tests : IDisposable
         Form bg = host.MdiChildren.Single();
         Assert.True(Field<CheckBox>(bg, "cb_enableHigh").Checked);
         Assert.Equal("#FF0000FF", Field<TextBox>(bg, "tbValueHi").Text);
-        Pump(1500);
+        AwaitReplayEnd();
         Assert.Equal(cfg, Field<TextBox>(host.MdiChildren.OfType<summary>().Single(), "savedfile").Text);
     }
 

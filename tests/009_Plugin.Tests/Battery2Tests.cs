@@ -141,7 +141,7 @@ public class Battery2Tests : IDisposable
 
         host.Restart();
         Assert.Equal("Tank", Field<ComboBox>(host.MdiChildren.Single(), "combo_header").Text);
-        Pump(3000);
+        AwaitReplayEnd();
         Assert.IsType<summary>(Current);
         Assert.Equal(cfg, Field<TextBox>(Current, "savedfile").Text);
     }

@@ -54,7 +54,7 @@ public class BatteryTests : IDisposable
 
         host.Restart();
         Assert.Equal("Gals", Field<ComboBox>(host.MdiChildren.Single(), "combo_label_digital").Text);
-        Pump(1500);
+        AwaitReplayEnd();
         Assert.IsType<scalemeter>(host.MdiChildren.Single());
         Assert.Equal(0, globalclass.actionFlag);
         Assert.Null(host.ff);

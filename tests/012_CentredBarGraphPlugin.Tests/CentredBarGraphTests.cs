@@ -75,7 +75,7 @@ public class CentredBarGraphTests : IDisposable
         Field<TextBox>(form, "b_voltage1").Text = "3.25";
         form.saveglobs();   // what Next does first
         host.Restart();
-        FormDriver.Pump(700);
+        FormDriver.AwaitReplayEnd();
         Assert.Equal("3.25", Field<TextBox>(host.MdiChildren.Single(), "b_voltage1").Text);
         Assert.Equal(0, globalclass.actionFlag);
     }

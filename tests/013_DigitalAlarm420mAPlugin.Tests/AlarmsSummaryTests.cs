@@ -130,7 +130,7 @@ public class AlarmsSummaryTests
             host.Restart();
             Assert.Equal("15.50", Field<TextBox>(host.MdiChildren.Single(), "textboxMaxAlarm").Text);
             Assert.Equal(slots, globalclass.globalvars.Count);
-            Pump(700);
+            AwaitReplayEnd();
             var s = (summary)host.MdiChildren.Single();
             Assert.Equal(0, globalclass.actionFlag);
             MeterFirmware();

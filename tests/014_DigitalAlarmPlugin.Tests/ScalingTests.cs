@@ -78,7 +78,7 @@ public class ScalingTests
             Assert.Equal("-50.0", Field<TextBox>(again, "d_meter1").Text);
             Assert.Equal("250.0", Field<TextBox>(again, "d_meter2").Text);
             Assert.Equal(slots, globalclass.globalvars.Count);
-            Pump(1000);
+            AwaitReplayEnd();
             Assert.IsType<DigitalAlarm420mAPlugin.summary>(host.MdiChildren.Single());
             Assert.Equal("-50.0", vars.MinCalVal);
         }

@@ -104,7 +104,7 @@ public class DigitalImageTests : IDisposable
         Form again = host.MdiChildren.Single();
         Assert.Equal("halfimage.bmp", Field<TextBox>(again, "textbox_image").Text);
         Assert.Equal(picked, ((Bitmap)Field<PictureBox>(again, "pbox_image").Image).GetPixel(160, 60));
-        Pump(700);
+        AwaitReplayEnd();
         Assert.Equal(0, globalclass.actionFlag);
         Assert.Equal("halfimage.bmp", globalclass.globalvars[13]);
     }

@@ -132,7 +132,7 @@ public class DigitalMaxMinTests : IDisposable
         host.Restart();
         Form again = host.MdiChildren.Single();
         Assert.Equal("Max", Field<Label>(again, "dmm_label3").Text);
-        Pump(2000);
+        AwaitReplayEnd();
         Assert.Equal(cfg, Field<TextBox>(host.MdiChildren.Single(), "savedfile").Text);
     }
 

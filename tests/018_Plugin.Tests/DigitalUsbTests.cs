@@ -149,7 +149,7 @@ public class DigitalUsbTests : IDisposable
         host.Restart();
         Form again = host.MdiChildren.Single();
         Assert.Equal("20.00", Field<TextBox>(again, "textbox_max_volt").Text);
-        Pump(2000);
+        AwaitReplayEnd();
         Assert.Equal(cfg, Field<TextBox>(host.MdiChildren.Single(), "savedfile").Text);
     }
 

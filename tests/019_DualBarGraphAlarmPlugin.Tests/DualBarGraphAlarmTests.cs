@@ -212,7 +212,7 @@ public class DualBarGraphAlarmTests : IDisposable
         Next(top);
         host.Restart();
         Assert.Equal("1.50", Field<TextBox>(Current, "b_voltage1").Text);
-        for (int i = 0; i < 150 && globalclass.actionFlag == 2; i++) Pump(100);
+        AwaitReplayEnd();
         Assert.IsType<splash>(Current);
         Assert.Null(host.ff);
     }

@@ -169,7 +169,7 @@ public class DualPortraitDigitalTests : IDisposable
         Field<TextBox>(sum, "savedfile").Text = "/tmp/cfg/dual.cfg";
         host.Restart();
         Assert.Equal("Pressure", Field<ComboBox>(host.MdiChildren.Single(), "combo_label_ttop").Text);
-        Pump(2500);
+        AwaitReplayEnd();
         Assert.Equal("/tmp/cfg/dual.cfg", Field<TextBox>(host.MdiChildren.OfType<summary>().Single(), "savedfile").Text);
     }
 }

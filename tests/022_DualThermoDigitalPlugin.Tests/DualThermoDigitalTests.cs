@@ -142,7 +142,7 @@ public class DualThermoDigitalTests : IDisposable
         Form again = host.MdiChildren.Single();
         Assert.Equal("500.0", Field<TextBox>(again, "textBoxMaxVal").Text);
         Assert.True(Field<RadioButton>(again, "radioButtonFTemp").Checked);
-        Pump(1000);
+        AwaitReplayEnd();
         Assert.Same(again, host.MdiChildren.Single());
         Assert.Equal(0, globalclass.actionFlag);
     }

@@ -206,8 +206,7 @@ public class DualBarGraphTests : IDisposable
         Call(Current, "saveglobs");
         host.Restart();
         Assert.Equal(magenta, Field<Label>(Current, "b_sec41").BackColor);
-        for (int i = 0; i < 150 && globalclass.actionFlag == 2; i++)
-            for (DateTime end = DateTime.Now.AddMilliseconds(100); DateTime.Now < end;) Application.DoEvents();
+        AwaitReplayEnd();
         Assert.Equal("2", Field<TextBox>(Current, "meteron").Text);
         Assert.Null(host.ff);
     }

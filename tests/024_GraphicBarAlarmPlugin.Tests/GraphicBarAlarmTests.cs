@@ -209,7 +209,7 @@ public class GraphicBarAlarmTests : IDisposable
         Form again = host.MdiChildren.Single();
         Assert.Equal("1.50", Field<TextBox>(again, "g_voltage1").Text);
         Assert.Equal(23, globalclass.globalvars.Count);
-        Pump(1500);
+        AwaitReplayEnd();
         summary last = host.MdiChildren.OfType<summary>().Single();
         Assert.Equal(mine, typeof(summary).GetField("savedfile", Any | System.Reflection.BindingFlags.Static).GetValue(last));
     }

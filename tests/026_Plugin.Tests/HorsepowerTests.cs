@@ -124,7 +124,7 @@ public class HorsepowerTests : IDisposable
         host.Restart();
         Form again = host.MdiChildren.Single();
         Assert.Equal("6000.0", Field<TextBox>(again, "textbox_rpm_max_digit").Text);
-        Pump(1500);
+        AwaitReplayEnd();
         Assert.Equal("/saved/dyno.cfg", Field<TextBox>(host.MdiChildren.Single(), "savedfile").Text);   // the summary keeps the saved file
         Assert.Equal(0, globalclass.actionFlag);
     }

@@ -216,7 +216,7 @@ public class MultiDigitalTests : IDisposable
         host.Restart();
         Form again = host.MdiChildren.Single();
         Assert.Equal("3A", Field<TextBox>(again, "textbox_i2c_value").Text);
-        Pump(5000);
+        AwaitReplayEnd();
         Assert.Equal("/saved/multi.cfg", Field<TextBox>(Current(), "savedfile").Text);   // the summary keeps the saved file
         Assert.Equal("Volts", globalclass.globalvars[9]);
     }

@@ -139,7 +139,7 @@ public class PortraitDigitalTests : IDisposable
         Form text = Current;
         Assert.IsType<textmeter>(text);
         Assert.Equal("Volts", Field<ComboBox>(text, "combo_label_top").Text);
-        Pump(1500);
+        AwaitReplayEnd();
         Form again = Current;
         Assert.IsType<imagemeter>(again);
         Assert.Equal("halfimage.bmp", Field<TextBox>(again, "textbox_image").Text);

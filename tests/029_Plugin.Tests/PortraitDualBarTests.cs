@@ -159,7 +159,7 @@ public class PortraitDualBarTests : IDisposable
         Click(colours, "nextoff_Click");
         host.Restart();
         Assert.Equal(Color.Yellow.ToArgb(), Field<Panel>(Current, "meterback").BackColor.ToArgb());
-        Pump(6000);
+        AwaitReplayEnd();
         Assert.IsType<scalemeter>(Current);
         Assert.Equal(0, globalclass.actionFlag);
     }

@@ -204,7 +204,7 @@ public class PortraitDualFullTests : IDisposable
         Field<TextBox>(Current, "savedfile").Text = "/saved/dual.cfg";
         host.Restart();
         Assert.Equal(Color.Red.ToArgb(), Field<Panel>(Current, "meterback").BackColor.ToArgb());
-        Pump(4000);
+        AwaitReplayEnd();
         Assert.Equal("/saved/dual.cfg", Field<TextBox>(Current, "savedfile").Text);   // the summary keeps the saved file
         Assert.Equal(0, globalclass.actionFlag);
     }

@@ -151,7 +151,7 @@ public class SensorLinearisationAlarmTests : IDisposable
         host.Restart();
         Assert.Equal(85, globalclass.globalvars.Count);
         Assert.Equal("90.00", Field<Label>(Current, "label_max_value").Text);
-        Pump(3000);
+        AwaitReplayEnd();
         Assert.Equal("kept.cfg", Field<TextBox>(Current, "savedfile").Text);
     }
 

@@ -159,7 +159,7 @@ public class SensorLinearisationTests : IDisposable
         host.Restart();
         Form again = host.MdiChildren.Single();
         Assert.Equal("3", Field<TextBox>(again, "textbox_point_cnt").Text);
-        Pump(3000);
+        AwaitReplayEnd();
         Assert.Equal("kept.cfg", Field<TextBox>(host.MdiChildren.Single(), "savedfile").Text);
     }
 

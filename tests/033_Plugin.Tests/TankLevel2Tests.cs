@@ -164,7 +164,7 @@ public class TankLevel2Tests : IDisposable
         host.Restart();
         Form again = host.MdiChildren.Single();
         Assert.Equal(Color.Lime.ToArgb(), Field<Control>(again, "topcol").BackColor.ToArgb());
-        Pump(3000);
+        AwaitReplayEnd();
         Assert.IsType<scalemeter>(host.MdiChildren.Single());
         Assert.Equal(0, globalclass.actionFlag);
     }

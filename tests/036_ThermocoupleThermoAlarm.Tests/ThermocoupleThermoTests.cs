@@ -111,7 +111,7 @@ public class ThermocoupleThermoTests : IDisposable
         host.Restart();
         Form again = host.MdiChildren.Single();
         Assert.Equal(System.Drawing.Color.Red.ToArgb(), Field<Label>(again, "label_max").ForeColor.ToArgb());
-        Pump(3000);
+        AwaitReplayEnd();
         Assert.IsType<textmeter>(host.MdiChildren.Single());
         Assert.Equal(0, globalclass.actionFlag);
     }

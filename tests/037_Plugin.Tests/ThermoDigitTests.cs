@@ -159,7 +159,7 @@ public class ThermoDigitTests : IDisposable
         host.Restart();
         Form again = host.MdiChildren.Single();
         Assert.Equal(Color.Red.ToArgb(), Field<Label>(again, "label_max").ForeColor.ToArgb());
-        Pump(4000);
+        AwaitReplayEnd();
         Assert.IsType<splash>(host.MdiChildren.Single());
         Assert.Equal(0, globalclass.actionFlag);
     }

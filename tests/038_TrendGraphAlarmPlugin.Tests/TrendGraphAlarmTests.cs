@@ -67,7 +67,7 @@ public class TrendGraphAlarmTests : IDisposable
         Field<TextBox>(WalkToSummary(), "savedfile").Text = "kept.cfg";
         host.Restart();
         Assert.Equal("25.00", Field<TextBox>(host.MdiChildren.Single(), "d_voltage2").Text);
-        Pump(2000);
+        AwaitReplayEnd();
         Assert.Equal("kept.cfg", Field<TextBox>(host.MdiChildren.Single(), "savedfile").Text);
     }
 

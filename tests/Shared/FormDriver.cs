@@ -47,6 +47,12 @@ public static class FormDriver
         for (DateTime end = DateTime.Now.AddMilliseconds(ms); DateTime.Now < end;) Application.DoEvents();
     }
 
+    /// <summary>After the host's Restart: runs the message loop until the replay has ended (actionFlag no longer 2), at most 15 s.</summary>
+    public static void AwaitReplayEnd()
+    {
+        for (DateTime end = DateTime.Now.AddSeconds(15); globalclass.actionFlag == 2 && DateTime.Now < end;) Application.DoEvents();
+    }
+
     /// <summary>Starts the part that holds T in the host as Host.exe does, on emptied settings, and gives back its first form
     /// (after one round of messages when pump is set).</summary>
     public static Form Launch<T>(Outerwin host, bool pump = false)
