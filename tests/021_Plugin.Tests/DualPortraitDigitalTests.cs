@@ -167,6 +167,7 @@ public class DualPortraitDigitalTests : IDisposable
     {
         var sum = Open<summary>();
         Field<TextBox>(sum, "savedfile").Text = "/tmp/cfg/dual.cfg";
+        SolidBmp(globalclass.temppath + "\\splash.bmp", Color.Red);   // splash is on (slot 22): its picture was chosen
         host.Restart();
         Assert.Equal("Pressure", Field<ComboBox>(host.MdiChildren.Single(), "combo_label_ttop").Text);
         AwaitReplayEnd();

@@ -206,7 +206,7 @@ public class DualBarGraphTests : IDisposable
         Call(Current, "saveglobs");
         host.Restart();
         Assert.Equal(magenta, Field<Label>(Current, "b_sec41").BackColor);
-        AwaitReplayEnd();
+        FormDriver.AwaitReplayEnd();
         Assert.Equal("2", Field<TextBox>(Current, "meteron").Text);
         Assert.Null(host.ff);
     }
