@@ -185,14 +185,8 @@ public class GraphicBarAlarmTests : IDisposable
     [Fact]
     public void AWhiteSplashKeepsItsLastPixelWhite()
     {
-        string bmp = Path.Combine(dir, "white.bmp");
-        SolidBmp(bmp, Color.White);
         globalclass.temppath = dir;
-        var page = new splash();
-        Assert.True(page.convert565(bmp));
-        Assert.True(page.makestring(dir + "\\splash_meter.agd"));
-        byte[] bin = File.ReadAllBytes(dir + "\\splash.bin");
-        Assert.Equal(new byte[] { 0xFF, 0xFF }, bin.Skip(bin.Length - 2));
+        Assert.Equal(new byte[] { 0xFF, 0xFF }, WhiteSplashLastBytes(new splash()));
     }
 
     [Fact]

@@ -199,12 +199,8 @@ public class MultiDigitalTests : IDisposable
     [Fact]
     public void SplashMeterFileKeepsTheLastPixel()
     {
-        string bmp = globalclass.temppath + "\\splash_meter.bmp";
-        SolidBmp(bmp, Color.White);
         var form = new splash();
-        Assert.True(form.convert565(bmp));
-        Assert.True(form.makestring(globalclass.temppath + "\\splash_meter.agd"));
-        Assert.Equal(new byte[] { 0xFF, 0xFF }, File.ReadAllBytes(globalclass.temppath + "\\splash.bin").Skip(153638));
+        Assert.Equal(new byte[] { 0xFF, 0xFF }, WhiteSplashLastBytes(form));
         form.Dispose();
     }
 

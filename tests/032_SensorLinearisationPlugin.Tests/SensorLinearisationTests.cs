@@ -167,11 +167,7 @@ public class SensorLinearisationTests : IDisposable
     public void SplashBinKeepsTheLastPixel()
     {
         Directory.CreateDirectory(globalclass.temppath);
-        string bmp = globalclass.temppath + "\\splash_meter.bmp";
-        SolidBmp(bmp, Color.White);
-        var form = new splash();
-        Assert.True(form.convert565(bmp) && form.makestring(globalclass.temppath + "\\splash_meter.agd"));
-        Assert.Equal(new byte[] { 0xFF, 0xFF }, File.ReadAllBytes(globalclass.temppath + "\\splash.bin").Skip(153638));
+        Assert.Equal(new byte[] { 0xFF, 0xFF }, WhiteSplashLastBytes(new splash()));
     }
 
     static summary Summary(bool splash)

@@ -106,6 +106,16 @@ public static class FormDriver
         }
     }
 
+    /// <summary>A white splash picture through a splash page's convert565 and makestring; gives back the last two bytes of work\splash.bin.</summary>
+    public static byte[] WhiteSplashLastBytes(Form splash)
+    {
+        string bmp = globalclass.temppath + "\\splash_meter.bmp";
+        SolidBmp(bmp, Color.White);
+        Assert.True((bool)Call(splash, "convert565", bmp) && (bool)Call(splash, "makestring", globalclass.temppath + "\\splash_meter.agd"));
+        byte[] bin = File.ReadAllBytes(globalclass.temppath + "\\splash.bin");
+        return bin.Skip(bin.Length - 2).ToArray();
+    }
+
     /// <summary>A temporary CSV file, "|" standing for a line break.</summary>
     public static string Csv(string text)
     {
