@@ -991,7 +991,6 @@ namespace SensorLinearisationAlarmPlugin {
                         {
                             //Prime read point array
                             int iReadPoint = readPointBoundaries.GetLength(0);
-                            reorder_read_point(iReadPoint, ref readPointBoundaries);
                             // Columns 2 and 3 are read here, so resLo and resHi hold the "voltage
                             // given" and "display given" flags of the min and max limits, not
                             // their values.

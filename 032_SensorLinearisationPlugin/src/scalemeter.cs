@@ -199,9 +199,6 @@ namespace SensorLinearisationPlugin
                     {
                         iCnt = dPtAry.GetLength(0);
 
-                        //Reorder Read Point
-                        reorder_read_point(iCnt, ref dPtAry);
-
                         // Reads the flag columns 2 and 3: element _iVolt is 1 when the bound was
                         // given by voltage, element _iValue when given by display value.
                         double[] aMinSet = set_double_max_min(dBoundAry, iMin, 2, 3);

@@ -96,14 +96,20 @@ public class DualBarGraphTests : IDisposable
         Assert.True(Field<PictureBox>(colours, "undo_dis").Visible);
     }
 
+    /// <summary>Picks the magenta swatch and paints segment b_sec41 with it; gives back the colour it shows.</summary>
+    static Color PaintSegment41Magenta(Form colours)
+    {
+        Call(colours, "col_Click", Field<PictureBox>(colours, "col_F81F"), EventArgs.Empty);
+        Call(colours, "b_sec_Click", Field<Label>(colours, "b_sec41"), EventArgs.Empty);
+        return Field<Label>(colours, "b_sec41").BackColor;
+    }
+
     /// <summary>Back from the labels page: the colour page shows the stored colours and takes the cover away.</summary>
     [Fact]
     public void BackToTheColourPageShowsItsColoursUncovered()
     {
         Form colours = Start();
-        Call(colours, "col_Click", Field<PictureBox>(colours, "col_F81F"), EventArgs.Empty);
-        Call(colours, "b_sec_Click", Field<Label>(colours, "b_sec41"), EventArgs.Empty);
-        Color magenta = Field<Label>(colours, "b_sec41").BackColor;
+        Color magenta = PaintSegment41Magenta(colours);
         Call(colours, "nextoff_Click");
         Call(Current, "backbutoff_Click");
         colours = Current;
@@ -197,9 +203,7 @@ public class DualBarGraphTests : IDisposable
     public void RestartShowsTheColoursAgainAndEndsOnTheBottomScaling()
     {
         Form colours = Start();
-        Call(colours, "col_Click", Field<PictureBox>(colours, "col_F81F"), EventArgs.Empty);
-        Call(colours, "b_sec_Click", Field<Label>(colours, "b_sec41"), EventArgs.Empty);
-        Color magenta = Field<Label>(colours, "b_sec41").BackColor;
+        Color magenta = PaintSegment41Magenta(colours);
         Call(colours, "nextoff_Click");
         Call(Current, "nexton_Click");
         Call(Current, "nextoff_Click");

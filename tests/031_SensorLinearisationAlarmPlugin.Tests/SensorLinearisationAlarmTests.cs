@@ -73,6 +73,7 @@ public class SensorLinearisationAlarmTests : IDisposable
         var args = new object[] { Csv("4.0,60|0.5,5|2.0,25|6.5,150|MIN,1.0,|MAX,,120"), new double[0, 2], new double[2, 4] };
         Assert.True((bool)Call(new scalemeter(), "read_csv_file", args));
         Assert.Equal(1.0, ((double[,])args[2])[0, 0]);
+        Assert.Equal(new[] { 0.5, 2.0, 4.0, 6.5 }, Enumerable.Range(0, 4).Select(i => ((double[,])args[1])[i, 0]));   // the points come back in voltage order
     }
 
     [Fact]
