@@ -212,11 +212,11 @@ namespace AnalogueAlarmPlugin {
         }
         //Setbox Settings
         public static string Min_Input {
-            get { return globalclass.globalvars[31] != null ? Convert.ToDouble(globalclass.globalvars[31]).ToString("0.00") : "0.00"; }
+            get { return globalclass.globalvars[31] != null ? Convert.ToDouble(globalclass.globalvars[31].ToString().Replace(".", scaling.DecimalSeparator().ToString())).ToString("0.00") : "0.00"; }
             set { globalclass.globalvars[31] = value; }
         }
         public static string Max_Input {
-            get { return globalclass.globalvars[32] != null ? Convert.ToDouble(globalclass.globalvars[32]).ToString("0.00") : "10.00"; }
+            get { return globalclass.globalvars[32] != null ? Convert.ToDouble(globalclass.globalvars[32].ToString().Replace(".", scaling.DecimalSeparator().ToString())).ToString("0.00") : "10.00"; }
             set { globalclass.globalvars[32] = value; }
         }
         public static string MinCalVal {
@@ -295,7 +295,7 @@ namespace AnalogueAlarmPlugin {
                             case "Analogue":
                                 // MaxCalVal is read as a step number in 5% steps starting at 1: 21
                                 // gives (21 - 1) * 5 = 100%, and 11 gives 50%.
-                                double PerCal1 = Convert.ToInt16((Convert.ToInt16(MaxCalVal) - 1) * 5);
+                                double PerCal1 = MaxCalVal.EndsWith("%") ? Convert.ToInt16(MaxCalVal.TrimEnd('%')) : Convert.ToInt16((Convert.ToInt16(MaxCalVal) - 1) * 5);
                                 switch (Resources.InputType) {
                                     case "current":
                                         HiVal0 /= 10;
@@ -332,7 +332,7 @@ namespace AnalogueAlarmPlugin {
                         switch (Resources.MeterType) {
                             case "Analogue":
                                 // This uses the same step scale as Cal1Hi, so 1 gives 0%.
-                                double PerCal = Convert.ToInt16((Convert.ToInt16(MinCalVal) - 1) * 5);
+                                double PerCal = MinCalVal.EndsWith("%") ? Convert.ToInt16(MinCalVal.TrimEnd('%')) : Convert.ToInt16((Convert.ToInt16(MinCalVal) - 1) * 5);
                                 switch (Resources.InputType) {
                                     case "current":
                                         LoVal1 /= 10;
