@@ -64,7 +64,7 @@ namespace AnaloguebgAlarm420mAPlugin
                                 // Maps the calibration value onto a percentage in steps of 5. For
                                 // example, MaxCalVal "21" gives (21 - 1) * 5 = 100, which is
                                 // written as "100%".
-                                Int16 maxcalval = System.Convert.ToInt16((System.Convert.ToInt16(PluginSettings.MaxCalVal) - 1) * 5);
+                                Int16 maxcalval = PluginSettings.MaxCalVal.EndsWith("%") ? System.Convert.ToInt16(PluginSettings.MaxCalVal.TrimEnd('%')) : System.Convert.ToInt16((System.Convert.ToInt16(PluginSettings.MaxCalVal) - 1) * 5);
                                 dictionary.Add(s, cal1hi + " " + maxcalval + "%");
                                 break;
                             case "Digital":
@@ -79,7 +79,7 @@ namespace AnaloguebgAlarm420mAPlugin
                             case "Analogue":
                                 // Same mapping as Cal1Hi. For example, MinCalVal "1" gives (1 - 1)
                                 // * 5 = 0, which is written as "0%".
-                                Int16 mincalval = System.Convert.ToInt16((System.Convert.ToInt16(PluginSettings.MinCalVal) - 1) * 5);
+                                Int16 mincalval = PluginSettings.MinCalVal.EndsWith("%") ? System.Convert.ToInt16(PluginSettings.MinCalVal.TrimEnd('%')) : System.Convert.ToInt16((System.Convert.ToInt16(PluginSettings.MinCalVal) - 1) * 5);
                                 dictionary.Add(s, cal1lo + " " + mincalval + "%");
                                 break;
                             case "Digital":
