@@ -703,10 +703,9 @@ namespace Plugin
             double iStepG = ((double)maxcolvalue.G - (double)mincolvalue.G) / _iNumLevel;
             double iStepB = ((double)maxcolvalue.B - (double)mincolvalue.B) / _iNumLevel;
 
-            // Each level's old colour is appended with keepUndo true, so one gradient change
-            // becomes one undo step. Repeated changes append again, and since resetcolours applies
-            // rows in order, the newest snapshot of each level wins.
-            savedefault(undocolours, meterback.Controls["level1"].Name, true, meterback.Controls["level1"], true);
+            // Level1's old colour clears the undo table first and the other levels are appended
+            // with keepUndo true, so one gradient change becomes one undo step.
+            savedefault(undocolours, meterback.Controls["level1"].Name, true, meterback.Controls["level1"], false);
             meterback.Controls["level1"].BackColor = mincolvalue;
             
             // Level i gets min + (i - 1) * step. With min R 64, max R 255 and 288 levels, step is
