@@ -492,8 +492,8 @@ namespace AnalogueDigitalAlarm420mAPlugin
 
             // Currents are stored at a tenth of the entered figure, and showmeter multiplies by 10
             // on reload: 4.00 is saved as "0.4" and 20.00 as "2". Both sides must change together.
-            PluginSettings.Min_Input = (Convert.ToDouble(c_input1.Text) / 10).ToString();
-            PluginSettings.Max_Input = (Convert.ToDouble(c_input2.Text) / 10).ToString();
+            PluginSettings.Min_Input = (Convert.ToDouble(c_input1.Text.Replace(".", DecimalSeparator().ToString())) / 10).ToString();
+            PluginSettings.Max_Input = (Convert.ToDouble(c_input2.Text.Replace(".", DecimalSeparator().ToString())) / 10).ToString();
 
             // Positions are saved as index strings 1 to 21, not percentages. The loop stops once
             // both are found, and a panel with no highlight saves "0".
