@@ -501,7 +501,11 @@ namespace AnalogueDigitalAlarm420mAPlugin
                 // configuration there.
                 PanelPilot.globalclass.savepath = getfpath2(savedfile.Text);
                 m_parent.saveconfig();
-                if (makefile())
+                bool saved;
+                try { saved = makefile(); }
+                catch (IOException) { saved = false; }
+                catch (UnauthorizedAccessException) { saved = false; }
+                if (saved)
                 {
                     MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     donesomething.Text = "saved";//if this has been saved don't require any change
