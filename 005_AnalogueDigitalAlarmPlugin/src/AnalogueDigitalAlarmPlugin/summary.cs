@@ -611,7 +611,21 @@ namespace AnalogueDigitalAlarmPlugin
                 globalclass.savepath = getfpath2(savedfile.Text);
                 m_parent.saveconfig();
 
-                if (makefile())
+                bool saved;
+                try
+                {
+                    saved = makefile();
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    saved = false;
+                }
+                catch (IOException)
+                {
+                    saved = false;
+                }
+
+                if (saved)
                 {
                     MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     donesomething.Text = "saved";
