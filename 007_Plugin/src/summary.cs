@@ -598,7 +598,16 @@ namespace Plugin
                 // makefile fails.
                 globalclass.savepath = this.getfpath2(savedfile.Text);
                 m_parent.saveconfig(); //lastpath
-                if (makefile())
+                bool saved;
+                try
+                {
+                    saved = makefile();
+                }
+                catch
+                {
+                    saved = false;
+                }
+                if (saved)
                 {
                     System.Windows.Forms.MessageBox.Show("Configuration file successfully saved",
                     "Successful", (MessageBoxButtons)MessageBoxButtons.OK, (MessageBoxIcon)MessageBoxIcon.Information);
@@ -670,7 +679,16 @@ namespace Plugin
                 // Without a saved or loaded file, a temporary config is made in the last save
                 // folder so that there is something to send.
                 savedfile.Text = globalclass.savepath + "\\" + getfilename();
-                if (!makefile())
+                bool made;
+                try
+                {
+                    made = makefile();
+                }
+                catch
+                {
+                    made = false;
+                }
+                if (!made)
                 {
                     // Cleared so the next attempt builds a new file instead of sending a missing
                     // one.
