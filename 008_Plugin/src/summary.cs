@@ -392,6 +392,8 @@ namespace Plugin
                 outpath = outpath + "is420 " + globalclass.globalvars[69].ToString() + '\r' + '\n';
             }
             
+            try
+            {
             if ((bool)globalclass.globalvars[64] == true)
             {
                 // The splash time index 0 to 4 becomes tenths: "1 Second" (0) is written as 10 and
@@ -470,11 +472,16 @@ namespace Plugin
             outfs.Dispose();
             fs1.Dispose();
 
-            // Only the delete of the temporary .agd file is guarded. Any earlier I/O exception
-            // reaches the caller instead of returning false.
+            // A failed delete of the temporary .agd file returns false, as does any I/O exception
+            // above.
             try
             {
                 System.IO.File.Delete(agdpath + "\\"+agdfile);
+            }
+            catch
+            {
+                return false;
+            }
             }
             catch
             {
