@@ -490,7 +490,20 @@ namespace Plugin
                 // Remembers the chosen folder as the default for later automatic saves, before the
                 // file is written.
                 globalclass.savepath = getfpath2(savedfile.Text);
-                if (makefile() == true)
+                bool saved;
+                try
+                {
+                    saved = makefile();
+                }
+                catch (System.IO.IOException)
+                {
+                    saved = false;
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    saved = false;
+                }
+                if (saved == true)
                 {
                     System.Windows.Forms.MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK,
                                         MessageBoxIcon.Information);
@@ -570,7 +583,20 @@ namespace Plugin
             {
                 splashpath.Text = "newone";
                 savedfile.Text = globalclass.savepath + "\\" + getfilename();
-                if (makefile() == false)
+                bool made;
+                try
+                {
+                    made = makefile();
+                }
+                catch (System.IO.IOException)
+                {
+                    made = false;
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    made = false;
+                }
+                if (made == false)
                 {
                     // Clears the path so that the next attempt builds the file again.
                     savedfile.Text = "";
