@@ -145,7 +145,8 @@ namespace CentredBarGraphPlugin
             voltage1 = b_voltage1.Text.Replace(".", dec);
 
             // 0 and 40 themselves are accepted.
-            if (Convert.ToDouble(voltage1) > 40 || Convert.ToDouble(voltage1) < 0)
+            double v1;
+            if (!double.TryParse(voltage1, out v1) || v1 > 40 || v1 < 0)
             {
                 System.Windows.Forms.MessageBox.Show("One or more voltage(s) are outside the operating range of 0 to 40V.", "Invalid Voltage",
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -163,7 +164,8 @@ namespace CentredBarGraphPlugin
 
             voltage2 = b_voltage2.Text.Replace(".", dec);
 
-            if (Convert.ToDouble(voltage2) > 40 || Convert.ToDouble(voltage2) < 0)
+            double v2;
+            if (!double.TryParse(voltage2, out v2) || v2 > 40 || v2 < 0)
             {
                 System.Windows.Forms.MessageBox.Show("One or more voltage(s) are outside the operating range of 0 to 40V",
                     "Invalid Voltage", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -441,7 +443,8 @@ namespace CentredBarGraphPlugin
 
                 // Steps by 0.01 within 0–40. A value at or past the limit, or an empty box, snaps
                 // to 40.00.
-                if (Convert.ToDouble(b_voltage1.Text.Replace(".", dc)) < 40)
+                double cur;
+                if (!double.TryParse(b_voltage1.Text.Replace(".", dc), out cur) || cur < 40)
                 {
                     double v = 0;
                     bool isNum = double.TryParse(b_voltage1.Text.Replace(".", dc), out v);
@@ -470,7 +473,8 @@ namespace CentredBarGraphPlugin
             if (b_voltage1.Text != "")
             {
                 // Steps down by 0.01. At or below 0, or when empty, the box is set to 0.00.
-                if (Convert.ToDouble(b_voltage1.Text.Replace(".", dc)) > 0)
+                double cur;
+                if (!double.TryParse(b_voltage1.Text.Replace(".", dc), out cur) || cur > 0)
                 {
                     double v = 0;
                     bool isNum = double.TryParse(b_voltage1.Text.Replace(".", dc), out v);
@@ -499,7 +503,8 @@ namespace CentredBarGraphPlugin
             if (b_voltage2.Text != "")
             {
 
-                if (Convert.ToDouble(b_voltage2.Text.Replace(".", dc)) < 40)
+                double cur;
+                if (!double.TryParse(b_voltage2.Text.Replace(".", dc), out cur) || cur < 40)
                 {
                     double v = 0;
                     bool isNum = double.TryParse(b_voltage2.Text.Replace(".", dc), out v);
@@ -526,7 +531,8 @@ namespace CentredBarGraphPlugin
         {
             if (b_voltage2.Text != "")
             {
-                if (Convert.ToDouble(b_voltage2.Text.Replace(".", dc)) > 0)
+                double cur;
+                if (!double.TryParse(b_voltage2.Text.Replace(".", dc), out cur) || cur > 0)
                 {
                     double v = 0;
                     bool isNum = double.TryParse(b_voltage2.Text.Replace(".", dc), out v);
