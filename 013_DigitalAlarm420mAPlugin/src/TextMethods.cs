@@ -58,11 +58,11 @@ namespace DigitalAlarm420mAPlugin
             {
                 if (isUp)
                 {
-                    return textBoxVal = maxVal.ToString();
+                    return textBoxVal = maxVal.ToString().Replace(ds, ".");
                 }
                 else
                 {
-                    return textBoxVal = minVal.ToString();
+                    return textBoxVal = minVal.ToString().Replace(ds, ".");
                 }
             }
             else
@@ -94,7 +94,7 @@ namespace DigitalAlarm420mAPlugin
                             d += (isUp ? 0.01 : -0.01);
                             pattern = "#0.00";
                         }
-                        textBoxVal = DSReplace(d.ToString(pattern));
+                        textBoxVal = d.ToString(pattern).Replace(ds, ".");
 
                         string nonRoundedVal = textBoxVal;
                         nonRoundedVal = nonRoundedVal.Replace(".", "");
@@ -160,7 +160,7 @@ namespace DigitalAlarm420mAPlugin
         }
 
         /// <summary>
-        /// Null or empty input is returned unchanged. A non-numeric string throws FormatException.
+        /// Null, empty or non-numeric input (such as a lone sign or point) is returned unchanged.
         /// </summary>
         public static string Append(string current, int _decimalPlaces)
         {
@@ -179,7 +179,7 @@ namespace DigitalAlarm420mAPlugin
                     }
                 }
 
-                d = Convert.ToDouble(current.Replace(".", ds)); ;
+                if (!double.TryParse(current.Replace(".", ds), out d)) return current;
                 // Formatting uses the culture separator, which is turned back into '.' so the box
                 // text keeps one form.
                 current = d.ToString(pattern).Replace(ds, ".");
@@ -219,7 +219,7 @@ namespace DigitalAlarm420mAPlugin
 
                     // Leading zeros are removed but one digit is kept, so "007" becomes "7" and
                     // "000" becomes "0".
-                    while (parts[0][0].ToString() == "0")
+                    while (parts[0] != "" && parts[0][0].ToString() == "0")
                     {
                         if (parts[0].Length > 1)
                         {
