@@ -397,7 +397,13 @@ private  System.Windows.Forms.PictureBox nextoff;
 			globalclass.savepath=getfpath2(savedfile.Text);
 			m_parent.saveconfig();
 
-			if (makefile()==true){
+			bool saved;
+			try{
+				saved=makefile();
+			}catch{
+				saved=false;
+			}
+			if (saved==true){
 				MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				donesomething.Text="saved";
 			}else{
@@ -473,14 +479,16 @@ private  System.Windows.Forms.PictureBox nextoff;
 				donesomething.Text="sent";
 
 				//blow files to clean up
-				try{
-					System.IO.File.Delete(savedfile.Text);
+				if (splashpath.Text=="newone"){
 					try{
-						System.IO.File.Delete(savedfile.Text.Replace(".cfg",".bin"));
+						System.IO.File.Delete(savedfile.Text);
+						try{
+							System.IO.File.Delete(savedfile.Text.Replace(".cfg",".bin"));
+						}catch{
+						}
+						savedfile.Text="";
 					}catch{
 					}
-					savedfile.Text="";
-				}catch{
 				}
 			}
 		}
