@@ -299,8 +299,8 @@ namespace Plugin
             string sLo = (string) globalclass.globalvars[i_LoIdx];
             string sHi = (string) globalclass.globalvars[i_HiIdx];
 
-            double lo = Convert.ToDouble(sLo);
-            double hi = Convert.ToDouble(sHi);
+            double lo = Convert.ToDouble(sLo.Replace(".", _sGlobalSeparator));
+            double hi = Convert.ToDouble(sHi.Replace(".", _sGlobalSeparator));
 
             return lo > hi;
         }
@@ -540,7 +540,15 @@ namespace Plugin
                 // Remembers the chosen folder so later unsaved uploads write there.
                 globalclass.savepath = getfpath2(savedfile.Text);
 
-               if (makefile())
+                bool bSaved;
+                try {
+                    bSaved = makefile();
+                }
+                catch {
+                    bSaved = false;
+                }
+
+               if (bSaved)
                 {
                     MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     donesomething.Text = "saved";
@@ -638,6 +646,7 @@ namespace Plugin
                 if (donesomething.Text != "saved")
                 {
                     donesomething.Text = "sent";
+                    if (splashpath.Text == "newone")
                     try {
             		    File.Delete(savedfile.Text);
             
