@@ -758,7 +758,8 @@ namespace Plugin
 
             if (alarm1.Checked)
             {
-                if (alarmvalue1.Text == null || alarmvalue1.Text == "")
+                double val;
+                if (alarmvalue1.Text == null || alarmvalue1.Text == "" || !double.TryParse(alarmvalue1.Text.Replace(".", decsepstring), out val))
                 {
                     MessageBox.Show("You have not entered the display value for the high alarm",
                                     "Missing Value",
@@ -782,7 +783,6 @@ namespace Plugin
                 // Typed and stored values always use '.'. It is swapped for the current culture's
                 // separator before parsing, and the formatted result is swapped back. For example,
                 // "12.5" parses as "12,5" where the separator is ','.
-                double val = Convert.ToDouble(alarmvalue1.Text.Replace(".", decsepstring));
                 alarmvalue1.Text = val.ToString(frmt);
                 alarmvalue1.Text = alarmvalue1.Text.Replace(decsepstring, ".");
                 // Scaling may run either way. The value must lie between the two scaling values,
@@ -821,7 +821,8 @@ namespace Plugin
             }
             if (alarm2.Checked)
             {
-                if (alarmvalue2.Text == null || alarmvalue2.Text == "")
+                double val;
+                if (alarmvalue2.Text == null || alarmvalue2.Text == "" || !double.TryParse(alarmvalue2.Text.Replace(".", decsepstring), out val))
                 {
                     MessageBox.Show("You have not entered the display value for the low alarm",
                                     "Missing Value",
@@ -840,7 +841,6 @@ namespace Plugin
                         frmt += "0";
                     }
                 }
-                double val = Convert.ToDouble(alarmvalue2.Text.Replace(".", decsepstring));
                 alarmvalue2.Text = val.ToString(frmt);
                 alarmvalue2.Text = alarmvalue2.Text.Replace(decsepstring, ".");
                 // Same inclusive range test as for the high alarm. Equal scaling values fall to
@@ -1398,8 +1398,11 @@ namespace Plugin
                         frmt += "0";
                     }
                 }
-                double val = Convert.ToDouble(sentval.Text.Replace(".", decsepstring));
-                sentval.Text = val.ToString(frmt).Replace(decsepstring, ".");
+                double val;
+                if (double.TryParse(sentval.Text.Replace(".", decsepstring), out val))
+                {
+                    sentval.Text = val.ToString(frmt).Replace(decsepstring, ".");
+                }
 
             }
         }
