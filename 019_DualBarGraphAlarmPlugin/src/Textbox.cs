@@ -56,7 +56,7 @@ namespace DualBarGraphAlarmPlugin
         /// <returns>Formatted temp val string to add to textbox</returns>
         public static string ValChange(TextBox txtBox, bool isUp, double maxVal, double minVal)
         {
-            string tempVal = txtBox.Text;
+            string tempVal = txtBox.Text.Replace(ds, ".");
             // An empty box steps straight to the limit in the direction pressed: up gives maxVal,
             // down gives minVal.
             if (tempVal == "")
@@ -269,7 +269,7 @@ namespace DualBarGraphAlarmPlugin
                 // also replace a selection that starts at 0.
                 if (isNeg)
                 {
-                    if (selectStart != 0 || leTB.SelectionLength == 0)
+                    if (leTB.SelectionStart != 0 || leTB.SelectionLength == 0)
                     {
                         return KeyPress.Handled = true;
                     }
@@ -386,7 +386,7 @@ namespace DualBarGraphAlarmPlugin
                     }
                     // Leading zeros are stripped but one digit is always kept, so "007" becomes
                     // "7" and "0" stays "0".
-                    while (work[0][0].ToString() == "0")
+                    while (work[0] != "" && work[0][0].ToString() == "0")
                     {
                         if (work[0].Length > 1)
                         {
@@ -398,7 +398,7 @@ namespace DualBarGraphAlarmPlugin
                         }
                     }
                 }
-                if (isNeg)
+                if (isNeg && (work[0] != "" || work.Length > 1))
                 {
                     ((TextBox)sender).Text = "-";
                 }
