@@ -294,10 +294,9 @@ namespace DualBarGraphAlarmPlugin
 
 		/// <summary>
 		/// Steps the first channel that is strictly between 0 and 255 (red, then blue, then green)
-		/// until the colour matches no b_sec label. A channel at 0 or 255 is never changed, so
-		/// input like pure black never changes and the first colour is returned even if a label
-		/// uses it. A channel reaching 255 stops changing, and the search moves to the next
-		/// channel.
+		/// until the colour matches no b_sec label. If all three are 0 or 255, as for pure black,
+		/// red is stepped instead, wrapping from 255 to 0. A channel reaching 255 stops changing,
+		/// and the search moves to the next channel.
 		/// </summary>
 		public Color backcolorval(Color backcolorin)
 		{
@@ -315,6 +314,8 @@ namespace DualBarGraphAlarmPlugin
 					b++;
 				else if (g> 0 && g <255)
 					g++;
+				else
+					r = (r + 1) % 256;
 				temp=Color.FromArgb(r,g,b);
 				for (int x=1; x < 42  && !colorused; x++)
 				{
