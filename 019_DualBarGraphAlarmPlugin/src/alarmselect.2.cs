@@ -1132,7 +1132,7 @@ namespace DualBarGraphAlarmPlugin
                 broke = false;
                 // Only one channel is stepped per pass, in the order red, blue, green, and only
                 // while that channel is strictly between 0 and 255. If all three are 0 or 255
-                // nothing changes, and the loop repeats forever if that colour matches a section.
+                // red is stepped instead, wrapping from 255 to 0.
                 // A channel that reaches 255 stops stepping and the next one is used; for example,
                 // R 254 becomes 255, and after that blue is stepped.
                 if( (r > 0) && (r < 255))
@@ -1144,6 +1144,9 @@ namespace DualBarGraphAlarmPlugin
                 } else if (g >0 && g <255)
                 {
                     g++;
+                } else
+                {
+                    r = (r + 1) % 256;
                 }
                 backvalcheck = Color.FromArgb(r, g, b);
                 for (int y = 1; y < 42; y++)
