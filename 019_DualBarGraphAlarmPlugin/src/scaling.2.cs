@@ -30,9 +30,10 @@ namespace DualBarGraphAlarmPlugin
             else
             {
                 tempstr1 = b_voltage1.Text.Replace(".", dS);
+                double parsed;
 
                 // The 0 to 40 V range is inclusive, so both 0 and 40 are accepted.
-                if ((Convert.ToDouble(tempstr1) > 40) || (Convert.ToDouble(tempstr1) < 0))
+                if (!double.TryParse(tempstr1, out parsed) || (Convert.ToDouble(tempstr1) > 40) || (Convert.ToDouble(tempstr1) < 0))
                 {
                     MessageBox.Show(
                         "One or more voltage(s) are outside the " +
@@ -63,7 +64,7 @@ namespace DualBarGraphAlarmPlugin
                     {
                         tempstr2 = b_voltage2.Text.Replace(".", dS);
 
-                        if ((Convert.ToDouble(tempstr2) > 40) || (Convert.ToDouble(tempstr2) < 0))
+                        if (!double.TryParse(tempstr2, out parsed) || (Convert.ToDouble(tempstr2) > 40) || (Convert.ToDouble(tempstr2) < 0))
                         {
                             MessageBox.Show(
                                 "One or more voltage(s) are outside the " +
@@ -341,6 +342,11 @@ namespace DualBarGraphAlarmPlugin
 
             // Steps by 0.01 only while the value is below 40. The second check then clamps to
             // 40.00 any value that was typed above 40 or that drifted past it through rounding.
+            if (!double.TryParse(b_voltage1.Text.Replace(".", dS), out dvalue))
+            {
+                return;
+            }
+
             if (Convert.ToDouble(b_voltage1.Text.Replace(".", dS)) < 40)
             {
 
@@ -365,6 +371,11 @@ namespace DualBarGraphAlarmPlugin
 
             // Mirror of the up step: steps down only while the value is above 0, then clamps at
             // 0.00.
+            if (!double.TryParse(b_voltage1.Text.Replace(".", dS), out dvalue))
+            {
+                return;
+            }
+
             if (Convert.ToDouble(b_voltage1.Text.Replace(".", dS)) > 0)
             {
 
@@ -385,6 +396,11 @@ namespace DualBarGraphAlarmPlugin
             string dS = DecimalSeparator().ToString();
             double dvalue;
 
+            if (!double.TryParse(b_voltage2.Text.Replace(".", dS), out dvalue))
+            {
+                return;
+            }
+
             if (Convert.ToDouble(b_voltage2.Text.Replace(".", dS)) < 40)
             {
 
@@ -404,6 +420,11 @@ namespace DualBarGraphAlarmPlugin
         {
             string dS = DecimalSeparator().ToString();
             double dvalue;
+
+            if (!double.TryParse(b_voltage2.Text.Replace(".", dS), out dvalue))
+            {
+                return;
+            }
 
             if (Convert.ToDouble(b_voltage2.Text.Replace(".", dS)) > 0)
             {
@@ -815,15 +836,21 @@ namespace DualBarGraphAlarmPlugin
         private void d_voltage1_Leave(object sender, System.EventArgs e)
         {
             string dS = DecimalSeparator().ToString();
-            double dvalue = Convert.ToDouble(b_voltage1.Text.Replace(".", dS));
-            b_voltage1.Text = dvalue.ToString("#0.00").Replace(dS, ".");
+            double dvalue;
+            if (double.TryParse(b_voltage1.Text.Replace(".", dS), out dvalue))
+            {
+                b_voltage1.Text = dvalue.ToString("#0.00").Replace(dS, ".");
+            }
         }
 
         private void d_voltage2_Leave(object sender, System.EventArgs e)
         {
             string dS = DecimalSeparator().ToString();
-            double dvalue = Convert.ToDouble(b_voltage2.Text.Replace(".", dS));
-            b_voltage2.Text = dvalue.ToString("#0.00").Replace(dS, ".");
+            double dvalue;
+            if (double.TryParse(b_voltage2.Text.Replace(".", dS), out dvalue))
+            {
+                b_voltage2.Text = dvalue.ToString("#0.00").Replace(dS, ".");
+            }
         }
 
         private void pictureBox2_Click(object sender, EventArgs e)
