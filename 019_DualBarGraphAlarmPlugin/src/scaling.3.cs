@@ -34,21 +34,14 @@ namespace DualBarGraphAlarmPlugin
         /// <param name="c">The control to edit</param>
         public scaling(int b, ControlBase c)
         {
-            // InitializeComponent must run first, because the lines below read the text boxes and
-            // outtype configures the controls it creates.
+            // InitializeComponent must run first, because outtype configures the controls it
+            // creates.
             InitializeComponent();
 
             bar = b;
             control = (ControlBase)c;
-            // For D1 and D2, the text boxes still hold their layout defaults "0.00" and "10.00" at
-            // this point. Both stored set points are therefore replaced by those defaults before
-            // load_type_d writes them back into the boxes.
-            if (control.tag.type == "D1" || control.tag.type == "D2")
-            {
-                ControlD newcontrol = (ControlD)control;
-                newcontrol.b1voltage1 = Convert.ToDouble(b_voltage1.Text);
-                newcontrol.b2voltage2 = Convert.ToDouble(b_voltage2.Text);
-            }
+            // For D1 and D2, outtype's load_type_d writes the stored set points into the text
+            // boxes.
             // Any type other than D1 or D2 leaves the form as laid out, since outtype has no other
             // case.
             outtype(c.tag.type);
@@ -868,7 +861,7 @@ namespace DualBarGraphAlarmPlugin
             Label lab = (Label)sender;
             // Turning the dropped segment white makes it one of the labels SetLabelPos moves.
             lab.BackColor = Color.White;
-            string[] data = (string[])e.Data.GetData(typeof(string));
+            string data = (string)e.Data.GetData(typeof(string));
 
             if (bar == 1)
             {
@@ -946,7 +939,7 @@ namespace DualBarGraphAlarmPlugin
         {
             Label lab = (Label)sender;
             lab.BackColor = Color.White;
-            string[] data = (string[])e.Data.GetData(typeof(string));
+            string data = (string)e.Data.GetData(typeof(string));
 
             if (bar == 1)
             {
@@ -1376,10 +1369,9 @@ namespace DualBarGraphAlarmPlugin
                 // b1min is read above and overwritten here. The next call therefore scales from
                 // this new minimum, not from the one the dialog opened with.
                 control.b1min = val1 - perc2;
-                // (max - min) / 2 + min is the midpoint, and it equals val1 because max and min
-                // lie perc2 on either side of it. The max labels therefore show val1, for example
-                // "5%" in the case above, while the mid labels show val3.
-                b1_maxlabel2.Text = (Math.Round((control.b1max - control.b1min) / 2 + control.b1min, 2)).ToString() + "%";
+                // Max and min lie perc2 on either side of val1. The max labels show the maximum,
+                // for example "30%" in the case above, while the mid labels show val3.
+                b1_maxlabel2.Text = (Math.Round(control.b1max, 2)).ToString() + "%";
                 b1_midlabel2.Text = (Math.Round(control.b1mid, 2)).ToString() + "%";
                 b1_minlabel2.Text = (Math.Round(control.b1min, 2)).ToString() + "%";
                 control.b1mid = val3;
@@ -1451,7 +1443,7 @@ namespace DualBarGraphAlarmPlugin
                 control.b2mid = val4;
                 control.b2max = val2 + perc4;
                 control.b2min = val2 - perc4;
-                b2_maxlabel2.Text = (Math.Round((control.b2max - control.b2min) / 2 + control.b2min, 2)).ToString() + "%";
+                b2_maxlabel2.Text = (Math.Round(control.b2max, 2)).ToString() + "%";
                 b2_midlabel2.Text = (Math.Round(control.b2mid, 2)).ToString() +"%";
                 b2_minlabel2.Text = (Math.Round(control.b2min, 2)).ToString() + "%";
                 control.b2mid = val4;
@@ -1840,16 +1832,15 @@ namespace DualBarGraphAlarmPlugin
             {
                 e.Handled = true;
             }
-            else if (t.Text.Length > 0 && t.SelectionStart == 0 && c == '-')
+            else if (t.SelectionStart > 0 && c == '-')
             {
-                // '-' is refused at the start of non-empty text, when one is already present, and
+                // '-' is refused anywhere but the start, when one is already present, and
                 // when the text has 4 or more characters with nothing selected.
                 e.Handled = true;
             }
             else if ((c == '-') && t.Text.Contains('-'))
             {
-                // In the middle of text, '-' is accepted, for example "12" gives "12-". TryParse
-                // then rejects that, and Leave restores the stored value.
+                // A second '-' is refused.
                 e.Handled = true;
             }
             else if ((c == '-') && t.Text.Length > 3 && t.SelectionLength == 0)
@@ -1858,14 +1849,13 @@ namespace DualBarGraphAlarmPlugin
             }
             else if (char.IsDigit(c) && t.Text.Length > 4 && t.SelectionLength == 0)
             {
-                // Digits are refused once the text has 5 characters with nothing selected, and
-                // right after a lone "-". So "-5" cannot be typed from an empty box, while
-                // selecting the text first lifts both limits.
+                // Digits are refused once the text has 5 characters with nothing selected, while
+                // selecting the text first lifts that limit.
                 e.Handled = true;
             }
             else if (char.IsDigit(c) && t.Text.Length == 1 && t.Text[0] == '-' && t.SelectionLength == 0)
             {
-                e.Handled = true;
+                e.Handled = false;
             }
             else
             {
