@@ -571,7 +571,15 @@ namespace DualBarGraphAlarmPlugin
 
 			// Only the value in the sender is range-checked here. The other box is only compared
 			// for ordering below.
-			double calVal = System.Convert.ToDouble (val);
+			double calVal;
+			double minVal;
+			double maxVal;
+			if (!double.TryParse (val, out calVal) || !double.TryParse (b_voltage1.Text, out minVal) || !double.TryParse (b_voltage2.Text, out maxVal))
+			{
+				MessageBox.Show ("One or more voltage(s) are outside the operating range of 0 to 40V","Invalid Voltage",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
+				((TextBox)sender).Focus();
+				return false;
+			}
 			// A minimum that is too low is clamped to ValMin. A maximum that is too low is only
 			// reported.
 			if (calVal < ValMin)
