@@ -172,8 +172,14 @@ namespace Plugin
             // before parsing and back after formatting, so with a comma culture "1.50" parses as
             // 1.5. Only the upper limit of 40 is checked here; volt boxes can neither be typed nor
             // stepped below 0.
-            double d = Convert.ToDouble(sVal.Replace(".",_sGlobalSeparator));
-            double d1 = Convert.ToDouble(sVal1.Replace(".",_sGlobalSeparator));
+            double d, d1;
+            if (!double.TryParse(sVal.Replace(".", _sGlobalSeparator), out d) || !double.TryParse(sVal1.Replace(".", _sGlobalSeparator), out d1))
+            {
+                MessageBox.Show("One or more voltage(s) are not valid numbers", "Invalid Voltage",
+                                MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                textbox_min_volt.Focus();
+                return;
+            }
 
             if (d > 40 || d1 > 40)
             {
@@ -193,8 +199,14 @@ namespace Plugin
             sVal = textbox_min_digit.Text.Trim();
             sVal1 = textbox_max_digit.Text.Trim();
 
-            double d2 = Convert.ToDouble(sVal.Replace(".", _sGlobalSeparator));
-            double d3 = Convert.ToDouble(sVal1.Replace(".", _sGlobalSeparator));
+            double d2, d3;
+            if (!double.TryParse(sVal.Replace(".", _sGlobalSeparator), out d2) || !double.TryParse(sVal1.Replace(".", _sGlobalSeparator), out d3))
+            {
+                MessageBox.Show("Display values must be valid numbers", "Invalid Values",
+                                MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                textbox_min_digit.Focus();
+                return;
+            }
 
             if (d2 == d3)
             {
