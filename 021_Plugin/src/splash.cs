@@ -796,11 +796,10 @@ namespace Plugin
                 // already holds 21 or 23 items.
                 if (globalclass.globalvars.Count < 22)
                     globalclass.globalvars.Add(null);
-                if (globalclass.globalvars.Count < 24)
-                {
+                if (globalclass.globalvars.Count < 23)
                     globalclass.globalvars.Add(false);
+                if (globalclass.globalvars.Count < 24)
                     globalclass.globalvars.Add(null);
-                }
                 // Slot 22 must hold a bool here; saveglobs and the padding above store only bools
                 // there.
                 g_usessplash = (bool)globalclass.globalvars[22];
