@@ -315,7 +315,7 @@ namespace Plugin
 
             //end generic proceedure
 
-            FileStream fs = new FileStream(savedfile.Text, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            FileStream fs = new FileStream(savedfile.Text, FileMode.Create, FileAccess.ReadWrite);
             BinaryWriter bw = new BinaryWriter(fs);
             bw.Write(s2);
             bw.Close();
@@ -329,9 +329,8 @@ namespace Plugin
             }
             catch
             {
-                // false is returned only when the temporary .agd cannot be deleted. Earlier file
+                // A temporary .agd that cannot be deleted does not fail the save. Earlier file
                 // errors are thrown to the caller.
-                return false;
             }
 
             return true;
@@ -420,7 +419,20 @@ namespace Plugin
                 // savepath is updated before makefile, so the save folder is kept even if writing
                 // fails.
                 globalclass.savepath = getfpath2(savedfile.Text);
-                if (makefile())
+                bool bSaved;
+                try
+                {
+                    bSaved = makefile();
+                }
+                catch (IOException)
+                {
+                    bSaved = false;
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    bSaved = false;
+                }
+                if (bSaved)
                 {
                     MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     donesomething.Text = "saved";
@@ -489,7 +501,20 @@ namespace Plugin
                 // An upload with no saved file writes a generated configuration into savepath
                 // first.
                 savedfile.Text = globalclass.savepath + "\\" + getfilename();
-                if (!makefile())
+                bool bMade;
+                try
+                {
+                    bMade = makefile();
+                }
+                catch (IOException)
+                {
+                    bMade = false;
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    bMade = false;
+                }
+                if (!bMade)
                 {
                     savedfile.Text = "";
                     MessageBox.Show("Error creating configuration file, please restart and try again", "Error creating file", MessageBoxButtons.OK, MessageBoxIcon.Warning);
