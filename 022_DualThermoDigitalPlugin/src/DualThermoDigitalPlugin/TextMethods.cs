@@ -45,7 +45,9 @@ namespace DualThermoDigitalPlugin
                     }
                 }
 
-                double _result = Convert.ToDouble(current.Text.Replace(".", ds));
+                double _result;
+                if (!double.TryParse(current.Text.Replace(".", ds), out _result))
+                    return;
                 current.Text = _result.ToString(DPString).Replace(ds, ".");
             }
         }
@@ -70,7 +72,9 @@ namespace DualThermoDigitalPlugin
                 }
             }
 
-            double input = Convert.ToDouble(DSReplace(_text));
+            double input;
+            if (!double.TryParse(DSReplace(_text), out input))
+                return _text;
             // At or beyond a limit the value is only blocked from moving further out; stepping
             // back toward the range is still allowed.
             bool highNum = input >= maxVal;
@@ -102,7 +106,7 @@ namespace DualThermoDigitalPlugin
                         DPString = "#0.00";
                     }
 
-                    _text = DSReplace(_result.ToString(DPString));
+                    _text = _result.ToString(DPString).Replace(ds, ".");
                 }
                 else
                 {
@@ -472,7 +476,7 @@ namespace DualThermoDigitalPlugin
                 ((TextBox)sender).Text += wordCount[0];
 
                 if (wordCount.Length != 1)
-                    ((TextBox)sender).Text = ((TextBox)sender).Text + (ds + wordCount[1]);
+                    ((TextBox)sender).Text = ((TextBox)sender).Text + ("." + wordCount[1]);
             }
         }
 
