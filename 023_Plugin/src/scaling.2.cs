@@ -151,7 +151,8 @@ namespace Plugin
 			string decsep = DecimalSeparator().ToString();
 			string tempvolt1;
 			string tempvolt2;
-			if (b_voltage1.Text == null || b_voltage1.Text == "")
+			double testval;
+			if (b_voltage1.Text == null || b_voltage1.Text == "" || !double.TryParse(b_voltage1.Text.Replace(".", decsep), out testval))
 			{
 				MessageBox.Show("You have not entered a value for voltage 1","Missing Voltage",MessageBoxButtons.OK,MessageBoxIcon.Warning);
 				b_voltage1.Focus();
@@ -164,7 +165,7 @@ namespace Plugin
 				b_voltage1.Focus();
 				return ;
 			}					
-			if (b_voltage2.Text == null || b_voltage2.Text == "")
+			if (b_voltage2.Text == null || b_voltage2.Text == "" || !double.TryParse(b_voltage2.Text.Replace(".", decsep), out testval))
 			{
 				MessageBox.Show("You have not entered a value for voltage 2","Missing Voltage",MessageBoxButtons.OK,MessageBoxIcon.Warning);
 				b_voltage2.Focus();
@@ -394,6 +395,11 @@ namespace Plugin
 		void d_vup1_Click(object sender, EventArgs e)
 		{
 			string decsep = DecimalSeparator().ToString();
+			double v;
+			if(!double.TryParse(b_voltage1.Text.Replace(".",decsep), out v))
+			{
+				return ;
+			}
 			// The value steps by 0.01 V and is clamped to 0–40, then formatted to two places with
 			// ".". For example, 39.999 becomes 40.009, shown as "40.01", then clamped to "40.00".
 			if(Convert.ToDouble(b_voltage1.Text.Replace(".",decsep)) < 40)
@@ -410,6 +416,11 @@ namespace Plugin
 		void d_vdown1_Click(object sender, EventArgs e)
 		{
 			string decsep = DecimalSeparator().ToString();
+			double v;
+			if(!double.TryParse(b_voltage1.Text.Replace(".",decsep), out v))
+			{
+				return ;
+			}
 			// A step that goes below zero is reset to "0.00".
 			if(Convert.ToDouble(b_voltage1.Text.Replace(".",decsep)) > 0)
 			{
@@ -425,6 +436,11 @@ namespace Plugin
 		void d_vup2_Click(object sender, EventArgs e)
 		{
 			string decsep = DecimalSeparator().ToString();
+			double v;
+			if(!double.TryParse(b_voltage2.Text.Replace(".",decsep), out v))
+			{
+				return ;
+			}
 			if(Convert.ToDouble(b_voltage2.Text.Replace(".",decsep)) < 40)
 			{
 				double testval = Convert.ToDouble(b_voltage2.Text.Replace(".",decsep));
@@ -439,6 +455,11 @@ namespace Plugin
 		void d_vdown2_Click(object sender, EventArgs e)
 		{
 			string decsep = DecimalSeparator().ToString();
+			double v;
+			if(!double.TryParse(b_voltage2.Text.Replace(".",decsep), out v))
+			{
+				return ;
+			}
 			if(Convert.ToDouble(b_voltage2.Text.Replace(".",decsep)) > 0)
 			{
 				double testval = Convert.ToDouble(b_voltage2.Text.Replace(".",decsep));
@@ -774,7 +795,11 @@ namespace Plugin
 		void d_voltage1_Leave(object sender, EventArgs e)
 		{
 			string decsep = DecimalSeparator().ToString();
-			double testval = Convert.ToDouble(b_voltage1.Text.Replace(".",decsep));
+			double testval;
+			if(!double.TryParse(b_voltage1.Text.Replace(".",decsep), out testval))
+			{
+				return ;
+			}
 			// The box is normalised to two decimals with "." in any culture, so "5" becomes
 			// "5.00".
 			b_voltage1.Text = testval.ToString("#0.00").Replace(decsep,".");
@@ -782,7 +807,11 @@ namespace Plugin
 		void d_voltage2_Leave(object sender, EventArgs e)
 		{
 			string decsep = DecimalSeparator().ToString();
-			double testval = Convert.ToDouble(b_voltage2.Text.Replace(".",decsep));
+			double testval;
+			if(!double.TryParse(b_voltage2.Text.Replace(".",decsep), out testval))
+			{
+				return ;
+			}
 			b_voltage2.Text = testval.ToString("#0.00").Replace(decsep,".");
 		}		
 		/// <summary>
