@@ -96,7 +96,7 @@ namespace GraphicBarAlarmPlugin
               d = d + (isUp ? 0.01 : -0.01);
               ss = "#0.00";
             }
-            s = DSReplace(d.ToString(ss));
+            s = d.ToString(ss).Replace(ds, ".");
           }
           else
           {
@@ -169,7 +169,9 @@ namespace GraphicBarAlarmPlugin
             format += "0";
           }
         }
-        current = Convert.ToDouble(current.Replace(".", ds)).ToString(format).Replace(ds, ".");
+        double parsed;
+        if (double.TryParse(current.Replace(".", ds), out parsed))
+          current = parsed.ToString(format).Replace(ds, ".");
       }
 
       return current;
