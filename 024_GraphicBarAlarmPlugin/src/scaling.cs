@@ -187,8 +187,8 @@ namespace GraphicBarAlarmPlugin
         {
             string dp = DecimalSeparator().ToString();
 
-            try { System.Convert.ToDouble(g_voltage1.Text); } catch (Exception exx) { System.Console.Error.WriteLine(exx.Message); g_voltage1.Text = null; }
-            try { System.Convert.ToDouble(g_voltage2.Text); } catch (Exception exx) { System.Console.Error.WriteLine(exx.Message); g_voltage2.Text = null; }
+            try { System.Convert.ToDouble(g_voltage1.Text.Replace(".", dp)); } catch (Exception exx) { System.Console.Error.WriteLine(exx.Message); g_voltage1.Text = null; }
+            try { System.Convert.ToDouble(g_voltage2.Text.Replace(".", dp)); } catch (Exception exx) { System.Console.Error.WriteLine(exx.Message); g_voltage2.Text = null; }
 
             // Only the first failing check is reported, in this order: voltage 1 missing, voltage
             // 1 range, voltage 2 missing, voltage 2 range. Focus goes to the box at fault. 0 and
@@ -469,7 +469,7 @@ namespace GraphicBarAlarmPlugin
 
             try
             {
-                System.Convert.ToDouble(g_voltage1.Text);
+                System.Convert.ToDouble(g_voltage1.Text.Replace(".", dp));
             }
             catch (Exception exx)
             {
@@ -479,7 +479,7 @@ namespace GraphicBarAlarmPlugin
 
             try
             {
-                System.Convert.ToDouble(g_voltage2.Text);
+                System.Convert.ToDouble(g_voltage2.Text.Replace(".", dp));
             }
             catch (Exception exx)
             {
@@ -593,6 +593,7 @@ namespace GraphicBarAlarmPlugin
         private void d_vup1_Click(object sender, System.EventArgs e)
         {
             string dp = DecimalSeparator().ToString();
+            double v; if (!double.TryParse(g_voltage1.Text.Replace(".", dp), out v)) { return; }
             // A typed value above 40 is not stepped. The check below resets it to 40.00. The
             // result is written back with "." whatever the culture, matching what the key filter
             // allows.
@@ -609,6 +610,7 @@ namespace GraphicBarAlarmPlugin
         private void d_vdown1_Click(object sender, System.EventArgs e)
         {
             string dp = DecimalSeparator().ToString();
+            double v; if (!double.TryParse(g_voltage1.Text.Replace(".", dp), out v)) { return; }
             if (System.Convert.ToDouble(g_voltage1.Text.Replace(".", dp)) > 0) 
             {
                 double d = System.Convert.ToDouble(g_voltage1.Text.Replace(".", dp));
@@ -622,6 +624,7 @@ namespace GraphicBarAlarmPlugin
         private void d_vup2_Click(object sender, System.EventArgs e)
         {
             string dp = DecimalSeparator().ToString();
+            double v; if (!double.TryParse(g_voltage2.Text.Replace(".", dp), out v)) { return; }
             if (System.Convert.ToDouble(g_voltage2.Text.Replace(".", dp)) < 40) 
             {
                 double d = System.Convert.ToDouble(g_voltage2.Text.Replace(".", dp));
@@ -634,6 +637,7 @@ namespace GraphicBarAlarmPlugin
         private void d_vdown2_Click(object sender, System.EventArgs e)
         {
             string dp = DecimalSeparator().ToString();
+            double v; if (!double.TryParse(g_voltage2.Text.Replace(".", dp), out v)) { return; }
             if (System.Convert.ToDouble(g_voltage2.Text.Replace(".", dp)) > 0) 
             {
                 double d = System.Convert.ToDouble(g_voltage2.Text.Replace(".", dp));
