@@ -328,7 +328,7 @@ namespace GraphicBarPluginbgAlarm420
                     tempdata[i] = 32;
                 } while (i < 1023);
 
-                using (var writer1 = new FileStream(savedfile, FileMode.OpenOrCreate, FileAccess.ReadWrite))
+                using (var writer1 = new FileStream(savedfile, FileMode.Create, FileAccess.ReadWrite))
                 using (var binWriter = new BinaryWriter(writer1))
                 {
                     binWriter.Write(tempdata);
@@ -344,13 +344,12 @@ namespace GraphicBarPluginbgAlarm420
 
             try
             {
-                // Only a failure to delete the intermediate file returns false; errors from
+                // A failure to delete the intermediate file does not fail the save; errors from
                 // writing, reading or copying above are not caught and reach the caller.
                 File.Delete(finalfpath + "\\" + pilotfilename);
             }
             catch
             {
-                return false;
             }
             return true;
         }
@@ -559,7 +558,7 @@ namespace GraphicBarPluginbgAlarm420
                 // "4.00"; a stored value that is not a number throws here. The null default "0.0"
                 // keeps one decimal.
                 if (PanelPilot.globalclass.globalvars[10] != null)
-                    return Convert.ToDouble(PanelPilot.globalclass.globalvars[10]).ToString("0.00");
+                    return Convert.ToDouble(PanelPilot.globalclass.globalvars[10].ToString().Replace(".", GraphicBarAlarmPlugin.summary.DecimalSeparator().ToString())).ToString("0.00");
                 else return "0.0";
             }
         }
@@ -572,7 +571,7 @@ namespace GraphicBarPluginbgAlarm420
             get
             {
                 if (PanelPilot.globalclass.globalvars[11] != null)
-                    return Convert.ToDouble(PanelPilot.globalclass.globalvars[11]).ToString("0.00");
+                    return Convert.ToDouble(PanelPilot.globalclass.globalvars[11].ToString().Replace(".", GraphicBarAlarmPlugin.summary.DecimalSeparator().ToString())).ToString("0.00");
                 else return "10.0";
             }
         }
