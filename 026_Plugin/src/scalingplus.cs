@@ -148,14 +148,15 @@ namespace Plugin
 
         private Boolean validate_input(TextBox i_Volt, TextBox i_Digit, String i_sType, Int32 i_Set)
         {
-            if ((i_Volt.Text == null) || (i_Volt.Text == ""))
+            Double dValue;
+            if ((i_Volt.Text == null) || (i_Volt.Text == "") || !Double.TryParse(i_Volt.Text.Replace(".", _sGlobalSeparator), out dValue))
             {
                 MessageBox.Show("You have not entered a value for " + i_sType + " voltage " + i_Set.ToString(), "Missing", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 i_Volt.Focus();
                 return false;
             }
 
-            if ((i_Digit.Text == null) || (i_Digit.Text == ""))
+            if ((i_Digit.Text == null) || (i_Digit.Text == "") || !Double.TryParse(i_Digit.Text.Replace(".", _sGlobalSeparator), out dValue))
             {
                 MessageBox.Show("You have not entered the " + i_sType + " value for voltage " + i_Set.ToString(), "Missing", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 i_Digit.Focus();
