@@ -251,7 +251,14 @@ namespace Plugin
                 // The splash image is copied next to the config with the same name and a .bin
                 // extension, replacing any existing file. The name is lowercased first so that
                 // ".CFG" also matches.
-                File.Copy(globalclass.temppath + "\\splash.bin", filepath + "\\" + filename, true);
+                try
+                {
+                    File.Copy(globalclass.temppath + "\\splash.bin", filepath + "\\" + filename, true);
+                }
+                catch
+                {
+                    return false;
+                }
             }
 
             //pad out to 1k
@@ -263,6 +270,8 @@ namespace Plugin
 
             String filepath2 = this.getfpath2(savedfile.Text);
 
+            try
+            {
             TextWriter tw = new StreamWriter(filepath2 + "\\" + filename2);
             tw.Write(fileout);
             tw.Close();
@@ -313,11 +322,15 @@ namespace Plugin
 
             fileStream2.Dispose();
             fileStream.Dispose();
+            }
+            catch
+            {
+                return false;
+            }
 
 
 
-            // Only a failure to delete the temporary file returns false. Errors while writing,
-            // reading or copying reach the caller as exceptions.
+            // A failure to write, read, copy or delete the files returns false.
             try
             {
                 System.IO.File.Delete(filepath2 + "\\" + filename2);
