@@ -1928,12 +1928,12 @@ namespace Plugin
                 _iNumScreen = get_number_screen();
                 if (_iNumScreen == 1) single_screen_config();
 
-                // Adds 80 null slots so the indexed reads and writes in setmeter and saveglobs
+                // Pads with null slots up to index 80 so the indexed reads and writes in setmeter and saveglobs
                 // land on existing entries. A null slot means "not set yet", and setmeter skips
                 // it.
                 if (PanelPilot.globalclass.globalvars.Count < 81)
                 {
-                    for (int x = 1; x < 81; x++)
+                    for (int x = PanelPilot.globalclass.globalvars.Count; x < 81; x++)
                     {
                         PanelPilot.globalclass.globalvars.Add(null);
                     }
