@@ -441,6 +441,11 @@ namespace Plugin
 
         private void nextoff_Click(object sender, EventArgs e)
         {
+            if (textbox_num_screen.Text.Trim() == "")
+            {
+                textbox_num_screen.Select();
+                return;
+            }
             //store the globs
             saveglobs();
             if (!m_parent.showNextForm())
