@@ -710,8 +710,8 @@ namespace Plugin
 
         /// <summary>
         /// End segments take the min and max colours exactly, and only levels 2..N-1 are
-        /// interpolated. Each snapshot here passes keep = true, so it appends to the undo rows
-        /// instead of clearing them.
+        /// interpolated. The first snapshot here clears the undo rows and the rest append to them,
+        /// so one undo restores the whole bar.
         /// </summary>
         private void set_bar_colour(Panel i_pMinCol, Panel i_pMaxCol)
         {
@@ -725,7 +725,7 @@ namespace Plugin
             double dB = ((double)colMax.B - (double)colMin.B) / (double)_iNumLevel;
 
             //set first
-            savedefault(undocolours, meterback.Controls["level1"].Name, true, meterback.Controls["level1"], true);
+            savedefault(undocolours, meterback.Controls["level1"].Name, true, meterback.Controls["level1"], false);
             meterback.Controls["level1"].BackColor = colMin;
 
             //set middle
