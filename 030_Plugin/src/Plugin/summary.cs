@@ -429,7 +429,16 @@ namespace Plugin
                 savedfile.Text = myOpenFileDialog.FileName;
                 // Remembers the folder so the next generated file goes there too.
                 PanelPilot.globalclass.savepath = getfpath2(savedfile.Text);
-                if (makefile() == true)
+                bool bMade;
+                try
+                {
+                    bMade = makefile();
+                }
+                catch
+                {
+                    bMade = false;
+                }
+                if (bMade == true)
                 {
                     MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     donesomething.Text = "saved";
