@@ -300,7 +300,7 @@ namespace SensorLinearisationAlarmPlugin
                 for (int col = 0; col < dataGridView1.ColumnCount; col++)
                 {
                     // complete value and comma at end
-                    outputData += dataValues[row, col] + ",";
+                    outputData += dataValues[row, col].ToString(System.Globalization.CultureInfo.InvariantCulture) + ",";
                 }
                 // end of row
                 outputData += "\r\n";
@@ -308,13 +308,13 @@ namespace SensorLinearisationAlarmPlugin
             // The column that holds the limit records which kind it is: "min,,120," is a display
             // value and "min,2.5,," is a voltage.
             if (radio_min_value.Checked)
-                outputData += "min,," + min + ",\r\n";
+                outputData += "min,," + min.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",\r\n";
             else
-                outputData += "min," + min + ",,\r\n";
+                outputData += "min," + min.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",,\r\n";
             if (radio_max_value.Checked)
-                outputData += "max,," + max + ",\r\n";
+                outputData += "max,," + max.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",\r\n";
             else
-                outputData += "max," + max + ",,\r\n";
+                outputData += "max," + max.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",,\r\n";
             try
             {
                 ASCIIEncoding encoding = new ASCIIEncoding();
