@@ -43,7 +43,7 @@ namespace SensorLinearisationAlarmPlugin
 
 		internal static string ToString(double value, int decimalPlaces, RoundDirection rounding)
 		{
-			if (rounding == RoundDirection.Down)
+			if (rounding == RoundDirection.Down && decimalPlaces >= 0)
 			{
 				// Only Down pre-rounds with Math.Round; both paths are then rounded again by the
 				// "F" format.
