@@ -139,7 +139,7 @@ namespace SensorLinearisationAlarmPlugin
 
                     /** Correct for culture format exceptions as culture sets default separator to "," **/
 
-                    cur = DSReplace(nCurrentValue.ToString(adjustNumbers));
+                    cur = nCurrentValue.ToString(adjustNumbers, CultureInfo.InvariantCulture);
 
                 }
                 else
@@ -155,7 +155,7 @@ namespace SensorLinearisationAlarmPlugin
                 
             }
 
-            // After a decimal step the text carries ds rather than '.'.
+            // After a decimal step the text carries '.', as the input does.
             return cur;
         }
 
@@ -237,7 +237,8 @@ namespace SensorLinearisationAlarmPlugin
                     }
                 }
 
-                double dcur = Convert.ToDouble(current.Replace(".", DSReplace(".")));
+                double dcur;
+                double.TryParse(current.Replace(".", DSReplace(".")), out dcur); // text without digits, such as "-" or ".", gives 0
                 // The result is swapped back so the box always shows '.'.
                 current = dcur.ToString(format).Replace(DSReplace("."), ".");
 
@@ -454,7 +455,7 @@ namespace SensorLinearisationAlarmPlugin
                     // A digit typed at or before '.' is blocked once the integer part holds
                     // LHsLength digits. For example, with template "00.00", "12.5" and the caret
                     // at 1, the digit is blocked.
-                    if ((txtDec[0].Length >= LHsLength) && (selStart <= txtDec[0].Length))
+                    if ((negative && selStart < 0) || ((txtDec[0].Length >= LHsLength) && (selStart <= txtDec[0].Length)))
                     {
                         return KeyPress.Handled = true;
                     }
