@@ -178,10 +178,12 @@ namespace SensorLinearisationAlarmPlugin
                     iJIdx = iIdx;
                     /*一致してれば帰る*/
                     if(dY0 == i_dValue) return i_dPtAry[iIdx,_iVolt];
+                    if(dY1 == i_dValue) return i_dPtAry[iIdx+1,_iVolt];
 
                     /*任意ポイントの間に入れば終了*/
                     if(check_between_value(dY0,dY1,i_dValue)) break;
                 }
+                if(iIdx == i_dPtAry.GetLength(0)-1) iJIdx = iIdx;
             }
             else
             {
@@ -194,10 +196,12 @@ namespace SensorLinearisationAlarmPlugin
                     dY1 = i_dPtAry[iIdx-1,_iValue];
                     /*一致してれば帰る*/
                     if(dY0 == i_dValue) return i_dPtAry[iIdx,_iVolt];
+                    if(dY1 == i_dValue) return i_dPtAry[iIdx-1,_iVolt];
 
                     /*任意ポイントの間に入れば終了*/
                     if(check_between_value(dY1,dY0,i_dValue)) break;
                 }
+                if(iIdx == 0) iJIdx = i_dPtAry.GetLength(0)-1;
             }
 
             if(iJIdx == i_dPtAry.GetLength(0)-1) return i_dPtAry[iJIdx , _iVolt]+0.01;
@@ -206,7 +210,7 @@ namespace SensorLinearisationAlarmPlugin
             double aa = i_dPtAry[iJIdx , _iVolt];
             double bb = i_dPtAry[iJIdx+1, _iVolt];
             double h = (bb-aa)/2.0;
-            double x = 0 ;
+            double x = aa + h ;
             double fx = 0;
             double a = i_dPtAry[iJIdx , _iValue];
             double b = i_dPtAry[iJIdx+1 , _iValue];
