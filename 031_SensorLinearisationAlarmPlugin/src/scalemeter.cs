@@ -1938,10 +1938,10 @@ namespace SensorLinearisationAlarmPlugin {
                     {
                         for (int j = 0; j < 2; j++)
                         {
-                            dRefData[i, j] = Convert.ToDouble(dgridv_point_front[j + 1, i].Value.ToString());
+                            dRefData[i, j] = ToDouble(dgridv_point_front[j + 1, i].Value.ToString());
                         }
                     }
-                    ManualDataEntry man = new ManualDataEntry(dRefData, Convert.ToDouble(label_max_volt.Text), Convert.ToDouble(label_min_volt.Text));
+                    ManualDataEntry man = new ManualDataEntry(dRefData, ToDouble(label_max_volt.Text), ToDouble(label_min_volt.Text));
                     man.Owner = this;
                     man.Show();
                 }
