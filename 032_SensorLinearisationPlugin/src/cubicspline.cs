@@ -272,6 +272,10 @@ namespace SensorLinearisationPlugin
                     {
                         return (i_dPtAry[i, _iVolt]);
                     }
+                    else if(dV2 == i_dValue)
+                    {
+                        return (i_dPtAry[i + 1, _iVolt]);
+                    }
                     else if (true == check_between_value(dV1, dV2, i_dValue))
                     {
                         break;
@@ -294,6 +298,10 @@ namespace SensorLinearisationPlugin
                     {
                         return (i_dPtAry[i, _iVolt]);
                     }
+                    else if(dV2 == i_dValue)
+                    {
+                        return (i_dPtAry[i - 1, _iVolt]);
+                    }
                     else if(check_between_value(dV2, dV1, i_dValue))
                     {
                         break;
@@ -315,7 +323,7 @@ namespace SensorLinearisationPlugin
             // enclose the input. It stops once the half-width is 0.001 or less, so an interval 1.0
             // wide takes nine passes.
             double dXValue = (dX12 - dX1)/2.0;
-            double dTmpX = 0.0;
+            double dTmpX = dX1 + dXValue;
             double dTmpY = 0.0;
 
             double dY1 = i_dPtAry[iIdx, _iValue];
