@@ -365,9 +365,9 @@ namespace SensorLinearisationPlugin
             double dNegative = Math.Abs(i_dMinY);
             double dRange = dNegative + i_dMaxY;
             double dPositiveRatio = i_dMaxY / dRange;    //ex: min = -2 max = 4 (range = 6) 4 / 6 = 0.667
-            // This uses the full panel height, not the top and bottom margins. With the example
-            // range and height 276 the axis lands at 184.
-            label_xaxis.Top = Convert.ToInt32(panel_bg.Height * dPositiveRatio);
+            // This places the axis between the top and bottom margins. With the example range,
+            // top 16 and bottom 262, the axis lands at 180.
+            label_xaxis.Top = i_iMaxTop + Convert.ToInt32((i_iMinBottom - i_iMaxTop) * dPositiveRatio);
         }
 
         private Double convert_string2double(string i_sValue)
