@@ -680,7 +680,7 @@ namespace SensorLinearisationPlugin
                 // Cal1Hi always takes the pair with the larger digital value. When index 68 is
                 // greater than 70, pair 67/68 is high; otherwise, including equal values, 69/70 is
                 // high.
-                if (this.compare_digital_value(68, 70))
+                if (d1i > d2i)
                 {
                     equafile += this.return_scale_append("Cal1Hi ", 67, 68) + (char)13 + (char)10;
                     equafile += this.return_scale_append("Cal1Lo ", 69, 70) + (char)13 + (char)10;
@@ -882,7 +882,16 @@ namespace SensorLinearisationPlugin
                 savedfile.Text = o.FileName;
                 //set these fields for use elsewhere in the session
                 PanelPilot.globalclass.savepath = getfpath2(savedfile.Text);
-                if (this.makefile())
+                bool bSaved;
+                try
+                {
+                    bSaved = this.makefile();
+                }
+                catch
+                {
+                    bSaved = false;
+                }
+                if (bSaved)
                 {
                     MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     donesomething.Text = "saved";
