@@ -479,6 +479,8 @@ namespace Plugin
                 setcontrolfunc();
                 setmeter();
                 createtankwater();
+                undocolours.Tables[0].Rows.Clear();
+                undo_dis.Visible = true;
 
                 //Get the current colours for all of the controls on the meter, and save this in the dataset
                 foreach (Control c in meterback.Controls)
@@ -617,7 +619,7 @@ namespace Plugin
         //Sets the colour of the tank's outline to the current colour, and record this so it can be undone
         private void set_tankcolour(object sender, EventArgs e)
         {
-            savedefault(undocolours, tank_right.Name, true, tank_right, true);
+            savedefault(undocolours, tank_right.Name, true, tank_right, false);
             savedefault(undocolours, tank_righttop.Name, true, tank_righttop, true);
             savedefault(undocolours, tank_left.Name, true, tank_left, true);
             savedefault(undocolours, tank_lefttop.Name, true, tank_lefttop, true);
@@ -705,10 +707,9 @@ namespace Plugin
             double green_num = ((double)topColCol.G - bottomColCol.G) / _iNumLevel;
             double blue_num = ((double)topColCol.B - bottomColCol.B) / _iNumLevel;
 
-            // Each level's previous colour is appended to the undo rows without clearing them, so
-            // this pass adds a snapshot of the whole column. resetcolours applies rows in order,
-            // so the latest row for a level wins.
-            savedefault(undocolours, meterback.Controls["level1"].Name, true, meterback.Controls["level1"],true);
+            // The first level's save clears the earlier undo step and the rest are appended, so
+            // this pass records the whole column as one undo step.
+            savedefault(undocolours, meterback.Controls["level1"].Name, true, meterback.Controls["level1"],false);
             meterback.Controls["level1"].BackColor = bottomColCol;
             for (int y = 2; y < _iNumLevel; y++)
             {
