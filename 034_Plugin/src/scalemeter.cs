@@ -235,12 +235,14 @@ namespace Plugin
         {
             string s1 = textbox_min_volt.Text.Trim();
             string s2 = textbox_max_volt.Text.Trim();
-            double dVolt1 = Convert.ToDouble(s1.Replace(".", _sGlobalSeparator));
-            double dVolt2 = Convert.ToDouble(s2.Replace(".", _sGlobalSeparator));
+            double dVolt1;
+            double dVolt2;
+            bool bVolt1Ok = double.TryParse(s1.Replace(".", _sGlobalSeparator), out dVolt1);
+            bool bVolt2Ok = double.TryParse(s2.Replace(".", _sGlobalSeparator), out dVolt2);
 
             // Only the upper limit needs checking here, because the key filter accepts no "-" in
             // voltage boxes.
-            if (dVolt1 > 40 || dVolt2 > 40)
+            if (!bVolt1Ok || !bVolt2Ok || dVolt1 > 40 || dVolt2 > 40)
             {
                 MessageBox.Show("One or move voltage(s) are outside the operating range of 0 to 40V", "Invalid Voltage", 
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -314,7 +316,10 @@ namespace Plugin
         private string modify_percentage(string sValue)
         {
             // Round-tripping through an int normalises the text; for example, "007" becomes "7".
-            return Convert.ToInt32(sValue).ToString();
+            // Text that does not parse counts as 0.
+            int iValue;
+            Int32.TryParse(sValue, out iValue);
+            return iValue.ToString();
         }
 
         public void showmeter()
@@ -405,7 +410,8 @@ namespace Plugin
         private void textbox_Leave(object sender, EventArgs e)
         {
             TextBox tbvalue = (TextBox)sender;
-            double dValue = Convert.ToDouble(tbvalue.Text.Replace(".", _sGlobalSeparator));
+            double dValue;
+            if (!double.TryParse(tbvalue.Text.Replace(".", _sGlobalSeparator), out dValue)) dValue = 0;
             // "#0.00" always keeps two decimals and at least one integer digit, for example "5"
             // becomes "5.00" and ".5" becomes "0.50". The text is then stored with "." again.
             tbvalue.Text = dValue.ToString("#0.00").Replace(_sGlobalSeparator, ".");
