@@ -469,11 +469,12 @@ namespace Plugin
             double iMul_R = ((double)top.R - (double)bottom.R) / _iNumLevel;
             double iMul_G = ((double)top.G - (double)bottom.G) / _iNumLevel;
             double iMul_B = ((double)top.B - (double)bottom.B) / _iNumLevel;
-            // Each level's old colour is saved before it is overwritten, with i_bKeepUndo set so
-            // that the rows do not clear each other. This makes all 182 levels one undo step. The
+            // Each level's old colour is saved before it is overwritten. The first save clears the
+            // earlier undo step, and the rest set i_bKeepUndo so that the rows do not clear each
+            // other. This makes all 182 levels one undo step. The
             // _default variant below saves after setting instead, so it records the new colours as
             // the reset state.
-            savedefault(ref i_dsSave, _colLevelSet[0].Name, true, _colLevelSet[0],true);
+            savedefault(ref i_dsSave, _colLevelSet[0].Name, true, _colLevelSet[0],false);
             _colLevelSet[0].BackColor = bottom;
             for (int i_iLoop = 1; i_iLoop < _iNumLevel - 1; i_iLoop++)
             {
