@@ -808,7 +808,7 @@ namespace Plugin
                 value = (string)globalclass.globalvars[i_iVoltID];
                 // Stored values use '.', so it is swapped for the culture's separator before
                 // parsing.
-                r_dVolt = Convert.ToDouble(value.Replace(".", _sGlobalSeparator));
+                if (!double.TryParse(value.Replace(".", _sGlobalSeparator), out r_dVolt)) r_dVolt = -1;
             }
             if (globalclass.globalvars[i_iLvID] != null)
             {
@@ -840,7 +840,16 @@ namespace Plugin
                 return;
             }
             string value_holder = textbox_tune_volt.Text.Trim();
-            double dVoltage = Convert.ToDouble(value_holder.Replace(".", _sGlobalSeparator));
+            double dVoltage;
+            if (!double.TryParse(value_holder.Replace(".", _sGlobalSeparator), out dVoltage))
+            {
+                MessageBox.Show("You have not entered a value for voltage",
+                    "Missing Voltage",
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Warning);
+                textbox_tune_volt.Focus();
+                return;
+            }
             value_holder = textbox_tune_bar.Text;
             int iLv = convert_string2integer(value_holder);
 
@@ -954,7 +963,7 @@ namespace Plugin
         }
         private string modify_percentage(string sValue)
         {
-            return Convert.ToInt32(sValue).ToString();
+            return convert_string2integer(sValue).ToString();
         }
         /// <summary>
         /// One-shot, because the tick disables the timer.
