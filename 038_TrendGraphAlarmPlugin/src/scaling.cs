@@ -474,7 +474,7 @@ namespace TrendGraphAlarmPlugin
                         {
                             if (minus)
                             {
-                                if (selstart == 0 && tbox.SelectionLength != 0)
+                                if (tbox.SelectionStart == 0 && tbox.SelectionLength != 0)
                                 {
                                     return e.Handled = false;
                                 }
@@ -606,7 +606,7 @@ namespace TrendGraphAlarmPlugin
                     {
                         if (e.KeyChar == '.')
                         {
-                            if (inputstring.IndexOf(".") > 0)
+                            if (inputstring.IndexOf(".") >= 0)
                             {
                                 e.Handled = true;
                             }
@@ -661,13 +661,14 @@ namespace TrendGraphAlarmPlugin
         {
             saveglobs();
             string dc = DecimalSeparator().ToString();
+            double parsed;
             
-            if (d_voltage1.Text == null || d_voltage1.Text == "")
+            if (d_voltage1.Text == null || d_voltage1.Text == "" || !double.TryParse(d_voltage1.Text.Replace(".", dc), out parsed))
             {
                 MessageBox.Show("You have not entered a value for voltage 1.", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 d_voltage1.Focus();
             }
-            else if (d_voltage2.Text == null || d_voltage2.Text == "")
+            else if (d_voltage2.Text == null || d_voltage2.Text == "" || !double.TryParse(d_voltage2.Text.Replace(".", dc), out parsed))
             {
                 MessageBox.Show("You have not entered a value for voltage 2.", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 d_voltage2.Focus();
@@ -682,12 +683,12 @@ namespace TrendGraphAlarmPlugin
                 MessageBox.Show("One or more voltage(s) are outside the operating range of 0 to 40V.", "Invalid Voltage", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 d_voltage2.Focus();
             }
-            else if (d_value1.Text == null || d_value1.Text == "")
+            else if (d_value1.Text == null || d_value1.Text == "" || !double.TryParse(d_value1.Text.Replace(".", dc), out parsed))
             {
                 MessageBox.Show("You have not entered the meter value for voltage 1.", "Missing Value", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 d_value1.Focus();
             }
-            else if (d_value2.Text == null || d_value2.Text == "")
+            else if (d_value2.Text == null || d_value2.Text == "" || !double.TryParse(d_value2.Text.Replace(".", dc), out parsed))
             {
                 MessageBox.Show("You have not entered the meter value for voltage 2.", "Missing Value", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 d_value2.Focus();
@@ -834,7 +835,8 @@ namespace TrendGraphAlarmPlugin
         {
             if (d_voltage1.Text != "")
             {
-                if (Convert.ToDouble(d_voltage1.Text.Replace(".", dc)) < 40)
+                double current;
+                if (!double.TryParse(d_voltage1.Text.Replace(".", dc), out current) || current < 40)
                 {
                     double newvalue = 0;
                     if (double.TryParse(d_voltage1.Text.Replace(".", dc), out newvalue))
@@ -861,7 +863,8 @@ namespace TrendGraphAlarmPlugin
         {
             if (d_voltage1.Text != "")
             {
-                if (Convert.ToDouble(d_voltage1.Text.Replace(".", dc)) > 0)
+                double current;
+                if (!double.TryParse(d_voltage1.Text.Replace(".", dc), out current) || current > 0)
                 {
                     double newvalue = 0;
                     if (double.TryParse(d_voltage1.Text.Replace(".", dc), out newvalue))
@@ -888,7 +891,8 @@ namespace TrendGraphAlarmPlugin
         {
             if (d_voltage2.Text != "")
             {
-                if (Convert.ToDouble(d_voltage2.Text.Replace(".", dc)) < 40)
+                double current;
+                if (!double.TryParse(d_voltage2.Text.Replace(".", dc), out current) || current < 40)
                 {
                     double newvalue = 0;
                     if (double.TryParse(d_voltage2.Text.Replace(".", dc), out newvalue))
@@ -915,7 +919,8 @@ namespace TrendGraphAlarmPlugin
         {
             if (d_voltage2.Text != "")
             {
-                if (Convert.ToDouble(d_voltage2.Text.Replace(".", dc)) > 0)
+                double current;
+                if (!double.TryParse(d_voltage2.Text.Replace(".", dc), out current) || current > 0)
                 {
                     double newvalue = 0;
                     if (double.TryParse(d_voltage2.Text.Replace(".", dc), out newvalue))
@@ -944,7 +949,8 @@ namespace TrendGraphAlarmPlugin
         {
             if (d_value1.Text != "")
             {
-                if (Convert.ToDouble(d_value1.Text.Replace(".", dc)) <= 9999)
+                double current;
+                if (double.TryParse(d_value1.Text.Replace(".", dc), out current) && current <= 9999)
                 {
                     if (d_value1.Text.IndexOf('.') > -1)
                     {
@@ -1005,7 +1011,8 @@ namespace TrendGraphAlarmPlugin
         {
             if (d_value1.Text != "")
             {
-                if (Convert.ToDouble(d_value1.Text.Replace(".", dc)) >= -9999)
+                double current;
+                if (double.TryParse(d_value1.Text.Replace(".", dc), out current) && current >= -9999)
                 {
                     if (d_value1.Text.IndexOf('.') > -1)
                     {
@@ -1063,7 +1070,8 @@ namespace TrendGraphAlarmPlugin
         {
             if (d_value2.Text != "")
             {
-                if (Convert.ToDouble(d_value2.Text.Replace(".", dc)) <= 9999)
+                double current;
+                if (double.TryParse(d_value2.Text.Replace(".", dc), out current) && current <= 9999)
                 {
                     if (d_value2.Text.IndexOf('.') > -1)
                     {
@@ -1121,7 +1129,8 @@ namespace TrendGraphAlarmPlugin
         {
             if (d_value2.Text != "")
             {
-                if (Convert.ToDouble(d_value2.Text.Replace(".", dc)) >= -9999)
+                double current;
+                if (double.TryParse(d_value2.Text.Replace(".", dc), out current) && current >= -9999)
                 {
                     if (d_value2.Text.IndexOf('.') > -1)
                     {
