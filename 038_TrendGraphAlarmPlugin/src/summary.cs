@@ -229,6 +229,14 @@ namespace TrendGraphAlarmPlugin
 				
            outtxt += "BLper " + vars.BrightPercentage + (Char)13 + (Char)10;
 
+           // The text goes through a temporary .agd file next to the target. If it cannot be
+           // deleted, the method reports failure even though the config was written.
+           string agdfile = BM_Functions.getFilename(savedfile.Text);
+           agdfile = agdfile.ToLower().Replace(".cfg", ".agd");
+           string filepath = getfpath2(savedfile.Text);
+           
+           try
+           {
            if (vars.UseSplashScreen == true)
            {               
                 // SplashTime is an index from 0 to 4, matching times[], so index 2 ("3 Seconds")
@@ -254,12 +262,6 @@ namespace TrendGraphAlarmPlugin
                } while (outtxt.Length < 1024);
            }
 
-           // The text goes through a temporary .agd file next to the target. If it cannot be
-           // deleted, the method reports failure even though the config was written.
-           string agdfile = BM_Functions.getFilename(savedfile.Text);
-           agdfile = agdfile.ToLower().Replace(".cfg", ".agd");
-           string filepath = getfpath2(savedfile.Text);
-           
            TextWriter tw = new StreamWriter(filepath + "\\" + agdfile);
            tw.Write(outtxt);
            tw.Close();
@@ -304,6 +306,11 @@ namespace TrendGraphAlarmPlugin
            br1.Close();
            fs.Dispose();
            fsSource.Dispose();
+           }
+           catch
+           {
+               return false;
+           }
            
            try
            {
