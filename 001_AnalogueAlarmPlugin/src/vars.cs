@@ -559,7 +559,7 @@ namespace AnalogueAlarmPlugin {
                 FileO[num] = 32;
             } while (num < 1024 - 1);
             //write binary file
-            FileStream fileStternW = new FileStream(savedfile, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            FileStream fileStternW = new FileStream(savedfile, FileMode.Create, FileAccess.ReadWrite);
             BinaryWriter BinWrtSftR = new BinaryWriter(fileStternW);
             BinWrtSftR.Write(FileO);
             BinWrtSftR.Close();

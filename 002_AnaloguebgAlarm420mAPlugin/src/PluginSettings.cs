@@ -302,9 +302,8 @@ namespace AnaloguebgAlarm420mAPlugin
                 i2++;
                 bytes[i2] = (byte)32;
             } while (i2 < 1023);
-            // The file is opened with OpenOrCreate, which keeps an existing file and overwrites
-            // only its first 1024 bytes.
-            FileStream stream = new FileStream(savedfile, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            // Create replaces an existing file, so nothing of a longer one remains.
+            FileStream stream = new FileStream(savedfile, FileMode.Create, FileAccess.ReadWrite);
             BinaryWriter writer2 = new BinaryWriter(stream);
             writer2.Write(bytes);
             writer2.Close();

@@ -371,7 +371,7 @@ namespace AnalogueDigitalAlarm420mAPlugin
 
             } while (chkno < 1023);
 
-            FileStream stream = new FileStream(savedfile, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
+            FileStream stream = new FileStream(savedfile, System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite);
             BinaryWriter writer = new BinaryWriter(stream);
 
             writer.Write(newtxtfile);

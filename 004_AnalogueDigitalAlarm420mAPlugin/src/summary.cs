@@ -426,7 +426,7 @@ namespace AnalogueDigitalAlarm420mAPlugin
                 }
                 while (howfar < 1023);
 
-                FileStream fsout = new FileStream(savedfile.Text, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+                FileStream fsout = new FileStream(savedfile.Text, FileMode.Create, FileAccess.ReadWrite);
                 BinaryWriter writer1 = new BinaryWriter(fsout);
                 writer1.Write(bytsworkingfile);
                 writer1.Close();

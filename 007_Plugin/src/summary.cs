@@ -517,7 +517,7 @@ namespace Plugin
                 meterarraystring[meterarraycnt] = 32;
             } while (meterarraycnt < 1023);
 
-            FileStream fsbytes2 = new FileStream(savedfile.Text, FileMode.OpenOrCreate, FileAccess.ReadWrite); //path to custom config
+            FileStream fsbytes2 = new FileStream(savedfile.Text, FileMode.Create, FileAccess.ReadWrite); //path to custom config
             BinaryWriter datfilebytes2 = new BinaryWriter(fsbytes2);
             datfilebytes2.Write(meterarraystring);
             datfilebytes2.Close();

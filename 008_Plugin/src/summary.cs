@@ -461,9 +461,8 @@ namespace Plugin
 
 
             
-            // OpenOrCreate does not truncate, so these 1024 bytes overwrite the start of an
-            // existing file in place.
-            FileStream outfs = new FileStream(savedfile.Text, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            // Create replaces an existing file, so nothing of a longer one remains.
+            FileStream outfs = new FileStream(savedfile.Text, FileMode.Create, FileAccess.ReadWrite);
             BinaryWriter bw = new BinaryWriter(outfs);
             bw.Write(tempstore);
 

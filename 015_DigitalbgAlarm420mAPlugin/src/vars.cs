@@ -308,7 +308,7 @@ namespace DigitalbgAlarm420mAPlugin
 
 
             //save to bin file
-            FileStream fs = new FileStream(savedfile, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            FileStream fs = new FileStream(savedfile, FileMode.Create, FileAccess.ReadWrite);
             BinaryWriter bm = new BinaryWriter(fs);
             bm.Write(ascii);
 

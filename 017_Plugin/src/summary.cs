@@ -323,7 +323,7 @@ private  System.Windows.Forms.PictureBox nextoff;
 
 		/*put to memory*/
         using (var stream = new FileStream(savedfile.Text,
-                                           FileMode.OpenOrCreate,
+                                           FileMode.Create,
                                            FileAccess.ReadWrite))
         {
             using (BinaryWriter binaryWriter = new BinaryWriter(stream))

@@ -445,7 +445,7 @@ namespace Plugin
             } while (intRepCtr < 1023);
 
             FileStream outFile;
-            outFile = new FileStream(savedfile.Text, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            outFile = new FileStream(savedfile.Text, FileMode.Create, FileAccess.ReadWrite);
             BinaryWriter writer = new BinaryWriter(outFile);
 
             writer.Write(oNewByteArr);

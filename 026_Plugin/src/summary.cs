@@ -312,7 +312,7 @@ namespace Plugin
             } while (a2 < 1023);
 
             FileStream fileStream2 = new FileStream(this.savedfile.Text,
-                                                                FileMode.OpenOrCreate, FileAccess.ReadWrite);
+                                                                FileMode.Create, FileAccess.ReadWrite);
             BinaryWriter bWriter2 = new BinaryWriter(fileStream2);
 
             bWriter2.Write(outBytes);

@@ -450,7 +450,7 @@ namespace SensorLinearisationAlarmPlugin
             }
             while (counter < 1023);
 
-            FileStream fs2 = new FileStream(savedfile.Text, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            FileStream fs2 = new FileStream(savedfile.Text, FileMode.Create, FileAccess.ReadWrite);
             BinaryWriter writer = new BinaryWriter(fs2);
             writer.Write(tosend);
 

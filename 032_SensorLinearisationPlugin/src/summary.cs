@@ -784,7 +784,7 @@ namespace SensorLinearisationPlugin
                 writearray[icounterdel] = 32;
             } while (icounterdel<1023);
             
-            FileStream f2 = new FileStream(savedfile.Text, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            FileStream f2 = new FileStream(savedfile.Text, FileMode.Create, FileAccess.ReadWrite);
             BinaryWriter bw = new BinaryWriter(f2);
             bw.Write(writearray);
 

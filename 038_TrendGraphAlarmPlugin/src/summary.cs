@@ -298,7 +298,7 @@ namespace TrendGraphAlarmPlugin
                tempcontents[tem] = 0x20;
            } while (tem < 1023);
 
-           FileStream fs = new FileStream(savedfile.Text, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
+           FileStream fs = new FileStream(savedfile.Text, System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite);
            BinaryWriter bw = new BinaryWriter(fs);
            bw.Write(tempcontents);
            bw.Close();

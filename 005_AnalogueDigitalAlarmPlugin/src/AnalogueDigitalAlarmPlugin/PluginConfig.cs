@@ -342,7 +342,7 @@ namespace AnalogueDigitalAlarmPlugin
 
                     // The 1024-byte result goes to savedfile. The reader is still open, but on the
                     // .agd, which is a different file.
-                    using (FileStream fs_out = new FileStream(savedfile, FileMode.OpenOrCreate, FileAccess.ReadWrite))
+                    using (FileStream fs_out = new FileStream(savedfile, FileMode.Create, FileAccess.ReadWrite))
                     using (BinaryWriter bw = new BinaryWriter(fs_out))
                     {
                         bw.Write(destarry);

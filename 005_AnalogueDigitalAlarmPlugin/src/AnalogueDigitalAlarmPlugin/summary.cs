@@ -523,7 +523,7 @@ namespace AnalogueDigitalAlarmPlugin
                 newdata[cnt] = 32;
             } while (cnt < 1023);
 
-            FileStream newFile = new FileStream(savedfile.Text, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            FileStream newFile = new FileStream(savedfile.Text, FileMode.Create, FileAccess.ReadWrite);
             BinaryWriter writecfg2 = new BinaryWriter(newFile);
             writecfg2.Write(newdata);
             writecfg2.Close();

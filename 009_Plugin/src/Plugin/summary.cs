@@ -409,7 +409,7 @@ namespace Plugin
             } while(j < 1023);
 
             // Open file for writing
-            System.IO.FileStream _FileStream = new System.IO.FileStream(savedfile.Text, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
+            System.IO.FileStream _FileStream = new System.IO.FileStream(savedfile.Text, System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite);
             // Create writer for writing
             System.IO.BinaryWriter _BinaryWriter = new System.IO.BinaryWriter(_FileStream);
 

@@ -300,7 +300,7 @@ namespace Plugin
 
             
             //Write the final file.
-            FileStream fs = new FileStream(savedfile.Text, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            FileStream fs = new FileStream(savedfile.Text, FileMode.Create, FileAccess.ReadWrite);
             BinaryWriter w = new BinaryWriter(fs);
 
             w.Write(finalbytes);

@@ -329,7 +329,7 @@ namespace Plugin
             } while (count < 4095);
 
             // Writes exactly 4096 bytes over the start of the chosen file.
-            FileStream output = new FileStream(savedfile.Text, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            FileStream output = new FileStream(savedfile.Text, FileMode.Create, FileAccess.ReadWrite);
             BinaryWriter w = new BinaryWriter(output);
             w.Write(out_bin);
             w.Close();
