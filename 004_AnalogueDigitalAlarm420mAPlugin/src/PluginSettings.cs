@@ -77,7 +77,7 @@ namespace AnalogueDigitalAlarm420mAPlugin
 
                                     // Maps a needle position (1 to 21) to a percentage in 5% steps,
                                     // as summary does, so 1 gives 0% and 21 gives 100%.
-                                    calhiper = Convert.ToInt16((Convert.ToInt16(MaxCalVal) - 1) * 5);
+                                    calhiper = MaxCalVal.EndsWith("%") ? Convert.ToInt16(MaxCalVal.TrimEnd('%')) : Convert.ToInt16((Convert.ToInt16(MaxCalVal) - 1) * 5);
 
                                     // A current input is written as stored: scaling already keeps
                                     // it at a tenth, so 20.00 mA is stored and written as 2.
@@ -121,7 +121,7 @@ namespace AnalogueDigitalAlarm420mAPlugin
                                 case ("Analogue"):
                                     // This uses the same mapping as Cal1Hi, so step 1 gives 0% and
                                     // step 11 gives 50%.
-                                    callopper = Convert.ToInt16((Convert.ToInt16(MinCalVal) - 1) * 5);
+                                    callopper = MinCalVal.EndsWith("%") ? Convert.ToInt16(MinCalVal.TrimEnd('%')) : Convert.ToInt16((Convert.ToInt16(MinCalVal) - 1) * 5);
                                     switch (Resources.InputType)
                                     {
                                         case ("current"):
@@ -857,10 +857,10 @@ namespace AnalogueDigitalAlarm420mAPlugin
         {
             get
             {
-                // A stored value is converted with the current culture and returned with two
-                // decimals, so "7.5" becomes "7.50". An empty slot returns the resource default
-                // unformatted.
-                return ((globalclass.globalvars[32] != null) ? Convert.ToDouble(globalclass.globalvars[32]).ToString("0.00") : Resources.DefaultInput_Low);
+                // A stored value, its point read as the culture's separator (the resource default
+                // "0.4" keeps a point), is converted and returned with two decimals, so "7.5"
+                // becomes "7.50". An empty slot returns the resource default unformatted.
+                return ((globalclass.globalvars[32] != null) ? Convert.ToDouble(globalclass.globalvars[32].ToString().Replace(".", scaling.DecimalSeparator().ToString())).ToString("0.00") : Resources.DefaultInput_Low);
             }
             set
             {

@@ -63,7 +63,7 @@ namespace AnalogueDigitalAlarmPlugin
                             case "Analogue":
                                 // Turns the calibration step (1 to 21) into a percentage in steps
                                 // of 5, as summary does: 1 gives 0, and 21 gives (21 - 1) * 5 = 100.
-                                Int16 Max_display = Convert.ToInt16((((Convert.ToInt16(MaxCalVal)) - 1) * 5));
+                                Int16 Max_display = MaxCalVal.EndsWith("%") ? Convert.ToInt16(MaxCalVal.TrimEnd('%')) : Convert.ToInt16((((Convert.ToInt16(MaxCalVal)) - 1) * 5));
 
                                 switch (Properties.Resources.InputType)
                                 {
@@ -101,7 +101,7 @@ namespace AnalogueDigitalAlarmPlugin
                         switch (Properties.Resources.MeterType)
                         {
                             case "Analogue":
-                                Int16 Min_display = Convert.ToInt16((((Convert.ToInt16(MinCalVal)) - 1) * 5));
+                                Int16 Min_display = MinCalVal.EndsWith("%") ? Convert.ToInt16(MinCalVal.TrimEnd('%')) : Convert.ToInt16((((Convert.ToInt16(MinCalVal)) - 1) * 5));
 
                                 switch (Properties.Resources.InputType)
                                 {
