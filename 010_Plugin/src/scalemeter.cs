@@ -1261,10 +1261,10 @@ namespace Plugin
             }
             string sMin = textbox_min_volt.Text.Trim(),
                 sMax = textbox_max_volt.Text.Trim();
-            double dbMin = Convert.ToDouble(sMin.Replace(".", _sGlobalSeparator)),
-                dbMax = Convert.ToDouble(sMax.Replace(".", _sGlobalSeparator));
+            double dbMin, dbMax;
 
-            if (dbMin > 40 || dbMax > 40)
+            if (!double.TryParse(sMin.Replace(".", _sGlobalSeparator), out dbMin) || !double.TryParse(sMax.Replace(".", _sGlobalSeparator), out dbMax)
+                || dbMin > 40 || dbMax > 40)
             {
                 MessageBox.Show("One or move voltage(s) are outside the operating range of 0 to 40V",
                     "Invalid Voltage",
@@ -1436,9 +1436,10 @@ namespace Plugin
         private void textbox_Leave(object sender, EventArgs e)
         {
             TextBox txtbox = (TextBox)sender;
-            // An empty box is left as it is, for Next to report.
-            if (txtbox.Text == "") return;
-            double dbvalue = Convert.ToDouble(txtbox.Text.Replace(".", _sGlobalSeparator));
+            // An empty box, or text that does not parse such as a lone '.', is left as it is, for
+            // Next to report.
+            double dbvalue;
+            if (txtbox.Text == "" || !double.TryParse(txtbox.Text.Replace(".", _sGlobalSeparator), out dbvalue)) return;
             // Normalizes to two decimals on leaving, so "5" becomes "5.00".
             txtbox.Text = dbvalue.ToString("#0.00").Replace(_sGlobalSeparator, ".");
         }

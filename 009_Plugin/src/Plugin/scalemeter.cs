@@ -259,13 +259,11 @@ namespace Plugin
 
             sMinLevel = textbox_min_volt.Text.Trim();
             sMaxLevel = textbox_max_volt.Text.Trim();
-            dMinLevel = Convert.ToDouble(sMinLevel.Replace(".", _sGlobalSeparator));
-            dMaxLevel = Convert.ToDouble(sMaxLevel.Replace(".", _sGlobalSeparator));
-
             // Only the upper bound is tested here. Negative voltages are kept out by
             // textbox_number_only, which allows '-' only in boxes whose name contains "digit", and
             // by the down buttons stopping at 0.
-            if (dMinLevel > 40 || dMaxLevel > 40)
+            if (!double.TryParse(sMinLevel.Replace(".", _sGlobalSeparator), out dMinLevel) || !double.TryParse(sMaxLevel.Replace(".", _sGlobalSeparator), out dMaxLevel)
+                || dMinLevel > 40 || dMaxLevel > 40)
             {
                 MessageBox.Show("One or move voltage(s) are outside the operating range of 0 to 40V", "Invalid Voltage", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -453,9 +451,9 @@ namespace Plugin
         {
             TextBox _textbox = (TextBox)sender;
             double dVoltage;
-            // An empty box is left as it is, for Next to report.
-            if (_textbox.Text == "") return;
-            dVoltage = Convert.ToDouble(_textbox.Text.Replace(".", _sGlobalSeparator));
+            // An empty box, or text that does not parse such as a lone '.', is left as it is, for
+            // Next to report.
+            if (_textbox.Text == "" || !double.TryParse(_textbox.Text.Replace(".", _sGlobalSeparator), out dVoltage)) return;
             // Normalises to two decimals with '.' on leaving the box: "5" becomes "5.00" and
             // "12.5" becomes "12.50".
             _textbox.Text = dVoltage.ToString("#0.00").Replace(_sGlobalSeparator, ".");
