@@ -156,19 +156,19 @@ namespace DigitalAlarm420mAPlugin
             double MinScale = Convert.ToDouble(vars.MinCalVal.Replace(".", ds));
             double MaxAlarm;
             if (textboxMaxAlarm.Text != "")
-                MaxAlarm = Convert.ToDouble(textboxMaxAlarm.Text.Replace(".", ds));
+                double.TryParse(textboxMaxAlarm.Text.Replace(".", ds), out MaxAlarm);
             else
                 MaxAlarm = 0;
             double MinAlarm;
             if (textboxMinAlarm.Text != "")
-                MinAlarm = Convert.ToDouble(textboxMinAlarm.Text.Replace(".", ds));
+                double.TryParse(textboxMinAlarm.Text.Replace(".", ds), out MinAlarm);
             else
                 MinAlarm = 0;
             
             //check hi alarm
             if (alarm1.Checked)
             {
-                if (textboxMaxAlarm.Text == null || textboxMaxAlarm.Text == "")
+                if (textboxMaxAlarm.Text == null || textboxMaxAlarm.Text == "" || !double.TryParse(textboxMaxAlarm.Text.Replace(".", ds), out MaxAlarm))
                 {
                     MessageBox.Show("You have not entered the display value for the high alarm.", "Missing Value", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     textboxMaxAlarm.Focus();
@@ -216,7 +216,7 @@ namespace DigitalAlarm420mAPlugin
             //check low alarm
             if (alarm2.Checked)
             {
-                if (textboxMinAlarm.Text == null || textboxMinAlarm.Text == "")
+                if (textboxMinAlarm.Text == null || textboxMinAlarm.Text == "" || !double.TryParse(textboxMinAlarm.Text.Replace(".", ds), out MinAlarm))
                 {
                     MessageBox.Show("You have not entered the display value for the low alarm.", "Missing Value", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     textboxMinAlarm.Focus();

@@ -360,7 +360,10 @@ namespace DigitalAlarm420mAPlugin
 
 
 
-                if (vars.makefile(savedfile))
+                bool saved;
+                try { saved = vars.makefile(savedfile); }
+                catch { saved = false; }
+                if (saved)
                 {
                     MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // Only a successful write moves the state to saved; a failure leaves it
