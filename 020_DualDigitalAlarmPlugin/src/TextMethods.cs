@@ -65,7 +65,7 @@ namespace DualDigitalAlarmPlugin
         /// <returns>New textbox tesxt to set.</returns>
         public static string ValChange(TextBox txtBox, bool isUp, double maxVal, double minVal)
         {
-            string txtBoxTxt = txtBox.Text;
+            string txtBoxTxt = txtBox.Text.Replace(ds, ".");
 
             // An empty box jumps to a limit: up gives maxVal and down gives minVal.
             if (txtBoxTxt == "")
@@ -517,7 +517,7 @@ namespace DualDigitalAlarmPlugin
                     }
                 }
 
-                if (isNeg)
+                if (isNeg && (currentString[0] != "" || currentString.Length > 1))
                 {
                     ((TextBox)sender).Text = "-";
                 }

@@ -42,7 +42,7 @@ namespace DualDigitalAlarmPlugin
 
         public static string ValChange(TextBox txtBox, bool isUp, double maxVal, double minVal)
         {
-            string TextValue = txtBox.Text;
+            string TextValue = txtBox.Text.Replace(ds, ".");
 
             // maxVal and minVal are written with double.ToString, which uses the current culture.
             if (TextValue == "")
@@ -457,7 +457,7 @@ namespace DualDigitalAlarmPlugin
                         else { break; }
                     }
                 }
-                if (isNegative)
+                if (isNegative && (SplitText[0] != "" || SplitText.Length > 1))
                 {
                         ((TextBox)sender).Text = "-";
                 }
