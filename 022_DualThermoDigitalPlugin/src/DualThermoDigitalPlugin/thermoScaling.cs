@@ -396,8 +396,9 @@ namespace DualThermoDigitalPlugin
 
             TextBox tb = ((TextBox)sender);
             string value = Convert.ToString(tb.Text);
+            double parsed;
 
-            if(String.Equals(textBoxMaxVal.Text, null) || String.Equals(textBoxMaxVal.Text, "")){
+            if(String.Equals(textBoxMaxVal.Text, null) || String.Equals(textBoxMaxVal.Text, "") || !double.TryParse(textBoxMaxVal.Text.Replace(".", d), out parsed)){
                 if (String.Equals(textBoxMinVal.Text, null) || String.Equals(textBoxMinVal.Text, ""))
                 {
                     MessageBox.Show("You have not entered values for Maximum or Minimum Values.", "Missing Values", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -410,7 +411,7 @@ namespace DualThermoDigitalPlugin
                 }
                 return false;
             }
-            else if(String.Equals(textBoxMinVal.Text, null) || String.Equals(textBoxMinVal.Text, "")){
+            else if(String.Equals(textBoxMinVal.Text, null) || String.Equals(textBoxMinVal.Text, "") || !double.TryParse(textBoxMinVal.Text.Replace(".", d), out parsed)){
                 MessageBox.Show("You have not entered a value for Minimum Value.", "Missing Value", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 textBoxMinVal.Focus();
                 return false;
