@@ -291,7 +291,20 @@ namespace GraphicBarAlarmPlugin
                 savedfile = loadfile.FileName;
                 globalclass.savepath = getfpath2(savedfile);
                 m_parent.saveconfig();
-                if (makefile(savedfile))
+                bool saved;
+                try
+                {
+                    saved = makefile(savedfile);
+                }
+                catch (IOException)
+                {
+                    saved = false;
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    saved = false;
+                }
+                if (saved)
                 {
                     MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // Only a successful write counts as saved. On failure the state is left as it
@@ -362,7 +375,20 @@ namespace GraphicBarAlarmPlugin
             if (savedfile == "" || savedfile == null)
             {
                 savedfile = globalclass.savepath + @"\" + getfilename();
-                if (makefile(savedfile) == false)
+                bool made;
+                try
+                {
+                    made = makefile(savedfile);
+                }
+                catch (IOException)
+                {
+                    made = false;
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    made = false;
+                }
+                if (made == false)
                 {
                     savedfile = "";
                     MessageBox.Show("Error creating configuration file, please restart and try again", "Error creating file", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

@@ -183,7 +183,7 @@ namespace GraphicBarAlarmPlugin
             get
             {
                 if (PanelPilot.globalclass.globalvars[10] != null)
-                    return Convert.ToDouble(PanelPilot.globalclass.globalvars[10]).ToString("0.00");
+                    return Convert.ToDouble(PanelPilot.globalclass.globalvars[10].ToString().Replace(".", summary.DecimalSeparator().ToString())).ToString("0.00");
                 else
                     return "0.00";
             }
@@ -195,7 +195,7 @@ namespace GraphicBarAlarmPlugin
             get
             {
                 if (PanelPilot.globalclass.globalvars[11] != null)
-                    return Convert.ToDouble(PanelPilot.globalclass.globalvars[11]).ToString("0.00");
+                    return Convert.ToDouble(PanelPilot.globalclass.globalvars[11].ToString().Replace(".", summary.DecimalSeparator().ToString())).ToString("0.00");
                 else
                     return "10.00";
             }
@@ -530,7 +530,7 @@ namespace GraphicBarAlarmPlugin
 
         /// <summary>
         /// Builds the label and value lines, turns them into exactly 1024 bytes and writes them to
-        /// savedfile; returns false only when the temporary file can't be deleted.
+        /// savedfile; a temporary file that can't be deleted does not fail the save.
         /// </summary>
         public static Boolean makefile(String savedfile)                             //returns successful making of files
         {
@@ -571,8 +571,7 @@ namespace GraphicBarAlarmPlugin
                         String _FP = summary.getfpath2(savedfile);
                         // The image goes beside the saved file under its lower-cased name with
                         // .cfg replaced by .bin, replacing any earlier copy. If splash.bin is
-                        // absent, File.Copy throws out of makefile; only the final delete is
-                        // turned into false.
+                        // absent, File.Copy throws out of makefile.
                         File.Copy(PanelPilot.globalclass.temppath + "\\splash.bin", _FP + "\\" + _Filename, true);
                     }
                 }
@@ -643,27 +642,26 @@ namespace GraphicBarAlarmPlugin
                 _Content_no194[_Strlen] = (Byte)32;
             } while (_Strlen < 1023);
 
-            System.IO.FileStream newFile = new System.IO.FileStream(savedfile, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
+            System.IO.FileStream newFile = new System.IO.FileStream(savedfile, System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite);
             System.IO.BinaryWriter newFileWriter = new System.IO.BinaryWriter(newFile);
 
             newFileWriter.Write(_Content_no194);
             newFileWriter.Close();
 
             // The reader must be closed before the delete below, which would otherwise fail on the
-            // still-open file and return false.
+            // still-open file.
             originalFileReader.Close();
             newFile.Dispose();
             originalFile.Dispose();
 
-            // Only a failed delete of the temporary file becomes false; other failures throw out
-            // of makefile.
+            // A failed delete of the temporary file does not fail the save; other failures throw
+            // out of makefile.
             try
             {
                 File.Delete(_FP2 + "\\" + _Filename2);
             }
             catch
             {
-                return false;
             }
 
             return true;
