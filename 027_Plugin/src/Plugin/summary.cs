@@ -380,7 +380,16 @@ namespace Plugin
                 // Later auto-saves in program_off_Click default to the last folder chosen here.
                 PanelPilot.globalclass.savepath = getfpath2(savedfile.Text);
 
-                if (makefile())
+                bool bMade;
+                try
+                {
+                    bMade = makefile();
+                }
+                catch
+                {
+                    bMade = false;
+                }
+                if (bMade)
                 {
                     MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     donesomething.Text = "saved";
