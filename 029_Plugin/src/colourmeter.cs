@@ -728,7 +728,7 @@ namespace Plugin
             double s_dGrInterval = ((double)s_colTopCol.B - s_colBottomCol.B) / (_iNumLevel);
             //for color save default only
             savedefault(undocolours, meterback.Controls["level1_c" + s_sCh].Name,
-                true, meterback.Controls["level1_c" + s_sCh], true);
+                true, meterback.Controls["level1_c" + s_sCh], false);
             // The two end segments take the swatch colours exactly; only levels 2 to 249 are
             // interpolated.
             meterback.Controls["level1_c" + s_sCh].BackColor = s_colBottomCol;
@@ -817,8 +817,8 @@ namespace Plugin
                 // of them in z-order and takes their clicks while visible.
                 undo_dis.Visible = false;
                 // Without keep, the table is cleared first, so undo covers only the latest edit.
-                // Bar levels always pass keep. The markers clear on their first save and keep on
-                // the other five.
+                // The bar levels and the markers clear on their first save and keep on the
+                // others.
                 if (!i_bKeepUndo) ds.Tables[0].Rows.Clear();
             }
             ds.AcceptChanges();

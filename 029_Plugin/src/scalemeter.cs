@@ -889,13 +889,13 @@ namespace Plugin
         }
         private void nextoff_Click(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(textbox_min_volt.Text))
+            if (string.IsNullOrEmpty(textbox_min_volt.Text) || textbox_min_volt.Text == ".")
             {
                 MessageBox.Show("You have not entered a value for voltage 1", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 textbox_min_volt.Focus();
                 return;
             }
-            if (string.IsNullOrEmpty(textbox_max_volt.Text))
+            if (string.IsNullOrEmpty(textbox_max_volt.Text) || textbox_max_volt.Text == ".")
             {
                 MessageBox.Show("You have not entered a value for voltage 2", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 textbox_max_volt.Focus();
