@@ -563,7 +563,7 @@ namespace SensorLinearisationAlarmPlugin
             double dYPosLength = (label_xaxis.Top - iPntAxisThickness) / dMaxY;
             // dMinY is never positive, so this ratio is negative or infinite. get_y_point
             // multiplies it by a negative value, which gives a positive offset below the axis.
-            // Example: bottom row 262, axis at 207 and dMinY -50 give 56 / -50 = -1.12.
+            // Example: bottom row 262, axis at 200 and dMinY -50 give 63 / -50 = -1.26.
             double dYNegLength = (iPntAxisThicknessBottom - label_xaxis.Top + 1) / dMinY;
             create_point(i_dBoundAry, dXLength, dYPosLength, dYNegLength);
 
@@ -670,11 +670,11 @@ namespace SensorLinearisationAlarmPlugin
             }
             else
             {
-                // Example: dMinY -50 and dMaxY 150 put the axis at 276 * 150 / 200 = 207 px.
+                // Example: dMinY -50 and dMaxY 150 put the axis at 16 + 246 * 150 / 200 = 200 px.
                 double dSplitY = Math.Abs(i_dMinY);
                 double dTotalY = dSplitY + i_dMaxY;
                 double dYPntPos = i_dMaxY / dTotalY;
-                label_xaxis.Top = Convert.ToInt32(panel_bg.Height * dYPntPos);
+                label_xaxis.Top = i_iMaxTop + Convert.ToInt32((i_iMinBottom - i_iMaxTop) * dYPntPos);
             }
         }
 

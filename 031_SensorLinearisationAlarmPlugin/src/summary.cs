@@ -336,7 +336,7 @@ namespace SensorLinearisationAlarmPlugin
 
             // The Cal1Hi line always carries the pair whose digit value is larger: entries 67/68
             // when 68 exceeds 70, otherwise 69/70.
-            if (compare_digital_value(68, 70))
+            if (dHi > dLo)
             {
                 buff += return_scale_append("Cal1Hi " , 67, 68) + '\r' + '\n';
                 buff += return_scale_append("Cal1Lo " , 69, 70) + '\r' + '\n';
@@ -540,7 +540,16 @@ namespace SensorLinearisationAlarmPlugin
                 // file there.
                 globalclass.savepath = getfpath2(savedfile.Text);
 
-                if(makefile() == true)
+                bool bSaved;
+                try
+                {
+                    bSaved = makefile();
+                }
+                catch
+                {
+                    bSaved = false;
+                }
+                if(bSaved == true)
                 {
                     MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     donesomething.Text = "saved";
