@@ -73,6 +73,21 @@ public class AnalogueDig2Tests : IDisposable
     }
 
     [Fact]
+    public void UndoAfterAGradientKeepsTheEarlierLabelColour()
+    {
+        Form colour = Start();
+        Panel meter = Field<Panel>(colour, "meterback");
+        Color first = meter.Controls["level1"].BackColor;
+        Field<Control>(colour, "selcol").BackColor = Color.Yellow;
+        Call(colour, "set_textcolour", Field<Label>(colour, "label_header"));
+        Field<Control>(colour, "selcol").BackColor = Color.Blue;
+        Call(colour, "set_levelcolourmin", meter.Controls["level1"]);
+        Call(colour, "undo_off_Click");
+        Assert.Equal(first.ToArgb(), meter.Controls["level1"].BackColor.ToArgb());
+        Assert.Equal(Color.Yellow.ToArgb(), Field<Label>(colour, "label_header").ForeColor.ToArgb());
+    }
+
+    [Fact]
     public void TextPageStoresLabelsAndCapturesTheMeter()
     {
         Form text = ToText();

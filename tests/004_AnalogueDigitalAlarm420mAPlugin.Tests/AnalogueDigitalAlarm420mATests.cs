@@ -83,6 +83,25 @@ public class AnalogueDigitalAlarm420mATests : IDisposable
     }
 
     [Fact]
+    public void NextUnderACommaCultureStoresTheCurrentsAtATenth()
+    {
+        var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+        try
+        {
+            Form form = Start();
+            Box(form, "c_input2").Text = "20.00";   // typed with a point; current 1 keeps its default
+            Call(form, "nextoff_Click");
+            Assert.Equal(0.4, Convert.ToDouble(PluginSettings.Min_Input));
+            Assert.Equal(2, Convert.ToDouble(PluginSettings.Max_Input));
+        }
+        finally
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        }
+    }
+
+    [Fact]
     public void ArrowsStepEachBoxWithinItsOwnRange()
     {
         Form form = Start();

@@ -125,6 +125,16 @@ public class BarGraphbgAlarm420Tests : IDisposable
     }
 
     [Fact]
+    public void SaveIntoAMissingFolderReturnsFalseWithOrWithoutASplash()
+    {
+        var sum = (summary)WalkToSummary();
+        Field<TextBox>(sum, "savedfile").Text = Path.Combine(Path.GetTempPath(), "no such folder", "sub", "bar420.cfg");
+        Assert.False(sum.makefile());
+        globalclass.globalvars[64] = true;
+        Assert.False(sum.makefile());
+    }
+
+    [Fact]
     public void ProgramNeedsTheFirmwareThenSendsItAndFinishClosesThePart()
     {
         Form sum = WalkToSummary();

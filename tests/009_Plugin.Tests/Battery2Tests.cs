@@ -73,6 +73,9 @@ public class Battery2Tests : IDisposable
         volt.Text = "";
         Call(scale, "textbox_Leave", volt);
         Assert.Equal("", volt.Text);
+        volt.Text = ".";
+        Call(scale, "textbox_Leave", volt);
+        Assert.Equal(".", volt.Text);
         volt.Text = "5";
         Call(scale, "textbox_Leave", volt);
         Assert.Equal("5.00", volt.Text);

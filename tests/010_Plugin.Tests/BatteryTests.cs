@@ -101,6 +101,9 @@ public class BatteryTests : IDisposable
         volt.Text = "";
         Call(scale, "textbox_Leave", volt);
         Assert.Equal("", volt.Text);
+        volt.Text = ".";
+        Call(scale, "textbox_Leave", volt);
+        Assert.Equal(".", volt.Text);
         volt.Text = "7";
         Call(scale, "textbox_Leave", volt);
         Assert.Equal("7.00", volt.Text);

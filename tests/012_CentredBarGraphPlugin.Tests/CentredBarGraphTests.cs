@@ -93,6 +93,9 @@ public class CentredBarGraphTests : IDisposable
         Assert.Equal("0.00", volt.Text);
         Call(form, "d_vup1_Click");
         Assert.Equal("0.01", volt.Text);
+        volt.Text = ".";
+        Call(form, "d_vup1_Click");
+        Assert.Equal(".", volt.Text);
         volt.Text = "7.5";
         Call(form, "d_voltage1_Leave");
         Assert.Equal("7.50", volt.Text);

@@ -186,5 +186,9 @@ public class AlarmsSummaryTests
         var box = new TextBox { Text = "03.5" };
         TextMethods.textBoxAdjustCorrect(box, 2);
         Assert.Equal("3.50", box.Text);
+        // A box left holding only a sign keeps it for Next to refuse.
+        box.Text = "-";
+        TextMethods.textBoxAdjustCorrect(box, 2);
+        Assert.Equal("-", box.Text);
     }
 }

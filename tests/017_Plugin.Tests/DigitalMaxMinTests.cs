@@ -133,7 +133,13 @@ public class DigitalMaxMinTests : IDisposable
         Form again = host.MdiChildren.Single();
         Assert.Equal("Max", Field<Label>(again, "dmm_label3").Text);
         AwaitReplayEnd();
-        Assert.Equal(cfg, Field<TextBox>(host.MdiChildren.Single(), "savedfile").Text);
+        Form sum = host.MdiChildren.Single();
+        Assert.Equal(cfg, Field<TextBox>(sum, "savedfile").Text);
+        // Programming the meter with the kept file leaves that file on disk.
+        foreach (string ext in new[] { ".hex", ".bin" })
+            File.WriteAllText(Path.Combine(Outerwin.FirmwareFolder, "maxmin" + ext), "firmware");
+        Call(sum, "program_off_Click");
+        Assert.True(File.Exists(cfg));
     }
 
     [Fact]

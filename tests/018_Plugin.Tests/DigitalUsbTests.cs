@@ -150,7 +150,28 @@ public class DigitalUsbTests : IDisposable
         Form again = host.MdiChildren.Single();
         Assert.Equal("20.00", Field<TextBox>(again, "textbox_max_volt").Text);
         AwaitReplayEnd();
-        Assert.Equal(cfg, Field<TextBox>(host.MdiChildren.Single(), "savedfile").Text);
+        Form sum = host.MdiChildren.Single();
+        Assert.Equal(cfg, Field<TextBox>(sum, "savedfile").Text);
+        // Programming the meter with the kept file leaves that file on disk.
+        foreach (string ext in new[] { ".hex", ".bin" })
+            File.WriteAllText(Path.Combine(Outerwin.FirmwareFolder, "digitalusb" + ext), "firmware");
+        Call(sum, "program_off_Click");
+        Assert.True(File.Exists(cfg));
+    }
+
+    [Fact]
+    public void AlarmValueHoldingOnlyASignOrPointIsLeftAsTyped()
+    {
+        WalkToSummary();
+        Call(host.MdiChildren.Single(), "backbutoff_Click");
+        Form alarms = host.MdiChildren.Single();
+        TextBox value = Field<TextBox>(alarms, "alarmvalue2");
+        foreach (string text in new[] { "-", "." })
+        {
+            value.Text = text;
+            Call(alarms, "alarmvalue1_Leave", value, EventArgs.Empty);
+            Assert.Equal(text, value.Text);
+        }
     }
 
     [Fact]

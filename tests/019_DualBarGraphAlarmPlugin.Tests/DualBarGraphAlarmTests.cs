@@ -75,6 +75,52 @@ public class DualBarGraphAlarmTests : IDisposable
     }
 
     [Fact]
+    public void ClearedVoltageBoxesTakeTheArrowsAndLeave()
+    {
+        Form form = Start();
+        foreach (string n in new[] { "1", "2" })
+        {
+            var box = Field<TextBox>(form, "b_voltage" + n);
+            box.Text = "";
+            foreach (string handler in new[] { "d_vup", "d_vdown", "d_voltage" })
+                Call(form, handler + n + (handler == "d_voltage" ? "_Leave" : "_Click"), box);
+            Assert.Equal("", box.Text);
+        }
+    }
+
+    [Fact]
+    public void AMinusAfterTheSignIsRefusedAndALoneMinusIsCleared()
+    {
+        Form alarms = Start(3);
+        var box = Field<TextBox>(alarms, "textboxMaxAlarm");
+        box.Text = "-12";
+        box.Select(1, 2);
+        var press = new KeyPressEventArgs('-');
+        Call(alarms, "textBox_KeyPress", box, press);
+        Assert.True(press.Handled);
+
+        box.Text = "-";
+        Call(alarms, "textBoxVal_Leave", box);
+        Assert.Equal("", box.Text);
+    }
+
+    [Fact]
+    public void ABackgroundColourThatASegmentUsesGivesAnotherBackColour()
+    {
+        Start();
+        foreach (Form form in new Form[] { new alarms(), new alarmselect() })
+        {
+            Field<Panel>(form, "meter1back").Controls["b_sec1"].BackColor = Color.FromArgb(0, 0, 0);
+            Color pick = Color.Black;
+            var search = new System.Threading.Thread(() => pick = (Color)Call(form, "backcolorval", Color.Black)) { IsBackground = true };
+            search.Start();
+            Assert.True(search.Join(5000));
+            Assert.NotEqual(Color.Black.ToArgb(), pick.ToArgb());
+            form.Dispose();
+        }
+    }
+
+    [Fact]
     public void UnitsStoresTheSixLabelTexts()
     {
         Form form = Start(2);

@@ -90,6 +90,15 @@ public class NumericTextBoxTests
     }
 
     [Fact]
+    public void ALoneMinusIsClearedBeforePadding()
+    {
+        TextBox box = With("-");
+        TextMethods.textBoxValCorrect(box, "2000", "-273.2");
+        TextMethods.textboxAppend(box, 2);
+        Assert.Equal("", box.Text);
+    }
+
+    [Fact]
     public void TextboxLimitsChangeOnlyWhenSaved()
     {
         try

@@ -116,6 +116,17 @@ public class DualThermoDigitalTests : IDisposable
     }
 
     [Fact]
+    public void ALoneMinusIsLeftAsTypedByTheArrowsAndOnLeaving()
+    {
+        thermoScaling form = Start();
+        TextBox max = Field<TextBox>(form, "textBoxMaxVal");
+        max.Text = "-";
+        Call(form, "d_valButton_Click", Field<PictureBox>(form, "d_dup1"));
+        Call(form, "textBoxVal_Leave", max);
+        Assert.Equal("-", max.Text);
+    }
+
+    [Fact]
     public void HelpPopupsOpenAndCloseThroughTheHost()
     {
         thermoScaling form = Start();

@@ -198,6 +198,21 @@ public class DualBarGraphTests : IDisposable
         Assert.False(digit.Handled);
     }
 
+    /// <summary>A cleared voltage box stays empty on leaving it and under its arrows.</summary>
+    [Fact]
+    public void AClearedVoltageBoxStaysEmptyOnLeavingAndUnderTheArrows()
+    {
+        Call(Start(), "nextoff_Click");
+        Call(Current, "nexton_Click");
+        Form top = Current;
+        TextBox box = Field<TextBox>(top, "b_voltage1");
+        box.Text = "";
+        Call(top, "d_voltage1_Leave");
+        Call(top, "d_vup1_Click");
+        Call(top, "d_vdown1_Click");
+        Assert.Equal("", box.Text);
+    }
+
     /// <summary>Restart: the colour page shows the stored colours again and the replay ends on the bottom bar's scaling.</summary>
     [Fact]
     public void RestartShowsTheColoursAgainAndEndsOnTheBottomScaling()

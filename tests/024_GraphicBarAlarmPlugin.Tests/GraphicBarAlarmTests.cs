@@ -75,6 +75,21 @@ public class GraphicBarAlarmTests : IDisposable
     }
 
     [Fact]
+    public void ArrowsAndLeavingLeaveABoxWithNoNumberAsTyped()
+    {
+        Form form = Start();
+        TextBox volt1 = Field<TextBox>(form, "g_voltage1");
+        TextBox volt2 = Field<TextBox>(form, "g_voltage2");
+        volt1.Text = "";
+        volt2.Text = "";
+        foreach (string arrow in new[] { "d_vup1_Click", "d_vdown1_Click", "d_vup2_Click", "d_vdown2_Click" })
+            Click(form, arrow);
+        volt1.Text = ".";
+        Call(form, "textBoxVal_Leave", volt1);
+        Assert.Equal(new[] { ".", "" }, new[] { volt1.Text, volt2.Text });
+    }
+
+    [Fact]
     public void ALoadedConfigurationTurnsPercentPositionsIntoBars()
     {
         Start();

@@ -1,7 +1,9 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using GraphicBarPluginbgAlarm420;
 using Panel_Pilot_Framework;
@@ -75,6 +77,24 @@ public class GraphicBarbgAlarm420Tests : IDisposable
         Assert.DoesNotContain(lines, l => l.StartsWith("AlmHi_Hold") || l.StartsWith("AlmLo"));
         Assert.Equal(new byte[] { 9 }, File.ReadAllBytes(dir + "\\gauge.bin"));
         Assert.False(File.Exists(dir + "\\gauge.agd"));
+    }
+
+    [Fact]
+    public void MakefileRewritesALongerFileWholeAndKeepsTheDefaultMaxUnderACommaCulture()
+    {
+        string cfg = dir + "\\gauge.cfg";
+        File.WriteAllBytes(cfg, new byte[2048]);
+        CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+        Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            Assert.True(vars.makefile(cfg));
+        }
+        finally
+        {
+            Thread.CurrentThread.CurrentCulture = culture;
+        }
+        Assert.Contains("Cal1Hi 10 100%", CfgLines(cfg));
     }
 
     [Fact]

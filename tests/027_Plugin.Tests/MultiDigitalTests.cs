@@ -125,6 +125,15 @@ public class MultiDigitalTests : IDisposable
         Assert.Equal("WW", Field<Label>(text, "label_1").Text);
     }
 
+    [Fact]
+    public void NextWithTheScreenCountClearedStaysOnTheConnectPage()
+    {
+        Form connect = Start();
+        Field<TextBox>(connect, "textbox_num_screen").Text = "";
+        Call(connect, "nextoff_Click");
+        Assert.Same(connect, Current());
+    }
+
     /// <summary>Slots and temp file as the walk leaves them for two screens, splash on for 3 s.</summary>
     summary Summary()
     {

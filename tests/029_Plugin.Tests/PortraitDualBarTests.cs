@@ -109,6 +109,19 @@ public class PortraitDualBarTests : IDisposable
     }
 
     [Fact]
+    public void UndoOfABarChangeKeepsTheLabelColourChosenBefore()
+    {
+        Form colours = Start();
+        Label label = Field<Label>(colours, "label_input_c1");
+        Control top = Field<Panel>(colours, "meterback").Controls["level250_c1"];
+        Pick(colours, "col_001F", "set_textcolour", label);
+        Pick(colours, "col_F800", "set_levelcolourtop", top);
+        Click(colours, "undo_off_Click");
+        Assert.Equal(Color.Blue.ToArgb(), label.ForeColor.ToArgb());
+        Assert.Equal(Color.FromArgb(128, 255, 0).ToArgb(), top.BackColor.ToArgb());
+    }
+
+    [Fact]
     public void TextTooWideForTheLabelIsRefused()
     {
         Click(Start(), "nextoff_Click");

@@ -111,6 +111,19 @@ public class PortraitDualFullTests : IDisposable
     }
 
     [Fact]
+    public void UndoOfABarChangeKeepsTheLabelColourChosenBefore()
+    {
+        Form colours = Start();
+        Control meter = Field<Panel>(colours, "meterback");
+        Pick(colours, "col_F800", "label_header");
+        Click(colours, "col_Click", Field<PictureBox>(colours, "col_001F"));
+        Click(colours, "set_levelcolourmin", meter.Controls["level1"]);
+        Click(colours, "undo_off_Click");
+        Assert.Equal(Color.Red.ToArgb(), meter.Controls["label_header"].ForeColor.ToArgb());
+        Assert.Equal(Color.Maroon.ToArgb(), meter.Controls["level1"].BackColor.ToArgb());
+    }
+
+    [Fact]
     public void TextTooWideForThePreviewIsRefused()
     {
         Click(Start(), "nextoff_Click");

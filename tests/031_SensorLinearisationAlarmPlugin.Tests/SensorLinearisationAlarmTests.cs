@@ -1,8 +1,10 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Panel_Pilot_Framework;
 using PanelPilot;
@@ -93,6 +95,53 @@ public class SensorLinearisationAlarmTests : IDisposable
         Assert.Equal(5, Field<DataGridView>(scale, "dgridv_point_front").Rows.Count);
         Assert.Equal("2.00", Field<Label>(scale, "label_min_volt").Text);
         Assert.Equal("55.00", Field<Label>(scale, "label_max_value").Text);
+    }
+
+    [Fact]
+    public void ManualDataUnderACommaCultureWritesPointsWithADot()
+    {
+        CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+        Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            var manual = new ManualDataEntry();
+            var grid = Field<DataGridView>(manual, "dataGridView1");
+            foreach (var row in new[] { new[] { "1,5", "5" }, new[] { "3", "20" }, new[] { "5", "40" } })
+                grid.Rows.Add(row);
+            Field<TextBox>(manual, "tb_max_voltage").Text = "5";
+            Field<TextBox>(manual, "tb_min_voltage").Text = "2,5";
+            string file = Path.GetTempFileName();
+            Assert.Equal(1, Call(manual, "finalValidationChecks"));
+            Assert.Equal(1, Call(manual, "createCSVfile", file));
+            string csv = File.ReadAllText(file);
+            Assert.Contains("\n1.5,5,\r", csv);
+            Assert.Contains("min,2.5,,", csv);
+        }
+        finally
+        {
+            Thread.CurrentThread.CurrentCulture = culture;
+        }
+    }
+
+    [Fact]
+    public void InverseSplineLookupEndsAtTheEndPointsAndInNarrowIntervals()
+    {
+        object spline = Activator.CreateInstance(typeof(scalemeter).Assembly.GetType("SensorLinearisationAlarmPlugin.cubicspline"), true);
+        Func<double[,], double, bool, double> volt = (points, value, reverse) =>
+        {
+            int n = points.GetLength(0);
+            var matrix = new double[n, n + 1];
+            Call(spline, "setup_matrix", matrix, points, n);
+            Call(spline, "matrix_elimination", matrix, n);
+            double[] k = Enumerable.Range(0, n + 1).Select(i => i < n ? matrix[i, n] : 0).ToArray();
+            var lookup = Task.Run(() => (double)Call(spline, "calculate_x_value", points, k, value, reverse));
+            Assert.True(lookup.Wait(5000), "the lookup does not end");
+            return lookup.Result;
+        };
+        var rising = new double[,] { { 0, 0 }, { 1, 10 }, { 2, 20 } };
+        Assert.Equal(2, volt(rising, 20, false));   // "min,,20": the last point's value
+        Assert.Equal(0, volt(rising, 0, true));     // "max,,0": the first point's value
+        Assert.InRange(volt(new double[,] { { 1, 0 }, { 1.001, 10 }, { 2, 20 } }, 5, false), 1, 1.001);
     }
 
     [Fact]

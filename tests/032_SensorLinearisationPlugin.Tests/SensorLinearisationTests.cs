@@ -76,6 +76,25 @@ public class SensorLinearisationTests : IDisposable
         Assert.Equal(1.5, spline.calculate_x_value(points, k, between, false), 6);
     }
 
+    [Fact]
+    public void InverseLookupHitsTheEndPointsAndNarrowIntervals()
+    {
+        var spline = new cubicspline();
+        Func<double[,], double, bool, double> volt = (points, value, reverse) =>
+        {
+            int n = points.GetLength(0);
+            var matrix = new double[n, n + 1];
+            spline.setup_matrix(ref matrix, points, n);
+            spline.matrix_elimination(ref matrix, n);
+            double[] k = Enumerable.Range(0, n + 1).Select(i => i < n ? matrix[i, n] : 0).ToArray();
+            return spline.calculate_x_value(points, k, value, reverse);
+        };
+        double[,] rising = Points(0, 0, 1, 12, 2, 30, 3, 55);
+        Assert.Equal(3, volt(rising, 55, false));   // "min,,55": the last point's value
+        Assert.Equal(0, volt(rising, 0, true));     // "max,,0": the first point's value
+        Assert.InRange(volt(Points(1, 0, 1.001, 10, 2, 20), 5, false), 1, 1.001);
+    }
+
     /// <summary>A calibration as scalemeter's Next stores it: slot 6 the count, 7.. volts, 27.. values, 47.. k, 67..75 scaling.</summary>
     static void SavedCalibration()
     {
