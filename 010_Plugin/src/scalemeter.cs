@@ -1338,8 +1338,10 @@ namespace Plugin
 
         private string modify_percentage(string sValue)
         {
-            // Round-trips through an int, so "007" becomes "7".
-            return Convert.ToInt32(sValue).ToString();
+            // Round-trips through an int, so "007" becomes "7". Text that does not parse counts as 0.
+            int iValue;
+            Int32.TryParse(sValue, out iValue);
+            return iValue.ToString();
         }
 
         public void showmeter()

@@ -181,10 +181,12 @@ namespace Plugin
         {
             string sVoltage1 = textbox_min_volt.Text.Trim();
             string sVoltage2 = textbox_max_volt.Text.Trim();
-            double dVoltage1 = Convert.ToDouble(sVoltage1.Replace(".", _sGlobalSeparator));
-            double dVoltage2 = Convert.ToDouble(sVoltage2.Replace(".", _sGlobalSeparator));
+            double dVoltage1;
+            double dVoltage2;
+            bool bVoltage1Ok = double.TryParse(sVoltage1.Replace(".", _sGlobalSeparator), out dVoltage1);
+            bool bVoltage2Ok = double.TryParse(sVoltage2.Replace(".", _sGlobalSeparator), out dVoltage2);
 
-            if (dVoltage1 > 40 || dVoltage2 > 40) // Test for valid input voltage range
+            if (!bVoltage1Ok || !bVoltage2Ok || dVoltage1 > 40 || dVoltage2 > 40) // Test for valid input voltage range
             {
                 MessageBox.Show("One or move voltage(s) are outside the operating range of 0 to 40V", "Invalid Voltage", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
@@ -250,8 +252,11 @@ namespace Plugin
 
         private string modify_percentage(string sValue)
         {
-            // Normalises to a plain integer string: "007" becomes "7". Non-integers throw.
-            return Convert.ToInt32(sValue).ToString();
+            // Normalises to a plain integer string: "007" becomes "7". Text that does not parse
+            // counts as 0.
+            int iValue;
+            Int32.TryParse(sValue, out iValue);
+            return iValue.ToString();
         }
 
         public void showmeter()
@@ -340,7 +345,8 @@ namespace Plugin
         private void textbox_Leave(object sender, EventArgs e)
         {
             TextBox tbTextbox = (TextBox)sender;
-            double dVolt = Convert.ToDouble(tbTextbox.Text.Replace(".", _sGlobalSeparator));
+            double dVolt;
+            if (!double.TryParse(tbTextbox.Text.Replace(".", _sGlobalSeparator), out dVolt)) dVolt = 0;
             // Reformats to two decimals in the culture, then back to '.': "5" becomes "5.00".
             tbTextbox.Text = dVolt.ToString("#0.00").Replace(_sGlobalSeparator, ".");
         }
