@@ -415,7 +415,8 @@ namespace ThermocoupleThermoAlarm
 			TextBox textBox = (TextBox)sender;
 
 			string tempValString = Convert.ToString(textBox.Text);
-			if (textBoxMaxVal.Text == null || textBoxMaxVal.Text == "")
+			double parsed;
+			if (textBoxMaxVal.Text == null || textBoxMaxVal.Text == "" || !double.TryParse(textBoxMaxVal.Text.Replace(".", d), out parsed))
 			{
 				if (textBoxMinVal.Text == null || textBoxMinVal.Text == "")
 				{
@@ -429,7 +430,7 @@ namespace ThermocoupleThermoAlarm
 				}
 				return false;
 			}
-			else if (textBoxMinVal.Text == null || textBoxMinVal.Text == "")
+			else if (textBoxMinVal.Text == null || textBoxMinVal.Text == "" || !double.TryParse(textBoxMinVal.Text.Replace(".", d), out parsed))
 			{
 				MessageBox.Show("You have not entered a value for Minimum Value.", "Missing Value", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				textBoxMinVal.Focus();
