@@ -67,6 +67,24 @@ public class TankLevel2Tests : IDisposable
     }
 
     [Fact]
+    public void ColourUndoTakesBackTheLastChangeOnly()
+    {
+        Form colour = Start();
+        Control level1 = Field<Panel>(colour, "meterback").Controls["level1"];
+        Color water = level1.BackColor;
+        Call(colour, "undo_off_Click");
+        Assert.Equal(water.ToArgb(), level1.BackColor.ToArgb());
+        Label full = Field<Label>(colour, "label_full");
+        Field<Control>(colour, "selcol").BackColor = Color.Red;
+        Call(colour, "set_textcolour", full);
+        Field<Control>(colour, "selcol").BackColor = Color.Lime;
+        Call(colour, "halfcol_Click", Field<Control>(colour, "bottomcol"));
+        Call(colour, "undo_off_Click");
+        Assert.Equal(Color.Red.ToArgb(), full.ForeColor.ToArgb());
+        Assert.Equal(water.ToArgb(), level1.BackColor.ToArgb());
+    }
+
+    [Fact]
     public void TextPageStoresLabelsAndCapturesTheMeter()
     {
         Form text = Next(Start());

@@ -156,6 +156,19 @@ public class TankLevelTests : IDisposable
     }
 
     [Fact]
+    public void ClearedBoxesLeaveAndSaveAsZero()
+    {
+        scalemeter form = Start();
+        TextBox volt = Field<TextBox>(form, "textbox_min_volt");
+        volt.Text = "";
+        Call(form, "textbox_Leave", volt, EventArgs.Empty);
+        Assert.Equal("0.00", volt.Text);
+        Field<TextBox>(form, "textbox_max_tank").Text = "%";
+        form.saveglobs();
+        Assert.Equal("0", globalclass.globalvars[11]);
+    }
+
+    [Fact]
     public void HelpOpens()
     {
         scalemeter form = Start();

@@ -128,6 +128,21 @@ public class ThermoDigitTests : IDisposable
     }
 
     [Fact]
+    public void ScaleBackWithALonePointAndAnEmptyBarThenNextGoesOn()
+    {
+        Form scale = Next(Next(Start()));
+        Next(scale);
+        Key(scale, "textbox_tune_volt", ".");
+        Key(scale, "textbox_tune_bar", "%");
+        Call(scale, "backbutoff_Click");
+        Assert.Equal(new object[] { ".", "0" }, globalclass.globalvars.GetRange(213, 2).ToArray());
+        Key(scale, "textbox_tune_bar", "20");
+        Key(scale, "textbox_tune_digit", "-20");
+        Next(scale);
+        Assert.Equal("2", Field<Label>(scale, "label_scale_num").Text);
+    }
+
+    [Fact]
     public void SplashPageStoresItsChoicesAndReloadsThem()
     {
         Form splash = ToSplash();

@@ -93,6 +93,27 @@ public class TrendGraphAlarmTests : IDisposable
     }
 
     [Fact]
+    public void LoneSignsNeitherStepNorGetASecondSign()
+    {
+        Form scale = Start();
+        TextBox volt = Field<TextBox>(scale, "d_voltage1"), value = Field<TextBox>(scale, "d_value1");
+        volt.Text = "-";
+        Call(scale, "d_vup1_Click");
+        Assert.Equal("-", volt.Text);
+        value.Text = ".";
+        Call(scale, "d_ddown1_Click");
+        Assert.Equal(".", value.Text);
+        var e = new KeyPressEventArgs('.');
+        Call(scale, "textBox_KeyPress2", value, e);
+        Assert.True(e.Handled);
+        volt.Text = "-12";
+        volt.Select(1, 1);
+        e = new KeyPressEventArgs('-');
+        Call(scale, "normalKeyPressCheck", volt, e);
+        Assert.True(e.Handled);
+    }
+
+    [Fact]
     public void KeyFiltersKeepTwoDecimalVoltsAndFourDigitValues()
     {
         Form scale = Start();
