@@ -1853,10 +1853,6 @@ namespace DualBarGraphAlarmPlugin
                 // selecting the text first lifts that limit.
                 e.Handled = true;
             }
-            else if (char.IsDigit(c) && t.Text.Length == 1 && t.Text[0] == '-' && t.SelectionLength == 0)
-            {
-                e.Handled = false;
-            }
             else
             {
                 e.Handled = false;
