@@ -323,8 +323,8 @@ namespace AnalogueAlarmPlugin
             vars.Min_Input = a_input1.Text;
             vars.Max_Input = a_input2.Text;
 
-            short blah = 0;
-            short blah2 = 0;
+            short minWedge = 0;
+            short maxWedge = 0;
 
             // Scans both meters in one pass and stops once both selections are found. A meter with
             // no highlighted panel is saved as "0".
@@ -333,22 +333,22 @@ namespace AnalogueAlarmPlugin
                 Control testit = (type_a.Controls["panel3"].Controls["point" + counter]);
                 if (testit.BackColor == pointercolor)
                 {
-                    blah = counter;
-                    if (blah2 > 0)
+                    minWedge = counter;
+                    if (maxWedge > 0)
                         break;
                 }
                 Control testit2 = (type_a.Controls["panel4"].Controls["point2_" + counter]);
                 if (testit2.BackColor == pointercolor)
                 {
-                    blah2 = counter;
-                    if (blah > 0)
+                    maxWedge = counter;
+                    if (minWedge > 0)
                         break;
                 }
           
             }
 
-            vars.MinCalVal = blah.ToString();
-            vars.MaxCalVal = blah2.ToString();
+            vars.MinCalVal = minWedge.ToString();
+            vars.MaxCalVal = maxWedge.ToString();
             
         }
 

@@ -534,38 +534,38 @@ namespace AnalogueAlarmPlugin {
 
             //read .agd to create .cfg
             //Read
-            byte[] FileI = null;
-            FileStream fileStreaml = new FileStream(fpath2 + @"\" + filename2, FileMode.Open, FileAccess.Read);
-            BinaryReader BinReadExl = new BinaryReader(fileStreaml);
-            FileI = BinReadExl.ReadBytes(1024);
+            byte[] agdBytes = null;
+            FileStream agdStream = new FileStream(fpath2 + @"\" + filename2, FileMode.Open, FileAccess.Read);
+            BinaryReader agdReader = new BinaryReader(agdStream);
+            agdBytes = agdReader.ReadBytes(1024);
             //remove invalid filechars Â
-            byte[] FileO = new byte[1024];
+            byte[] cfgBytes = new byte[1024];
             int num = -1;
-            // The last byte read is never copied. At most 1023 bytes reach FileO, so num is at
+            // The last byte read is never copied. At most 1023 bytes reach cfgBytes, so num is at
             // most 1022 when this loop ends.
-            for (int i = 0; i < FileI.Length - 1; i++) {
+            for (int i = 0; i < agdBytes.Length - 1; i++) {
                 // StreamWriter encodes as UTF-8, so characters from U+0080 to U+00BF come out as
                 // byte 194 followed by their Latin-1 code. Dropping the 194 leaves one byte for
                 // each such character: "°" is written as 194 176 and kept as 176. Characters above
                 // U+00BF stay multi-byte.
-                if (FileI[i] != 194) {
+                if (agdBytes[i] != 194) {
                     num += 1;
-                    FileO[num] = FileI[i];
+                    cfgBytes[num] = agdBytes[i];
                 }
             }
             //anything not yet filled with align/remove whitespace
             do {
                 num += 1;
-                FileO[num] = 32;
+                cfgBytes[num] = 32;
             } while (num < 1024 - 1);
             //write binary file
-            FileStream fileStternW = new FileStream(savedfile, FileMode.Create, FileAccess.ReadWrite);
-            BinaryWriter BinWrtSftR = new BinaryWriter(fileStternW);
-            BinWrtSftR.Write(FileO);
-            BinWrtSftR.Close();
-            BinReadExl.Close();
-            fileStternW.Dispose();
-            fileStreaml.Dispose();
+            FileStream cfgStream = new FileStream(savedfile, FileMode.Create, FileAccess.ReadWrite);
+            BinaryWriter cfgWriter = new BinaryWriter(cfgStream);
+            cfgWriter.Write(cfgBytes);
+            cfgWriter.Close();
+            agdReader.Close();
+            cfgStream.Dispose();
+            agdStream.Dispose();
 
             //try to delete file
             try { System.IO.File.Delete(fpath2 + @"\" + filename2); } catch { return false; }

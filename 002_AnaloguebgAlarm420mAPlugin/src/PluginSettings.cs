@@ -117,7 +117,7 @@ namespace AnaloguebgAlarm420mAPlugin
                         string txt3 = "";
                         for (short i = 0; i < 21; i++)
                         {
-                            txt3 += (summary.getcolour((Color)globalclass.globalvars[(int)i], false) + " ");
+                            txt3 += (summary.getcolour((Color)globalclass.globalvars[i], false) + " ");
                         }
                         dictionary.Add(s, txt3 + "#");
                         break;
@@ -277,21 +277,21 @@ namespace AnaloguebgAlarm420mAPlugin
             writer.Dispose();
 
 
-            byte[] loadednext = null;
+            byte[] agdBytes = null;
             FileStream source2 = new FileStream(foldername + "\\" + fileload, FileMode.Open, FileAccess.Read);
             BinaryReader read2 = new BinaryReader(source2);
-            loadednext = read2.ReadBytes(1024);
+            agdBytes = read2.ReadBytes(1024);
             byte[] bytes = new byte[(1024)];
             int i2 = -1;
             // Dropping every 0xC2 byte turns the UTF-8 form of characters U+0080–U+00BF, such as
             // "°", back into their single Latin-1 byte. The loop stops before the last byte read,
             // so i2 ends at 1022 or below.
-            for (int i = 0; i < loadednext.Length - 1; i++)
+            for (int i = 0; i < agdBytes.Length - 1; i++)
             {
-                if (loadednext[i] != 194)
+                if (agdBytes[i] != 194)
                 {
                     i2++;
-                    bytes[i2] = loadednext[i];
+                    bytes[i2] = agdBytes[i];
                 }
             }
             // A do-while always writes at least one pad byte. Because i2 starts at most at 1022,
@@ -300,7 +300,7 @@ namespace AnaloguebgAlarm420mAPlugin
             do
             {
                 i2++;
-                bytes[i2] = (byte)32;
+                bytes[i2] = 32;
             } while (i2 < 1023);
             // Create replaces an existing file, so nothing of a longer one remains.
             FileStream stream = new FileStream(savedfile, FileMode.Create, FileAccess.ReadWrite);

@@ -231,15 +231,15 @@ namespace Plugin
             // Detached while the text may be rewritten below, so the revert does not re-enter this
             // handler; it is reattached at the end.
             cboCtrl.TextChanged -= new EventHandler(set_textvalue_combo);
-            bool i_bEmpty = false;
+            bool i_bTooWide = false;
             // The label is found by name, so combo_header must pair with label_header inside
             // meterback. Renaming either one breaks the lookup.
             string i_sGetCtrl = cboCtrl.Name.Replace("combo", "label");
             Label i_lblCtrl = (Label)meterback.Controls[i_sGetCtrl];
             // The caption is measured at 22 pt bold against the label width less 10, e.g. 250 - 10
             // = 240 pixels for label_header.
-            i_bEmpty = !allowinput(cboCtrl.Text.Trim(), i_lblCtrl.Width - 10, 22);
-            if (i_bEmpty)
+            i_bTooWide = !allowinput(cboCtrl.Text.Trim(), i_lblCtrl.Width - 10, 22);
+            if (i_bTooWide)
             {
                 // Puts the caret back where it was before the rejected keystroke.
                 int i_iLocation = cboCtrl.SelectionStart - 1;
@@ -261,26 +261,26 @@ namespace Plugin
         }
         private void set_textvalue_textbox(object sender, EventArgs e)
         {
-            TextBox cboCtrl = (TextBox)sender;
-            cboCtrl.TextChanged -= new EventHandler(set_textvalue_textbox);
-            bool i_bEmpty = false;
-            string i_sGetCtrl = cboCtrl.Name.Replace("textbox", "label");
+            TextBox txtCtrl = (TextBox)sender;
+            txtCtrl.TextChanged -= new EventHandler(set_textvalue_textbox);
+            bool i_bTooWide = false;
+            string i_sGetCtrl = txtCtrl.Name.Replace("textbox", "label");
             Label i_lblCtrl = (Label)meterback.Controls[i_sGetCtrl];
             // Scale labels are measured at 12 pt bold against the label width less 8. That gives
             // 55 pixels for the 0 and 100 percent labels (63 wide) and 158 for the 50 percent
             // label (166 wide).
-            i_bEmpty = !allowinput(cboCtrl.Text.Trim(), i_lblCtrl.Width - 8, 12);
-            if (i_bEmpty)
+            i_bTooWide = !allowinput(txtCtrl.Text.Trim(), i_lblCtrl.Width - 8, 12);
+            if (i_bTooWide)
             {
-                int i_iLocation = cboCtrl.SelectionStart - 1;
-                cboCtrl.Text = _sPrevValue;
-                cboCtrl.SelectionStart = i_iLocation;
+                int i_iLocation = txtCtrl.SelectionStart - 1;
+                txtCtrl.Text = _sPrevValue;
+                txtCtrl.SelectionStart = i_iLocation;
             }
             else
-                i_lblCtrl.Text = cboCtrl.Text;
+                i_lblCtrl.Text = txtCtrl.Text;
 
             _sPrevValue = string.Empty;
-            cboCtrl.TextChanged += new EventHandler(set_textvalue_textbox);
+            txtCtrl.TextChanged += new EventHandler(set_textvalue_textbox);
         }
         #endregion Form Control
 

@@ -324,10 +324,10 @@ namespace AnalogueDigitalAlarm420mAPlugin
 
             // A StreamWriter given only a path writes UTF-8 without a byte order mark. Characters
             // U+0080 to U+00BF become 0xC2 followed by their Latin-1 byte, e.g. '°' becomes C2 B0.
-            TextWriter steam = new StreamWriter(fpath + "\\" + filenameclean);
-            steam.Write(buffer);
-            steam.Close();
-            steam.Dispose();
+            TextWriter agdWriter = new StreamWriter(fpath + "\\" + filenameclean);
+            agdWriter.Write(buffer);
+            agdWriter.Close();
+            agdWriter.Dispose();
 
             // read txt file, drop 0xC2 bytes and pad with spaces to end of block, then save file.
 
@@ -366,7 +366,7 @@ namespace AnalogueDigitalAlarm420mAPlugin
             {
 
                 chkno = chkno + 1;
-                newtxtfile[chkno] = (byte)(32);
+                newtxtfile[chkno] = 32;
 
 
             } while (chkno < 1023);

@@ -348,10 +348,10 @@ namespace AnalogueDigitalAlarm420mAPlugin
             chk = Convert.ToString((sender as TextBox).Text);
 
             TextBox tb1 = sender as TextBox;
-            int intany;
-            int intlen;
-            intany = tb1.SelectionStart;
-            intlen = tb1.SelectionLength;
+            int selStart;
+            int selLength;
+            selStart = tb1.SelectionStart;
+            selLength = tb1.SelectionLength;
 
             if (e.KeyChar >= '0' && e.KeyChar <= '9')
             {
@@ -359,13 +359,13 @@ namespace AnalogueDigitalAlarm420mAPlugin
                 if (chk.IndexOf(".") > 0)
                 {
                     string[] s1 = chk.Split('.');
-                    if (intlen > 0)
+                    if (selLength > 0)
                     {
-                        if (intany + intlen >= chk.IndexOf("."))
+                        if (selStart + selLength >= chk.IndexOf("."))
                             e.Handled = false;
                         else
                         {
-                            if (s1[1].Length >= 2 && intany > chk.IndexOf("."))
+                            if (s1[1].Length >= 2 && selStart > chk.IndexOf("."))
                                 e.Handled = true;
                             else
                                 e.Handled = false;
@@ -373,7 +373,7 @@ namespace AnalogueDigitalAlarm420mAPlugin
                     }
                     else
                     {
-                        if (s1[1].Length >= 2 && intany > chk.IndexOf("."))
+                        if (s1[1].Length >= 2 && selStart > chk.IndexOf("."))
                             e.Handled = true;
                         else
                             e.Handled = false;

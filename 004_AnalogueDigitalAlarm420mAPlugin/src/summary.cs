@@ -378,13 +378,13 @@ namespace AnalogueDigitalAlarm420mAPlugin
                     strfin = strfin + " ";
                 } while (strfin.Length < 1024);
             }
-            string tbf = "", tpath = "";
-            tbf = PanelPilot.BM_Functions.getFilename(savedfile.Text);
-            tbf = tbf.ToLower().Replace(".cfg", ".agd");
+            string agdfile = "", tpath = "";
+            agdfile = PanelPilot.BM_Functions.getFilename(savedfile.Text);
+            agdfile = agdfile.ToLower().Replace(".cfg", ".agd");
             tpath = getfpath2(savedfile.Text);
             // The text goes first to a temporary .agd file beside the target so it can be reread
             // as bytes below; that file is deleted at the end.
-            using (TextWriter tw = new StreamWriter(tpath + "\\" + tbf))
+            using (TextWriter tw = new StreamWriter(tpath + "\\" + agdfile))
             {
                 tw.Write(strfin);
                 tw.Close();
@@ -396,7 +396,7 @@ namespace AnalogueDigitalAlarm420mAPlugin
             // it at the price of a file reopen and recopy
             {
                 byte[] bytsfile = null;
-                FileStream fs = new FileStream(tpath + "\\" + tbf, FileMode.Open, FileAccess.Read);
+                FileStream fs = new FileStream(tpath + "\\" + agdfile, FileMode.Open, FileAccess.Read);
                 BinaryReader reader = new BinaryReader(fs);
                 // Only the first 1024 bytes are read, so anything written beyond that is not
                 // carried into the saved file.
@@ -435,7 +435,7 @@ namespace AnalogueDigitalAlarm420mAPlugin
                 fs.Dispose();
             }
             //finally tidy up workingstring
-            try { File.Delete(tpath + "\\" + tbf); }
+            try { File.Delete(tpath + "\\" + agdfile); }
             catch { return false; }
 
             return true;
@@ -453,13 +453,13 @@ namespace AnalogueDigitalAlarm420mAPlugin
             }
             else
             {
-                string existingpath = "";
+                string character = "";
                 string temppath = "";
 
                 for (short xx = 1; xx < strin.Length; xx++)
                 {
-                    existingpath = strin.Substring(xx, 1);
-                    if (existingpath == "\\" || existingpath == "/") //back slash, or the slash of the file dialog's path under Mono
+                    character = strin.Substring(xx, 1);
+                    if (character == "\\" || character == "/") //back slash, or the slash of the file dialog's path under Mono
                     {
                         temppath = strin.Substring(0, xx);
                     }
@@ -692,27 +692,27 @@ namespace AnalogueDigitalAlarm420mAPlugin
             // "fc00". Base-16 Convert.ToString gives lowercase digits with no leading zeros, so
             // short results are left-padded to four digits, e.g. pure blue gives "1f" and then
             // "001f".
-            string fici = Convert.ToString(Convert.ToInt32(combin, 2), 16);
-            if (fici.Length < 4)
+            string hex = Convert.ToString(Convert.ToInt32(combin, 2), 16);
+            if (hex.Length < 4)
             {
-                if (fici == "FFF")
+                if (hex == "FFF")
                 {
-                    fici = "FFFF";
+                    hex = "FFFF";
                 }
-                else if (fici == "0")
+                else if (hex == "0")
                 {
-                    fici = "0000";
+                    hex = "0000";
                 }
                 else
                 {
                     do
                     {
-                        fici = "0" + fici;
-                    } while (fici.Length < 4);
+                        hex = "0" + hex;
+                    } while (hex.Length < 4);
                 }
             }
 
-            return fici;
+            return hex;
         }
 
         private void summary_Shown(object sender, System.EventArgs e)

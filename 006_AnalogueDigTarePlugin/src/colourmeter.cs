@@ -1016,16 +1016,16 @@ namespace AnalogueDigTarePlugin
                     string[] COORDS = k.Split(new char[] { ',' });
                     GraphicsPath sectorsize = new GraphicsPath();
                     sectorsize.AddPolygon(new Point[]{
-                        new Point((Int16)Convert.ToInt16(COORDS[0]), (Int16)Convert.ToInt16(COORDS[1])),
-                        new Point((Int16)Convert.ToInt16(COORDS[2]),(Int16)Convert.ToInt16(COORDS[3])),
-                        new Point((Int16)Convert.ToInt16(COORDS[4]), (Int16)Convert.ToInt16(COORDS[5])),
-                        new Point((Int16)Convert.ToInt16(COORDS[6]), (Int16)Convert.ToInt16(COORDS[7]))});
+                        new Point(Convert.ToInt16(COORDS[0]), Convert.ToInt16(COORDS[1])),
+                        new Point(Convert.ToInt16(COORDS[2]),Convert.ToInt16(COORDS[3])),
+                        new Point(Convert.ToInt16(COORDS[4]), Convert.ToInt16(COORDS[5])),
+                        new Point(Convert.ToInt16(COORDS[6]), Convert.ToInt16(COORDS[7]))});
                     // The first two corners of each sector go to pointList and the last two to
                     // mskpointList, giving 42 points each (21 x 2) for the outline below.
-                    pointList.Add(new Point((Int16)Convert.ToInt16(COORDS[0]), (Int16)Convert.ToInt16(COORDS[1])));
-                    pointList.Add(new Point((Int16)Convert.ToInt16(COORDS[2]), (Int16)Convert.ToInt16(COORDS[3])));
-                    mskpointList.Add(new Point((Int16)Convert.ToInt16(COORDS[4]), (Int16)Convert.ToInt16(COORDS[5])));
-                    mskpointList.Add(new Point((Int16)Convert.ToInt16(COORDS[6]), (Int16)Convert.ToInt16(COORDS[7])));
+                    pointList.Add(new Point(Convert.ToInt16(COORDS[0]), Convert.ToInt16(COORDS[1])));
+                    pointList.Add(new Point(Convert.ToInt16(COORDS[2]), Convert.ToInt16(COORDS[3])));
+                    mskpointList.Add(new Point(Convert.ToInt16(COORDS[4]), Convert.ToInt16(COORDS[5])));
+                    mskpointList.Add(new Point(Convert.ToInt16(COORDS[6]), Convert.ToInt16(COORDS[7])));
                     // The panel is made larger than meterback (320x240) and placed at 0,0 so every
                     // polygon coordinate falls inside it. The Region then limits both painting and
                     // clicks to the sector shape.
@@ -1055,7 +1055,7 @@ namespace AnalogueDigTarePlugin
                 // Walks pointList forward and then mskpointList backward, so the points form one
                 // closed ring around the whole arc. Reordering either half would make the polygon
                 // cross itself.
-                Point[] debpath = {
+                Point[] maskpath = {
             pointList[0],
             pointList[1],
             pointList[2],
@@ -1141,38 +1141,38 @@ namespace AnalogueDigTarePlugin
             mskpointList[1],
             mskpointList[0]
             };
-                GraphicsPath debouter = new GraphicsPath();
-                debouter.AddPolygon(debpath);
-                Panel debsec = (Panel)meterback.Controls["c_mask"];
-                debsec.Size = new Size(800, 800);
-                debsec.Region = new Region(debouter);
-                debsec.Left = 0;
-                debsec.Top = 0;
-                debsec.BackColor = meterback.BackColor;
-                debsec.Visible = true;
+                GraphicsPath maskoutline = new GraphicsPath();
+                maskoutline.AddPolygon(maskpath);
+                Panel maskpanel = (Panel)meterback.Controls["c_mask"];
+                maskpanel.Size = new Size(800, 800);
+                maskpanel.Region = new Region(maskoutline);
+                maskpanel.Left = 0;
+                maskpanel.Top = 0;
+                maskpanel.BackColor = meterback.BackColor;
+                maskpanel.Visible = true;
                 // The mask is painted in the background colour and sent behind the sectors, so
                 // sectors draw on top of it. Every place that changes meterback.BackColor also
                 // sets c_mask to keep the two matching.
-                debsec.SendToBack();
+                maskpanel.SendToBack();
 
-                Panel debpointer = (Panel)meterback.Controls["pointer"];
+                Panel pointerpanel = (Panel)meterback.Controls["pointer"];
                 // paths[21] is the pointer shape. Its ninth field is the default pointer swatch
                 // when actionFlag is 1.
                 string l = paths[21];
-                string[] LEDCOORDS = l.Split(new char[] { ',' });
-                GraphicsPath debpointersize = new GraphicsPath();
-                debpointersize.AddPolygon(new Point[]{
-                    new Point((Int16)Convert.ToInt16(LEDCOORDS[0]), (Int16)Convert.ToInt16(LEDCOORDS[1])),
-                    new Point((Int16)Convert.ToInt16(LEDCOORDS[2]),(Int16)Convert.ToInt16(LEDCOORDS[3])),
-                    new Point((Int16)Convert.ToInt16(LEDCOORDS[4]), (Int16)Convert.ToInt16(LEDCOORDS[5])),
-                    new Point((Int16)Convert.ToInt16(LEDCOORDS[6]), (Int16)Convert.ToInt16(LEDCOORDS[7]))});
-                debpointer.Size = new Size(400, 400);
-                debpointer.Region = new Region(debpointersize);
-                debpointer.Left = 0;
-                debpointer.Top = 0;
+                string[] POINTERCOORDS = l.Split(new char[] { ',' });
+                GraphicsPath pointershape = new GraphicsPath();
+                pointershape.AddPolygon(new Point[]{
+                    new Point(Convert.ToInt16(POINTERCOORDS[0]), Convert.ToInt16(POINTERCOORDS[1])),
+                    new Point(Convert.ToInt16(POINTERCOORDS[2]),Convert.ToInt16(POINTERCOORDS[3])),
+                    new Point(Convert.ToInt16(POINTERCOORDS[4]), Convert.ToInt16(POINTERCOORDS[5])),
+                    new Point(Convert.ToInt16(POINTERCOORDS[6]), Convert.ToInt16(POINTERCOORDS[7]))});
+                pointerpanel.Size = new Size(400, 400);
+                pointerpanel.Region = new Region(pointershape);
+                pointerpanel.Left = 0;
+                pointerpanel.Top = 0;
                 if (PanelPilot.globalclass.actionFlag == 1)
                 {
-                    debpointer.BackColor = panel2.Controls["col_" + LEDCOORDS[8]].BackColor;
+                    pointerpanel.BackColor = panel2.Controls["col_" + POINTERCOORDS[8]].BackColor;
                 }
                 else
                 {
@@ -1180,15 +1180,15 @@ namespace AnalogueDigTarePlugin
                     // left as the designer set it.
                     if (vars.PointerCol != null)
                     {
-                        debpointer.BackColor = vars.PointerCol;
+                        pointerpanel.BackColor = vars.PointerCol;
                     }
                 }
                 if (PanelPilot.globalclass.actionFlag == 1)
                 {
-                    debpointer.Visible = true;
+                    pointerpanel.Visible = true;
                 }
                 
-                debpointersize.Dispose();
+                pointershape.Dispose();
 
                 //save colours
                 savedefault(origcolours);

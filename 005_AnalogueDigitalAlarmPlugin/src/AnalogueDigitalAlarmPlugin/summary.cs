@@ -184,11 +184,11 @@ namespace AnalogueDigitalAlarmPlugin
             c_maintext.Visible = true;
 
             // Same step-to-percent conversion as in makefile: (step - 1) * 5.
-            Int16 fff = Convert.ToInt16((Convert.ToInt16(PluginConfig.MinCalVal) - 1) * 5);
-            Int16 ggg = Convert.ToInt16((Convert.ToInt16(PluginConfig.MaxCalVal) - 1) * 5);
+            Int16 minPercent = Convert.ToInt16((Convert.ToInt16(PluginConfig.MinCalVal) - 1) * 5);
+            Int16 maxPercent = Convert.ToInt16((Convert.ToInt16(PluginConfig.MaxCalVal) - 1) * 5);
 
             // Labels treat "&" as a mnemonic marker, so "&&" is needed to show a single ampersand.
-            scalesumm.Text = fff + "% deflection && " + PluginConfig.MinDigVal.ToString() + " @ " + PluginConfig.Min_Input.ToString() + Properties.Resources.InputUnitsFull + Environment.NewLine + ggg + "% deflection && " + PluginConfig.MaxDigVal.ToString() + " @ " + PluginConfig.Max_Input.ToString() + Properties.Resources.InputUnitsFull;
+            scalesumm.Text = minPercent + "% deflection && " + PluginConfig.MinDigVal.ToString() + " @ " + PluginConfig.Min_Input.ToString() + Properties.Resources.InputUnitsFull + Environment.NewLine + maxPercent + "% deflection && " + PluginConfig.MaxDigVal.ToString() + " @ " + PluginConfig.Max_Input.ToString() + Properties.Resources.InputUnitsFull;
 
             if (PluginConfig.HighAlarmOn != null)
             {
@@ -236,7 +236,7 @@ namespace AnalogueDigitalAlarmPlugin
 
         private void drawAlarm(AlarmLocation location)
         {
-            int fred = -1;
+            int alarmValue = -1;
 
             if (location == AlarmLocation.Low)
             {
@@ -245,8 +245,8 @@ namespace AnalogueDigitalAlarmPlugin
                 // must hold a boxed int.
                 if (globalclass.globalvars[42] != null)
                 {
-                    fred = (int)globalclass.globalvars[42];
-                    switch (fred)
+                    alarmValue = (int)globalclass.globalvars[42];
+                    switch (alarmValue)
                     {
                         case 1:
                             LoRed1.Visible = true;
@@ -268,8 +268,8 @@ namespace AnalogueDigitalAlarmPlugin
             {
                 if (globalclass.globalvars[39] != null)
                 {
-                    fred = (int)globalclass.globalvars[39];
-                    switch (fred)
+                    alarmValue = (int)globalclass.globalvars[39];
+                    switch (alarmValue)
                     {
                         case 1:
                             HiRed1.Visible = true;
@@ -449,9 +449,9 @@ namespace AnalogueDigitalAlarmPlugin
 
                 // copy bin file to same folder as config file, and rename it
                 
-                string fname = getfpath2(savedfile.Text);
+                string splashFolder = getfpath2(savedfile.Text);
 
-                File.Copy(globalclass.temppath + "\\splash.bin", fname + "\\" + splashName, true);
+                File.Copy(globalclass.temppath + "\\splash.bin", splashFolder + "\\" + splashName, true);
             }
 
             // Pads to 1024 characters, not bytes. Text with two-byte characters therefore encodes
@@ -559,13 +559,13 @@ namespace AnalogueDigitalAlarmPlugin
                 return "";
             }
 
-            string chare = "", temp = "";
+            string character = "", temp = "";
 
             for (Int16 g = 1; g < strin.Length; g++)
             {
-                chare = strin.Substring(g, 1);
+                character = strin.Substring(g, 1);
 
-                if (chare == "\\" || chare == "/") //back slash, or the slash of the file dialog's path under Mono
+                if (character == "\\" || character == "/") //back slash, or the slash of the file dialog's path under Mono
                 {
                     temp = strin.Substring(0, g);
                 }
@@ -575,39 +575,39 @@ namespace AnalogueDigitalAlarmPlugin
 
         private void label5_Click(object sender, EventArgs e)
         {
-            SaveFileDialog openFileDialog1 = new SaveFileDialog();
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
 
             if (savedfile.Text == "")
             {
-                openFileDialog1.InitialDirectory = globalclass.savepath;
+                saveFileDialog.InitialDirectory = globalclass.savepath;
             }
             else
             {
-                openFileDialog1.InitialDirectory = BM_Functions.getFilepath(savedfile.Text);
+                saveFileDialog.InitialDirectory = BM_Functions.getFilepath(savedfile.Text);
             }
 
-            openFileDialog1.Filter = "CFG Files (*.CFG)|*.cfg";
+            saveFileDialog.Filter = "CFG Files (*.CFG)|*.cfg";
 
-            openFileDialog1.FilterIndex = 1;
+            saveFileDialog.FilterIndex = 1;
 
             if (savedfile.Text == "")
             {
-                openFileDialog1.FileName = getfilename();
+                saveFileDialog.FileName = getfilename();
             }
             else
             {
 
-                openFileDialog1.FileName = BM_Functions.getFilename(savedfile.Text);
+                saveFileDialog.FileName = BM_Functions.getFilename(savedfile.Text);
             }
 
 
-            openFileDialog1.RestoreDirectory = true;
+            saveFileDialog.RestoreDirectory = true;
 
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
                 // The chosen folder becomes the default save path, and saveconfig runs before the
                 // device file is written.
-                savedfile.Text = openFileDialog1.FileName;
+                savedfile.Text = saveFileDialog.FileName;
                 globalclass.savepath = getfpath2(savedfile.Text);
                 m_parent.saveconfig();
 
@@ -636,7 +636,7 @@ namespace AnalogueDigitalAlarmPlugin
                 }
             }
 
-            openFileDialog1.Dispose();
+            saveFileDialog.Dispose();
         }
 
         /// <summary>
@@ -740,107 +740,107 @@ namespace AnalogueDigitalAlarmPlugin
         /// </summary>
         public static string getcolour(Color sec1, bool fore)
         {
-            int F1, F2, F3;
+            int r, g, b;
 
             if (fore)
             {
-                F1 = sec1.R;
-                F2 = sec1.G;
-                F3 = sec1.B;
+                r = sec1.R;
+                g = sec1.G;
+                b = sec1.B;
             }
             else
             {
-                F1 = sec1.R;
-                F2 = sec1.G;
-                F3 = sec1.B;
+                r = sec1.R;
+                g = sec1.G;
+                b = sec1.B;
             }
 
-            string sec1h = F1.ToString("X");
+            string red = r.ToString("X");
 
-            if (sec1h.Length < 2)
+            if (red.Length < 2)
             {
-                sec1h = "0" + sec1h;
+                red = "0" + red;
             }
 
-            string sec2h = F2.ToString("X");
+            string green = g.ToString("X");
 
-            if (sec2h.Length < 2)
+            if (green.Length < 2)
             {
-                sec2h = "0" + sec2h;
+                green = "0" + green;
             }
 
-            string sec3h = F3.ToString("X");
+            string blue = b.ToString("X");
 
-            if (sec3h.Length < 2)
+            if (blue.Length < 2)
             {
-                sec3h = "0" + sec3h;
+                blue = "0" + blue;
             }
 
             
             // Each channel is padded to exactly eight binary digits, so the Substring calls below
             // take its high bits. Unpadded, a value such as 15 ("1111") would make Substring(0, 5)
             // throw.
-            string M1 = Convert.ToString(Convert.ToInt32(sec1h.ToString(), 16), 2);
+            string redbin = Convert.ToString(Convert.ToInt32(red.ToString(), 16), 2);
 
-            if (M1.Length < 8)
+            if (redbin.Length < 8)
             {
                 do
                 {
-                    M1 = "0" + M1;
-                } while (M1.Length < 8);
+                    redbin = "0" + redbin;
+                } while (redbin.Length < 8);
             }
 
-            string M3 = Convert.ToString(Convert.ToInt32(sec3h.ToString(), 16), 2);
+            string bluebin = Convert.ToString(Convert.ToInt32(blue.ToString(), 16), 2);
 
-            if (M3.Length < 8)
+            if (bluebin.Length < 8)
             {
                 do
                 {
-                    M3 = "0" + M3;
-                } while (M3.Length < 8);
+                    bluebin = "0" + bluebin;
+                } while (bluebin.Length < 8);
             }
 
-            string M2 = Convert.ToString(Convert.ToInt32(sec2h.ToString(), 16), 2);
+            string greenbin = Convert.ToString(Convert.ToInt32(green.ToString(), 16), 2);
 
-            if (M2.Length < 8)
+            if (greenbin.Length < 8)
             {
                 do
                 {
-                    M2 = "0" + M2;
-                } while (M2.Length < 8);
+                    greenbin = "0" + greenbin;
+                } while (greenbin.Length < 8);
             }
 
-            M1 = M1.Substring(0, 5);
-            M2 = M2.Substring(0, 6);
-            M3 = M3.Substring(0, 5);
+            redbin = redbin.Substring(0, 5);
+            greenbin = greenbin.Substring(0, 6);
+            bluebin = bluebin.Substring(0, 5);
 
-            string FULLThing = M1 + M2 + M3;
+            string combin = redbin + greenbin + bluebin;
 
             // Convert.ToString with base 16 gives lowercase digits without leading zeros, so the
             // result is left-padded to four characters. Pure blue gives "1f", written as "001f",
             // and black gives "0", written as "0000".
-            string MMM = Convert.ToString(Convert.ToInt32(FULLThing, 2), 16);
+            string hex = Convert.ToString(Convert.ToInt32(combin, 2), 16);
 
-            if (MMM.Length < 4)
+            if (hex.Length < 4)
             {
-                if (MMM == "FFF")
+                if (hex == "FFF")
                 {
-                    MMM = "FFFF";
+                    hex = "FFFF";
                 }
-                else if (MMM == "0")
+                else if (hex == "0")
                 {
-                    MMM = "0000";
+                    hex = "0000";
                 }
                 else
                 {
                     do
                     {
-                        MMM = "0" + MMM;
-                    } while (MMM.Length < 4);
+                        hex = "0" + hex;
+                    } while (hex.Length < 4);
                 }
             }
 
-            return MMM;
+            return hex;
         }
 
         private void summary_Shown(object sender, EventArgs e)
