@@ -610,13 +610,13 @@ namespace Plugin
                 if (saved)
                 {
                     System.Windows.Forms.MessageBox.Show("Configuration file successfully saved",
-                    "Successful", (MessageBoxButtons)MessageBoxButtons.OK, (MessageBoxIcon)MessageBoxIcon.Information);
+                    "Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     donesomething.Text = "saved";
                 }
                 else
                 {
                     System.Windows.Forms.MessageBox.Show("Configuration file failed to save, please check you have permission to create files in the selected folder",
-                        "Failed", (MessageBoxButtons)MessageBoxButtons.OK, (MessageBoxIcon)MessageBoxIcon.Warning);
+                        "Failed", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             MySaveFileDialog.Dispose();
@@ -640,7 +640,7 @@ namespace Plugin
             if (donesomething.Text == false.ToString())
             {
                 if (System.Windows.Forms.MessageBox.Show("You have not saved this configuration to either your hard-disk or the device, are you sure you want to finish?",
-                   "Are you sure?", (MessageBoxButtons)MessageBoxButtons.OKCancel, (MessageBoxIcon)MessageBoxIcon.Warning) == DialogResult.Cancel)
+                   "Are you sure?", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Cancel)
                 {
                     return;
                 }
@@ -694,7 +694,7 @@ namespace Plugin
                     // one.
                     savedfile.Text = "";
                     System.Windows.Forms.MessageBox.Show("Error creating configuration file, please restart and try again",
-                   "Error creating file", (MessageBoxButtons)MessageBoxButtons.OK, (MessageBoxIcon)MessageBoxIcon.Warning);
+                   "Error creating file", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
             }
@@ -706,7 +706,7 @@ namespace Plugin
                 if (result != "" && result != null)
                 {
                     System.Windows.Forms.MessageBox.Show(result,
-                    "Result", (MessageBoxButtons)MessageBoxButtons.OK, (MessageBoxIcon)MessageBoxIcon.Information);
+                    "Result", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 // A file the user saved is kept. An auto-made one is removed together with its
                 // splash .bin.

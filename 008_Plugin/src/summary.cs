@@ -278,21 +278,21 @@ namespace Plugin
 
         public bool makefile()
         {
-            string outpath = "", dothis = "", dothese = "";
-            outpath = "#Plugin 54 bargraphbgalarm420.xml" + '\r' + '\n';
+            string cfgtext = "", barcolours = "";
+            cfgtext = "#Plugin 54 bargraphbgalarm420.xml" + '\r' + '\n';
             #region variables
-            outpath = outpath + "Vers_usr " + globalclass.versionNo + '\r' + '\n';
+            cfgtext = cfgtext + "Vers_usr " + globalclass.versionNo + '\r' + '\n';
             //date
             DateTime now = DateTime.Now;
             // In a custom format, "/" is replaced by the current culture's date separator, so the
             // Date_usr text can differ between machines.
             string now2 = now.ToString("dd/MM/yy");
-            outpath = outpath + "Date_usr " + now2 + '\r' + '\n';
+            cfgtext = cfgtext + "Date_usr " + now2 + '\r' + '\n';
             //file with path
             if (savedfile.Text == "") { savedfile.Text = Application.StartupPath + "\\Panel Pilot\\" + getfilename(); }
-            outpath = outpath + "File_usr " + BM_Functions.getFilename(savedfile.Text) + '\r' + '\n';
+            cfgtext = cfgtext + "File_usr " + BM_Functions.getFilename(savedfile.Text) + '\r' + '\n';
             //type
-            outpath = outpath + "Type1 B" + '\r' + '\n';
+            cfgtext = cfgtext + "Type1 B" + '\r' + '\n';
             short lowper = 0, highper = 0;
             lowper = Convert.ToInt16((Convert.ToInt16(globalclass.globalvars[55]) - 1) * 2.5);
             highper = Convert.ToInt16((Convert.ToInt16(globalclass.globalvars[56]) - 1) * 2.5);
@@ -301,95 +301,95 @@ namespace Plugin
             // written as Hi.
             if (lowper > highper)
             {
-                outpath = outpath + "Cal1Hi " + globalclass.globalvars[53].ToString() + " " + lowper + "%" + '\r' + '\n';
-                outpath = outpath + "Cal1Lo " + globalclass.globalvars[54].ToString() + " " + highper + "%" + '\r' + '\n';
+                cfgtext = cfgtext + "Cal1Hi " + globalclass.globalvars[53].ToString() + " " + lowper + "%" + '\r' + '\n';
+                cfgtext = cfgtext + "Cal1Lo " + globalclass.globalvars[54].ToString() + " " + highper + "%" + '\r' + '\n';
             }
             else
             {
-                outpath = outpath + "Cal1Hi " + globalclass.globalvars[54].ToString() + " " + highper + "%" + '\r' + '\n';
-                outpath = outpath + "Cal1Lo " + globalclass.globalvars[53].ToString() + " " + lowper + "%" + '\r' + '\n';
+                cfgtext = cfgtext + "Cal1Hi " + globalclass.globalvars[54].ToString() + " " + highper + "%" + '\r' + '\n';
+                cfgtext = cfgtext + "Cal1Lo " + globalclass.globalvars[53].ToString() + " " + lowper + "%" + '\r' + '\n';
             }
 
-            outpath = outpath + "Label1 " + globalclass.globalvars[49].ToString() + '\r' + '\n';
+            cfgtext = cfgtext + "Label1 " + globalclass.globalvars[49].ToString() + '\r' + '\n';
             if ((globalclass.globalvars[50] != null) && (globalclass.globalvars[50].ToString() != ""))
             {
-                outpath = outpath + "Scale1_0 " + globalclass.globalvars[50].ToString() + '\r' + '\n';
+                cfgtext = cfgtext + "Scale1_0 " + globalclass.globalvars[50].ToString() + '\r' + '\n';
             }
             if ((globalclass.globalvars[51] != null) && (globalclass.globalvars[51].ToString() != ""))
             {
-                outpath = outpath + "Scale1_50 " + globalclass.globalvars[51].ToString() + '\r' + '\n';
+                cfgtext = cfgtext + "Scale1_50 " + globalclass.globalvars[51].ToString() + '\r' + '\n';
             }
             if ((globalclass.globalvars[52] != null) && (globalclass.globalvars[52].ToString() != ""))
             {
-                outpath = outpath + "Scale1_100 " + globalclass.globalvars[52].ToString() + '\r' + '\n';
+                cfgtext = cfgtext + "Scale1_100 " + globalclass.globalvars[52].ToString() + '\r' + '\n';
             }
 
             //colours
 
-            outpath = outpath + "S1_0col " + getcolour((Color)globalclass.globalvars[42],true) + '\r' + '\n';
-            outpath = outpath + "S1_50col " + getcolour((Color)globalclass.globalvars[43],true) + '\r' + '\n';
-            outpath = outpath + "S1_100col " + getcolour((Color)globalclass.globalvars[44],true) + '\r' + '\n';
-            outpath = outpath + "L1col " + getcolour((Color)globalclass.globalvars[45],true) + '\r' + '\n';
-            dothis = "";
+            cfgtext = cfgtext + "S1_0col " + getcolour((Color)globalclass.globalvars[42],true) + '\r' + '\n';
+            cfgtext = cfgtext + "S1_50col " + getcolour((Color)globalclass.globalvars[43],true) + '\r' + '\n';
+            cfgtext = cfgtext + "S1_100col " + getcolour((Color)globalclass.globalvars[44],true) + '\r' + '\n';
+            cfgtext = cfgtext + "L1col " + getcolour((Color)globalclass.globalvars[45],true) + '\r' + '\n';
+            barcolours = "";
             // Entries 0 to 40 of globalvars must all be Colors. The 41 bar colours go on one line
             // separated by spaces, and the line ends with " #".
             for (short g = 0; g < 41; g++)
             {
-                if (dothis == "")
+                if (barcolours == "")
                 {
-                    dothis = getcolour((Color)globalclass.globalvars[g],false);
+                    barcolours = getcolour((Color)globalclass.globalvars[g],false);
                 }
                 else
                 {
-                    dothis = dothis + " " + getcolour((Color)globalclass.globalvars[g],false);
+                    barcolours = barcolours + " " + getcolour((Color)globalclass.globalvars[g],false);
                 }
             }
-            outpath = outpath + "B1col " + dothis + " #" + '\r' + '\n';
-            outpath = outpath + "K1col " + getcolour((Color)globalclass.globalvars[48],false) + '\r' + '\n';
-            outpath = outpath + "B1_mkr " + getcolour((Color)globalclass.globalvars[46],false) + '\r' + '\n';
+            cfgtext = cfgtext + "B1col " + barcolours + " #" + '\r' + '\n';
+            cfgtext = cfgtext + "K1col " + getcolour((Color)globalclass.globalvars[48],false) + '\r' + '\n';
+            cfgtext = cfgtext + "B1_mkr " + getcolour((Color)globalclass.globalvars[46],false) + '\r' + '\n';
 
             // Defaults to 100 when no value was chosen.
             if (globalclass.globalvars[63] != null)
             {
-                outpath = outpath + "BLper " + globalclass.globalvars[63].ToString() + '\r' + '\n';
+                cfgtext = cfgtext + "BLper " + globalclass.globalvars[63].ToString() + '\r' + '\n';
             }
             else
             {
-                outpath = outpath + "BLper 100" + '\r' + '\n';
+                cfgtext = cfgtext + "BLper 100" + '\r' + '\n';
             }
 
             // High Alarm //
             if (globalclass.globalvars[57] != null)
             {
-                outpath = outpath + "AlmHiOn " + globalclass.globalvars[57].ToString() + '\r' + '\n';
-                outpath = outpath + "AlmHi_Icon " + globalclass.globalvars[58].ToString() + '\r' + '\n';
-                outpath = outpath + "AlmHi_Hold " + globalclass.globalvars[59].ToString() + '\r' + '\n';
+                cfgtext = cfgtext + "AlmHiOn " + globalclass.globalvars[57].ToString() + '\r' + '\n';
+                cfgtext = cfgtext + "AlmHi_Icon " + globalclass.globalvars[58].ToString() + '\r' + '\n';
+                cfgtext = cfgtext + "AlmHi_Hold " + globalclass.globalvars[59].ToString() + '\r' + '\n';
             }
 
             // Low Alarm //
             if (globalclass.globalvars[60] != null)
             {
-                outpath = outpath + "AlmLoOn " + globalclass.globalvars[60].ToString() + '\r' + '\n';
-                outpath = outpath + "AlmLo_Icon " + globalclass.globalvars[61].ToString() + '\r' + '\n';
-                outpath = outpath + "AlmLo_Hold " + globalclass.globalvars[62].ToString() + '\r' + '\n';
+                cfgtext = cfgtext + "AlmLoOn " + globalclass.globalvars[60].ToString() + '\r' + '\n';
+                cfgtext = cfgtext + "AlmLo_Icon " + globalclass.globalvars[61].ToString() + '\r' + '\n';
+                cfgtext = cfgtext + "AlmLo_Hold " + globalclass.globalvars[62].ToString() + '\r' + '\n';
             }
 
             if (globalclass.globalvars[66] != null)
             {
-                outpath = outpath + "AlmHiCol " + getcolour((Color)globalclass.globalvars[66], false) + '\r' + '\n';
+                cfgtext = cfgtext + "AlmHiCol " + getcolour((Color)globalclass.globalvars[66], false) + '\r' + '\n';
             }
             if (globalclass.globalvars[67] != null)
             {
-                outpath = outpath + "AlmLoCol " + getcolour((Color)globalclass.globalvars[67], false) + '\r' + '\n';
+                cfgtext = cfgtext + "AlmLoCol " + getcolour((Color)globalclass.globalvars[67], false) + '\r' + '\n';
             }
             if (globalclass.globalvars[68] != null)
             {
-                outpath = outpath + "AlmBothCol " + getcolour((Color)globalclass.globalvars[68], false) + '\r' + '\n';
+                cfgtext = cfgtext + "AlmBothCol " + getcolour((Color)globalclass.globalvars[68], false) + '\r' + '\n';
             }
 
             if (globalclass.globalvars[69] != null)
             {
-                outpath = outpath + "is420 " + globalclass.globalvars[69].ToString() + '\r' + '\n';
+                cfgtext = cfgtext + "is420 " + globalclass.globalvars[69].ToString() + '\r' + '\n';
             }
             
             try
@@ -398,22 +398,22 @@ namespace Plugin
             {
                 // The splash time index 0 to 4 becomes tenths: "1 Second" (0) is written as 10 and
                 // "5 Seconds" (4) as 50.
-                outpath = outpath + "Flash " + ((((int)globalclass.globalvars[65]) + 1) * 10) + '\r' + '\n';
-                string fontname;
-                fontname = BM_Functions.getFilename(savedfile.Text);
-                fontname = fontname.ToLower().Replace(".cfg", ".bin");
+                cfgtext = cfgtext + "Flash " + ((((int)globalclass.globalvars[65]) + 1) * 10) + '\r' + '\n';
+                string splashname;
+                splashname = BM_Functions.getFilename(savedfile.Text);
+                splashname = splashname.ToLower().Replace(".cfg", ".bin");
                 string configpath = getfpath2(savedfile.Text);
                 // The splash image is copied beside the config with the same lowercased base name
                 // and a .bin extension. Only a lowercase ".cfg" in the name is replaced.
-                File.Copy(globalclass.temppath + "\\splash.bin", configpath + "\\" + fontname, true);
+                File.Copy(globalclass.temppath + "\\splash.bin", configpath + "\\" + splashname, true);
             }
 
             // The text is padded to at least 1024 characters so ReadBytes(1024) always returns a
             // full block. Text longer than 1024 is not shortened here; only its first 1024 bytes
             // are read back.
-            if (outpath.Length < 1024)
+            if (cfgtext.Length < 1024)
             {
-                do outpath = outpath + " "; while (outpath.Length < 1024);
+                do cfgtext = cfgtext + " "; while (cfgtext.Length < 1024);
             }
 
 
@@ -425,7 +425,7 @@ namespace Plugin
 
 
             TextWriter tw = new StreamWriter(agdpath +"\\"+agdfile);
-            tw.Write(outpath);
+            tw.Write(cfgtext);
             tw.Close();
             tw.Dispose();
 
@@ -626,11 +626,11 @@ namespace Plugin
             {
                 
                 //send cfg
-                string products;
-                products = m_parent.sendfiles(savedfile.Text, (bool)globalclass.globalvars[64], "alarm pack 1",this.Left + label7.Left,this.Top+label7.Top);
-                if (products != "" && products != null)
+                string result;
+                result = m_parent.sendfiles(savedfile.Text, (bool)globalclass.globalvars[64], "alarm pack 1",this.Left + label7.Left,this.Top+label7.Top);
+                if (result != "" && result != null)
                 {
-                    MessageBox.Show(products, "Result", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(result, "Result", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
 
                 // If the user never saved the file, it was only a temporary file for the upload.

@@ -372,13 +372,13 @@ namespace Plugin
 
         private void setmeter_text(int i_iIdx, Label i_Label, Control i_Ctrl)
         {
-            bool bDummy = (PanelPilot.globalclass.globalvars[i_iIdx] == null);
+            bool bUnset = (PanelPilot.globalclass.globalvars[i_iIdx] == null);
 
             // In actionFlag 1 an unset label leaves the designer text in place. Otherwise an unset
             // label is stored back as an empty string.
-            if (bDummy && PanelPilot.globalclass.actionFlag == 1) return;
+            if (bUnset && PanelPilot.globalclass.actionFlag == 1) return;
 
-            if (bDummy)        
+            if (bUnset)        
                   PanelPilot.globalclass.globalvars[i_iIdx] = string.Empty;
             
             i_Label.Text = (string)PanelPilot.globalclass.globalvars[i_iIdx];
@@ -579,12 +579,12 @@ namespace Plugin
                 while (true)
                 {
                     Random rnd = new Random();
-                    int iYear = rnd.Next(10, 999);
+                    int iRandVal = rnd.Next(10, 999);
 
                     try
                     {
-                        oPicBox.Image.Save(PanelPilot.globalclass.temppath + "\\panel" + iYear + ".bmp", ImageFormat.Bmp);
-                        PanelPilot.globalclass.meterimage = "\\panel" + iYear + ".bmp";
+                        oPicBox.Image.Save(PanelPilot.globalclass.temppath + "\\panel" + iRandVal + ".bmp", ImageFormat.Bmp);
+                        PanelPilot.globalclass.meterimage = "\\panel" + iRandVal + ".bmp";
                     }
                     catch (Exception)
                     {
@@ -624,22 +624,22 @@ namespace Plugin
             for (int i = 1; i <= _iNumLevel; i++)
             {
                 iTop = iTop - block_size(1);
-                Label lblTest03 = new Label();
-                lblTest03.Top = iTop;
-                lblTest03.Left = panel_battery.Left;
-                lblTest03.Width = panel_battery.Width ;
-                lblTest03.Height = block_size(1);
+                Label lblLevel = new Label();
+                lblLevel.Top = iTop;
+                lblLevel.Left = panel_battery.Left;
+                lblLevel.Width = panel_battery.Width ;
+                lblLevel.Height = block_size(1);
 
                if( PanelPilot.globalclass.globalvars[i + 2] != null)
-                    lblTest03.BackColor = (Color)PanelPilot.globalclass.globalvars[i + 2];
+                    lblLevel.BackColor = (Color)PanelPilot.globalclass.globalvars[i + 2];
                 else
-                    lblTest03.BackColor = Color.FromArgb(2,126,255);
+                    lblLevel.BackColor = Color.FromArgb(2,126,255);
   
-               lblTest03.Name = "level" + i.ToString();
-                lblTest03.AutoSize = false;
-                lblTest03.Font = new Font("Franklin Gothic Medium", this.Font.Size);
+               lblLevel.Name = "level" + i.ToString();
+                lblLevel.AutoSize = false;
+                lblLevel.Font = new Font("Franklin Gothic Medium", this.Font.Size);
           
-                meterback.Controls.Add(lblTest03);
+                meterback.Controls.Add(lblLevel);
             }
             // The frame pieces and the value label go behind the bars added above. The value label
             // is sent last, so it ends up bottommost.

@@ -8,28 +8,28 @@ namespace Biomedical
 		//joins two arrays together
 		public static byte[] joinarrays(byte[] array1, byte[] array2, int startval, int endval)
 		{
-			int cow = endval-startval;
+			int length = endval-startval;
 			// -1 for either bound means start or end of array2; the range is half-open, so
 			// startval 2, endval 5 appends 3 bytes.
 			if((startval==-1)||(endval==-1))
 			{
 				if(startval==-1){startval=0;}
 				if(endval==-1){endval=array2.Length;}
-				cow = endval-startval;
+				length = endval-startval;
 			}
 			
-			byte[] cow2 = new byte[cow];
-			byte[] cow3 = new byte[cow2.Length+array1.Length];
+			byte[] slice = new byte[length];
+			byte[] joined = new byte[slice.Length+array1.Length];
 
-			int Carrot = -1;
+			int index = -1;
 			for(int col=startval; col<endval; col++)
 			{
-				Carrot++;
-				cow2[Carrot] = array2[col];
+				index++;
+				slice[index] = array2[col];
 			}
-			array1.CopyTo(cow3, 0);
-			cow2.CopyTo(cow3, array1.Length);
-			return cow3;
+			array1.CopyTo(joined, 0);
+			slice.CopyTo(joined, array1.Length);
+			return joined;
 		}
 		
 		public static byte[] cutarray(byte[] arrayin, int startval, int endval)
@@ -41,24 +41,24 @@ namespace Biomedical
 				if(endval==-1){endval=arrayin.Length-1;}
 			}
 				
-			byte[] cow = new byte[endval-startval];
-			int low = -1;
+			byte[] cut = new byte[endval-startval];
+			int index = -1;
 			for(int i=startval; i<endval; i++)
 			{
-				low++;
-				cow[low] = arrayin[i];
+				index++;
+				cut[index] = arrayin[i];
 			}
-			return cow;
+			return cut;
 		}
 		
 		public static byte[] reversearray(byte[] arrayin)
 		{
 			byte[] arrayout = new byte[arrayin.Length];
-			int cow = -1;
+			int index = -1;
 			for(int i=arrayout.Length-1; i>=0; i--)
 			{
-				cow++;
-				arrayout[cow] = arrayin[i];
+				index++;
+				arrayout[index] = arrayin[i];
 			}
 			return arrayout;
 		}

@@ -107,9 +107,9 @@ namespace Plugin
             // Required for Windows Form Designer support
             //
             InitializeComponent();
-            this.BackgroundImage = (Image)new Bitmap(global::Battery2Plugin.Properties.Resources.plainbg);
-            panel_min.BackgroundImage = (Image) new Bitmap(global::Battery2Plugin.Properties.Resources.scaling);
-            panel_max.BackgroundImage = (Image)new Bitmap(global::Battery2Plugin.Properties.Resources.scaling);
+            this.BackgroundImage = new Bitmap(global::Battery2Plugin.Properties.Resources.plainbg);
+            panel_min.BackgroundImage = new Bitmap(global::Battery2Plugin.Properties.Resources.scaling);
+            panel_max.BackgroundImage = new Bitmap(global::Battery2Plugin.Properties.Resources.scaling);
             Shown += new EventHandler(scalemeter_Shown );
         }
         private void scalemeter_Shown(object sender, System.EventArgs e)
@@ -705,7 +705,7 @@ namespace Plugin
                 pInner.Left = iLeft + i;
                 pInner.Width = 1;
                 pInner.Height = iFixedHeight;
-                pInner.BackgroundImage = (Image)new Bitmap(global::Battery2Plugin.Properties.Resources.Black);// use background to display colour
+                pInner.BackgroundImage = new Bitmap(global::Battery2Plugin.Properties.Resources.Black);// use background to display colour
                 pInner.BackgroundImageLayout = ImageLayout.Stretch;
                 // "minpower" and "maxpower" are 8 characters long, which level_DragEnter relies on
                 // when it reads the number with Substring(8).
@@ -788,14 +788,14 @@ namespace Plugin
                 //make level green
                 for (iLevel = i_iLastLv; iLevel <= i_iLevel; iLevel++)
                 {
-                    i_pMeter.Controls[i_sType +"power" + iLevel.ToString()].BackgroundImage = (Image)new Bitmap(global::Battery2Plugin.Properties.Resources.Green);
+                    i_pMeter.Controls[i_sType +"power" + iLevel.ToString()].BackgroundImage = new Bitmap(global::Battery2Plugin.Properties.Resources.Green);
                 }
             }
             else if (i_iLastLv > i_iLevel)
             {
                 for (iLevel = i_iLevel; iLevel <= i_iLastLv; iLevel++)
                 {
-                    i_pMeter.Controls[i_sType + "power" + iLevel.ToString()].BackgroundImage = (Image)new Bitmap(global::Battery2Plugin.Properties.Resources.Black);
+                    i_pMeter.Controls[i_sType + "power" + iLevel.ToString()].BackgroundImage = new Bitmap(global::Battery2Plugin.Properties.Resources.Black);
                 }
             }
             // Display new battery

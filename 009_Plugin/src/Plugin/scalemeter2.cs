@@ -332,8 +332,8 @@ namespace Plugin
             // check whether keyed in any letter
             TextBox tbSenderBox = (TextBox)sender;
 
-            int dblChar;
-            e.Handled = !int.TryParse(e.KeyChar.ToString(), out dblChar);
+            int iValue;
+            e.Handled = !int.TryParse(e.KeyChar.ToString(), out iValue);
 
             // check whether press the delete/backspace key
             if (e.Handled)
@@ -496,25 +496,25 @@ namespace Plugin
             }
 
             // ensure we create this image and save as the correct name
-            int i_iSaved = 0;
+            int iError = 0;
             // Only an exception from Save causes another attempt, using a new name from panel10 to
             // panel998. After 20 failures the user is warned and false is returned.
             while (true)
             {
                 //Create an random unique image ref for meter
-                Random anyRecs = new Random();
-                int valueforrecs = anyRecs.Next(10, 999);
+                Random rand = new Random();
+                int iRandVal = rand.Next(10, 999);
 
                 try
                 {
-                    pic.Image.Save(PanelPilot.globalclass.temppath + "\\panel" + valueforrecs + ".bmp", System.Drawing.Imaging.ImageFormat.Bmp);
+                    pic.Image.Save(PanelPilot.globalclass.temppath + "\\panel" + iRandVal + ".bmp", System.Drawing.Imaging.ImageFormat.Bmp);
                     // Stored with a leading backslash, relative to temppath.
-                    PanelPilot.globalclass.meterimage = "\\panel" + valueforrecs + ".bmp";
+                    PanelPilot.globalclass.meterimage = "\\panel" + iRandVal + ".bmp";
                 }
                 catch
                 {
-                    i_iSaved++;
-                    if (i_iSaved < 20)
+                    iError++;
+                    if (iError < 20)
                         continue;
                     else
                     {

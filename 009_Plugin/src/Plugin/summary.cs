@@ -382,10 +382,10 @@ namespace Plugin
             writer.Dispose();
 
             byte[] buffer2 = null; 
-            System.IO.FileStream fileInfo2 = new System.IO.FileStream(fpath2 + "\\" + fname2, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-            System.IO.BinaryReader br2 = new System.IO.BinaryReader(fileInfo2);
+            System.IO.FileStream fileStream2 = new System.IO.FileStream(fpath2 + "\\" + fname2, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+            System.IO.BinaryReader br2 = new System.IO.BinaryReader(fileStream2);
    
-            buffer2 = br2.ReadBytes((int)1024);
+            buffer2 = br2.ReadBytes(1024);
             byte[] cleaned = new byte[1024];
             int j = -1;
             // Stops one byte short of the buffer and drops every byte equal to 194. This keeps j
@@ -420,7 +420,7 @@ namespace Plugin
             _BinaryWriter.Close();
             br2.Close();
             _FileStream.Dispose();
-            fileInfo2.Dispose();
+            fileStream2.Dispose();
 
             try
             {
