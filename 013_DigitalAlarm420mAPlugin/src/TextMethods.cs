@@ -251,15 +251,15 @@ namespace DigitalAlarm420mAPlugin
         /// </summary>
         public static bool normalKeyPressCheck(object sender, KeyPressEventArgs KeyPress, string val)
         {
-            string[] valspits = val.Split('.');
+            string[] valParts = val.Split('.');
 
             // These locals hide the class constants for the rest of this method.
-            int LHSLength = valspits[0].Length;
+            int LHSLength = valParts[0].Length;
             int RHSLength = 0;
 
-            if(valspits.Length > 1)
+            if(valParts.Length > 1)
             {
-                RHSLength = valspits[1].Length;
+                RHSLength = valParts[1].Length;
             }
 
             TextBox selectedTB = (TextBox)sender;

@@ -184,7 +184,7 @@ namespace DigitalAlarm420mAPlugin
                         // Every rejection returns false, even after an automatic adjustment. The
                         // user sees the corrected text and must press Next again.
                         MessageBox.Show("The high alarm value cannot be more than the high scaling value. Adjusting automatically.", "Invalid Value", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        textboxMaxAlarm.Text = Convert.ToDouble(MaxScale).ToString("0.00");
+                        textboxMaxAlarm.Text = MaxScale.ToString("0.00");
                         textboxMaxAlarm.Focus();
                         return false;
                     }
@@ -200,7 +200,7 @@ namespace DigitalAlarm420mAPlugin
                     if (MaxAlarm > MinScale)
                     {
                         MessageBox.Show("The high alarm value cannot be more than the high scaling value. Adjusting automatically.", "Invalid Value", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        textboxMaxAlarm.Text = Convert.ToDouble(MinScale).ToString("0.00");
+                        textboxMaxAlarm.Text = MinScale.ToString("0.00");
                         textboxMaxAlarm.Focus();
                         return false;
                     }
@@ -229,7 +229,7 @@ namespace DigitalAlarm420mAPlugin
                     if (MinAlarm < MaxScale)
                     {
                         MessageBox.Show("The low alarm value cannot be less than the low scaling value. Adjusting automatically.", "Invalid Value", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        textboxMinAlarm.Text = Convert.ToDouble(MaxScale).ToString("0.00");
+                        textboxMinAlarm.Text = MaxScale.ToString("0.00");
                         textboxMinAlarm.Focus();
                         return false;
                     }
@@ -245,7 +245,7 @@ namespace DigitalAlarm420mAPlugin
                     if (MinAlarm < MinScale)
                     {
                         MessageBox.Show("The low alarm value cannot be less than the low scaling value. Adjusting automatically.", "Invalid Value", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        textboxMinAlarm.Text = Convert.ToDouble(MinScale).ToString("0.00");
+                        textboxMinAlarm.Text = MinScale.ToString("0.00");
                         textboxMinAlarm.Focus();
                         return false;
                     }

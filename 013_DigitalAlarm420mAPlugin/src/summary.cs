@@ -385,9 +385,9 @@ namespace DigitalAlarm420mAPlugin
 
         public static string getfilename()
         {
-            DateTime szNowaFecha = DateTime.Now;
-            string lfecha = szNowaFecha.ToString("ddMMyy_HHmm");
-            return "config" + lfecha + ".cfg";
+            DateTime time = DateTime.Now;
+            string datestring = time.ToString("ddMMyy_HHmm");
+            return "config" + datestring + ".cfg";
         }
 
         private void nextoff_Click(object sender, EventArgs e)

@@ -256,12 +256,12 @@ namespace DigitalbgAlarm420mAPlugin
                     }
                     else
                     {
-                        string agdsim = BM_Functions.getFilename(savedfile);
+                        string splashbinfile = BM_Functions.getFilename(savedfile);
                         // The whole name is lower-cased. Only a ".cfg" in lower case, after that,
                         // is swapped for ".bin".
-                        agdsim = agdsim.ToLower().Replace(".cfg", ".bin");
+                        splashbinfile = splashbinfile.ToLower().Replace(".cfg", ".bin");
                         string agdpath = summary.getfpath2(savedfile);
-                        File.Copy(globalclass.temppath + @"\splash.bin", agdpath + @"\" + agdsim, true);
+                        File.Copy(globalclass.temppath + @"\splash.bin", agdpath + @"\" + splashbinfile, true);
                     }
                 }
                 // Each key already ends in a space, which separates it from its value. Every line

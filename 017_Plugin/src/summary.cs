@@ -300,7 +300,7 @@ private  System.Windows.Forms.PictureBox nextoff;
 		byte[] filebytes = null;
 		FileStream fs = new FileStream(fpath+"\\"+savfilename, FileMode.Open, FileAccess.Read);
         BinaryReader br = new BinaryReader(fs);
-		filebytes=br.ReadBytes((int)1024);
+		filebytes=br.ReadBytes(1024);
 		
 		byte[] newfilebytes = new byte[1024]; 
 		int mm,counter;

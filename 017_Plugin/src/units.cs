@@ -25,7 +25,7 @@ namespace Plugin
         public units()
         {
             this.InitializeComponent();
-            BackgroundImage = new Bitmap((Image)Plugin.Properties.Resources.plainbg);
+            BackgroundImage = new Bitmap(Plugin.Properties.Resources.plainbg);
 
         }
         /// <summary>

@@ -263,11 +263,7 @@ namespace Plugin
         // Augment searching for value name by reformatting value.
         private string read_temp_value(string i_sValueName, int i_iPlus)
         {
-        	string sValue = string.Empty;
-        	
-        	sValue = reformat_double_value(read_temp_value(i_sValueName), i_iPlus);
-            
-            return sValue;
+            return reformat_double_value(read_temp_value(i_sValueName), i_iPlus);
         }
 
         // Timer to unfreeze the main program's form.
@@ -336,13 +332,13 @@ namespace Plugin
             txt += "Type1 DigitalUSB" + '\r' + '\n';
 
             // Create text string for required elements based on file.
-            string sHiVoltage = (string) globalclass.globalvars[7];
-            string sLoVoltage = (string) globalclass.globalvars[9];
+            string sMinDigit = (string) globalclass.globalvars[7];
+            string sMaxDigit = (string) globalclass.globalvars[9];
 
             // Replacing '.' with the culture separator lets values typed with a dot parse under
             // cultures that use a comma.
-            double dHiVoltage = Convert.ToDouble(sHiVoltage.Replace(".", _sGlobalSeparator));
-            double dLoVoltage = Convert.ToDouble(sLoVoltage.Replace(".", _sGlobalSeparator));
+            double dMinDigit = Convert.ToDouble(sMinDigit.Replace(".", _sGlobalSeparator));
+            double dMaxDigit = Convert.ToDouble(sMaxDigit.Replace(".", _sGlobalSeparator));
 
             // If two digital values are wrong way up, flip output assignment.
             if (compare_digital_value(7, 9))
@@ -421,7 +417,7 @@ namespace Plugin
 
             // Only the first 1024 bytes are kept. Multi-byte characters can push the encoded text
             // past 1024 bytes even after the padding by characters, and the excess is cut off.
-            oByteArr = oBinaryReader.ReadBytes((int) 1024);
+            oByteArr = oBinaryReader.ReadBytes(1024);
 
             byte[] oNewByteArr = new byte[1024];
 

@@ -1147,13 +1147,13 @@ namespace Plugin
 
 
             // check only allow one '-' sign
-            int iSignCount = strText.IndexOf("-");
+            int iSignPos = strText.IndexOf("-");
 
             // A '-' anywhere but the first character is refused. IndexOf finds only the first one,
             // and KeyPress already refuses a second.
-            if (iSignCount > -1) // if we have one or more '-' 
+            if (iSignPos > -1) // if we have one or more '-' 
             {
-                if (iSignCount > 0)  // '-' entered elsewhere than as first char
+                if (iSignPos > 0)  // '-' entered elsewhere than as first char
                     blnDP_cancel = true;
             }
 

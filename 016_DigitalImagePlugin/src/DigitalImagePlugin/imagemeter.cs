@@ -431,7 +431,7 @@ namespace DigitalImagePlugin
           // "meterhi.bin"; every ".cfg" in the path is replaced.
           // A restart over the settings in memory has no configuration from disk: the image is then
           // rebuilt from this run's meter image, halfimage.bin.
-          string bnm = PanelPilot.globalclass.openfilepath == "" ? PanelPilot.globalclass.temppath + @"\halfimage.bin" : PanelPilot.globalclass.openfilepath.Replace(".cfg", "hi.bin");
+          string binfile = PanelPilot.globalclass.openfilepath == "" ? PanelPilot.globalclass.temppath + @"\halfimage.bin" : PanelPilot.globalclass.openfilepath.Replace(".cfg", "hi.bin");
           string sTemp = "halfimage.bmp";
 
           // The stored image is cleared first, so if the .bin file is absent or conversion fails
@@ -439,10 +439,10 @@ namespace DigitalImagePlugin
           globalclass.globalvars[13] = null;
           textbox_image.Text = "";
 
-          if (File.Exists(bnm))
+          if (File.Exists(binfile))
           {
 
-            if (ir_halfimage.makebmp(bnm, PanelPilot.globalclass.temppath + @"\" + sTemp, PanelPilot.globalclass.temppath, 320, 120))
+            if (ir_halfimage.makebmp(binfile, PanelPilot.globalclass.temppath + @"\" + sTemp, PanelPilot.globalclass.temppath, 320, 120))
             {
               if (File.Exists(PanelPilot.globalclass.temppath + @"\" + sTemp))
               {
@@ -454,7 +454,7 @@ namespace DigitalImagePlugin
                 pbox_image.Refresh();
                 
                 //need to rewrite this file so that it can be used when saving
-                if (bnm != PanelPilot.globalclass.temppath + @"\halfimage.bin")
+                if (binfile != PanelPilot.globalclass.temppath + @"\halfimage.bin")
                 {
                   try
                   {
@@ -462,7 +462,7 @@ namespace DigitalImagePlugin
                   }
                   catch
                   { }
-                  File.Copy(bnm, PanelPilot.globalclass.temppath + @"\halfimage.bin");
+                  File.Copy(binfile, PanelPilot.globalclass.temppath + @"\halfimage.bin");
                 }
 
                 PanelPilot.globalclass.globalvars[13] = textbox_image.Text;
@@ -477,13 +477,13 @@ namespace DigitalImagePlugin
         // last conversion.
         string sTemp = (string)PanelPilot.globalclass.globalvars[13];
 
-        string IH = PanelPilot.globalclass.temppath + "\\halfimage_temp.bmp";
+        string previewfile = PanelPilot.globalclass.temppath + "\\halfimage_temp.bmp";
 
         kill_image_background();
 
-        if (File.Exists(IH))
+        if (File.Exists(previewfile))
         {
-          pbox_image.ImageLocation = IH;
+          pbox_image.ImageLocation = previewfile;
           pbox_image.Load(pbox_image.ImageLocation);
         }
         Refresh();

@@ -198,7 +198,7 @@ namespace Plugin
             {
                 for (int i = 0; i < possibles.Length; i++)
                 {
-                    string s = (string)possibles[i];
+                    string s = possibles[i];
                     if (s != null)
                     {
                         if (s != "")
