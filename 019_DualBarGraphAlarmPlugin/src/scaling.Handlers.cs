@@ -617,7 +617,7 @@ namespace DualBarGraphAlarmPlugin
 
         private void b_sec_MouseDown(object sender, MouseEventArgs e)
         {
-            string onox = Convert.ToString(((Label)sender).Name);
+            string sender_id = Convert.ToString(((Label)sender).Name);
 
             int z = 0;
             string meternox;
@@ -628,27 +628,27 @@ namespace DualBarGraphAlarmPlugin
             try
             {
                 meternox = "1";
-                z = Convert.ToInt32(onox.Replace("b_sec", ""));
+                z = Convert.ToInt32(sender_id.Replace("b_sec", ""));
             }
             catch
             {
                 meternox = "2";
-                z = Convert.ToInt32(onox.Replace("b2_sec", ""));
+                z = Convert.ToInt32(sender_id.Replace("b2_sec", ""));
             }
 
             // Dragging starts only from a lit segment that belongs to the active meter. b_labover
             // records the segment the drag started from.
-            if ((meter1back.Controls[onox].BackColor != backcolor) && (meternox == meteron.Text))
+            if ((meter1back.Controls[sender_id].BackColor != backcolor) && (meternox == meteron.Text))
             {
-                b_labover = (Label)meter1back.Controls[onox];
-                meter1back.Controls[onox].DoDragDrop(onox, DragDropEffects.Copy);
+                b_labover = (Label)meter1back.Controls[sender_id];
+                meter1back.Controls[sender_id].DoDragDrop(sender_id, DragDropEffects.Copy);
             }
 
         }
 
         private void b_sec_DragLeave(object sender, EventArgs e)
         {
-            string onox = Convert.ToString(((Label)sender).Name);
+            string sender_id = Convert.ToString(((Label)sender).Name);
         }
 
         private void b_sec_DragEnter(object sender, DragEventArgs e)
@@ -661,22 +661,22 @@ namespace DualBarGraphAlarmPlugin
             }
             else
             {
-                string onox = Convert.ToString(((Label)sender).Name);
+                string sender_id = Convert.ToString(((Label)sender).Name);
 
                 Label dTD = (Label)sender;
 
-                if (b_labover.Name != onox)
+                if (b_labover.Name != sender_id)
                 {
                     int bo = 0;
                     string drop = "";
                     try
                     {
-                        bo = Convert.ToInt32(onox.Replace("b_sec", ""));
+                        bo = Convert.ToInt32(sender_id.Replace("b_sec", ""));
                         drop = "b_sec";
                     }
                     catch
                     {
-                        bo = Convert.ToInt32(onox.Replace("b2_sec", ""));
+                        bo = Convert.ToInt32(sender_id.Replace("b2_sec", ""));
                         drop = "b2_sec";
                     }
 
@@ -734,7 +734,7 @@ namespace DualBarGraphAlarmPlugin
 
         private void b_sec2_MouseDown(object sender, MouseEventArgs e)
         {
-            string onox = Convert.ToString(((Label)sender).Name);
+            string sender_id = Convert.ToString(((Label)sender).Name);
 
             int z = 0;
             string meternox;
@@ -742,25 +742,25 @@ namespace DualBarGraphAlarmPlugin
             try
             {
                 meternox = "1";
-                z = Convert.ToInt32(onox.Replace("b_sec2_", ""));
+                z = Convert.ToInt32(sender_id.Replace("b_sec2_", ""));
             }
             catch
             {
                 meternox = "2";
-                z = Convert.ToInt32(onox.Replace("b2_sec2_", ""));
+                z = Convert.ToInt32(sender_id.Replace("b2_sec2_", ""));
             }
 
-            if ((meter2back.Controls[onox].BackColor != backcolor) && (meternox == meteron.Text))
+            if ((meter2back.Controls[sender_id].BackColor != backcolor) && (meternox == meteron.Text))
             {
-                b_labover = (Label)meter2back.Controls[onox];
-                meter2back.Controls[onox].DoDragDrop(onox, DragDropEffects.Copy);
+                b_labover = (Label)meter2back.Controls[sender_id];
+                meter2back.Controls[sender_id].DoDragDrop(sender_id, DragDropEffects.Copy);
             }
 
         }
 
         private void b_sec2_DragLeave(object sender, EventArgs e)
         {
-            string onox = Convert.ToString(((Label)sender).Name);
+            string sender_id = Convert.ToString(((Label)sender).Name);
         }
 
         private void b_sec2_DragEnter(object sender, DragEventArgs e)
@@ -769,22 +769,22 @@ namespace DualBarGraphAlarmPlugin
             // handled here.
             if (Convert.ToString(b_labover.Name.Substring(3)).IndexOf("_") > 0)
             {
-                string onox = Convert.ToString(((Label)sender).Name);
+                string sender_id = Convert.ToString(((Label)sender).Name);
 
                 Label dTD = (Label)sender;
 
-                if (b_labover.Name != onox)
+                if (b_labover.Name != sender_id)
                 {
                     int bo = 0;
                     string drop = "";
                     try
                     {
-                        bo = Convert.ToInt32(onox.Replace("b_sec2_", ""));
+                        bo = Convert.ToInt32(sender_id.Replace("b_sec2_", ""));
                         drop = "b_sec2_";
                     }
                     catch
                     {
-                        bo = Convert.ToInt32(onox.Replace("b2_sec2_", ""));
+                        bo = Convert.ToInt32(sender_id.Replace("b2_sec2_", ""));
                         drop = "b2_sec2_";
                     }
 
@@ -815,7 +815,7 @@ namespace DualBarGraphAlarmPlugin
                     }
                 }
 
-                b_labover = (Label)meter2back.Controls[onox];
+                b_labover = (Label)meter2back.Controls[sender_id];
 
                 e.Effect = DragDropEffects.All;
                 return;
@@ -953,8 +953,8 @@ namespace DualBarGraphAlarmPlugin
                 {
                     if (meteron.Text == "1")
                     {
-                        c1 = (Color)meter1back.Controls["b_sec" + i].BackColor;
-                        c2 = (Color)meter2back.Controls["b_sec2_" + i].BackColor;
+                        c1 = meter1back.Controls["b_sec" + i].BackColor;
+                        c2 = meter2back.Controls["b_sec2_" + i].BackColor;
 
                         if ((dfind.ToArgb() == c1.ToArgb()) ||
                             (dfind.ToArgb() == c2.ToArgb()))
@@ -965,8 +965,8 @@ namespace DualBarGraphAlarmPlugin
                     }
                     else
                     {
-                        c1 = (Color)meter1back.Controls["b2_sec" + i].BackColor;
-                        c2 = (Color)meter2back.Controls["b2_sec2_" + i].BackColor;
+                        c1 = meter1back.Controls["b2_sec" + i].BackColor;
+                        c2 = meter2back.Controls["b2_sec2_" + i].BackColor;
 
                         if ((dfind.ToArgb() == c1.ToArgb()) ||
                             (dfind.ToArgb() == c2.ToArgb()))

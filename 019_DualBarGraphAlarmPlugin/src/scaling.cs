@@ -646,8 +646,8 @@ namespace DualBarGraphAlarmPlugin
 				// position 1 can be overwritten by a later one.
 				for (short i=1; i<42; i++)
 				{
-					Control miter1sec = meter1back.Controls["b_sec"+i];
-					if (miter1sec.BackColor == backcolor)
+					Control meter1sec = meter1back.Controls["b_sec"+i];
+					if (meter1sec.BackColor == backcolor)
 					{
 						if (min == 0)
 						{
@@ -658,8 +658,8 @@ namespace DualBarGraphAlarmPlugin
 							break;
 						}
 					}
-					Control miter2sec = meter2back.Controls["b_sec2_"+i];
-					if (miter2sec.BackColor == backcolor)
+					Control meter2sec = meter2back.Controls["b_sec2_"+i];
+					if (meter2sec.BackColor == backcolor)
 					{
 						if (max == 0)
 						{
@@ -701,8 +701,8 @@ namespace DualBarGraphAlarmPlugin
 				// into the bottom-bar calibration values.
 				for (short i=1; i<42; i++)
 				{
-					Control miter1sec = meter1back.Controls["b2_sec"+i];
-					if (miter1sec.BackColor == backcolor)
+					Control meter1sec = meter1back.Controls["b2_sec"+i];
+					if (meter1sec.BackColor == backcolor)
 					{
 						if (min == 0)
 							{
@@ -713,8 +713,8 @@ namespace DualBarGraphAlarmPlugin
 								break;
 							}
 					}
-					Control miter2sec = meter2back.Controls["b2_sec2_"+i];
-					if (miter2sec.BackColor == backcolor)
+					Control meter2sec = meter2back.Controls["b2_sec2_"+i];
+					if (meter2sec.BackColor == backcolor)
 					{
 						if (max == 0)
 						{

@@ -188,17 +188,17 @@ namespace Plugin
 
         public bool makefile()
         {
-            string spui = "";
+            string cfgtext = "";
             //start generic proceedure
 
-            spui = "#Plugin 24 dualportraitdigit.xml" + (char)13 + (char)10;
-            spui = spui + "Vers_usr " + globalclass.versionNo + (char)13 + (char)10;
+            cfgtext = "#Plugin 24 dualportraitdigit.xml" + (char)13 + (char)10;
+            cfgtext = cfgtext + "Vers_usr " + globalclass.versionNo + (char)13 + (char)10;
 
             System.DateTime theTime = DateTime.Now;
             // In a custom format, "/" is replaced by the current culture's date separator, so the
             // separator written here can vary by machine.
             string nowDate = theTime.ToString("dd/MM/yy");
-            spui = spui + "Date_usr " + nowDate + (char)13 + (char)10;
+            cfgtext = cfgtext + "Date_usr " + nowDate + (char)13 + (char)10;
 
             if (savedfile.Text == "")
             {
@@ -206,57 +206,57 @@ namespace Plugin
                 savedfile.Text = (Application.StartupPath + "\\Panel Pilot\\" + getfilename());
             }
 
-            spui = spui + "File_usr " + BM_Functions.getFilename(savedfile.Text) + (char)13 + (char)10;
-            spui = spui + "Type1 PortraitDualDigital" + (char)13 + (char)10;
+            cfgtext = cfgtext + "File_usr " + BM_Functions.getFilename(savedfile.Text) + (char)13 + (char)10;
+            cfgtext = cfgtext + "Type1 PortraitDualDigital" + (char)13 + (char)10;
 
             //channel 1
             if (scale_value(14, 16)) 
             {
-                spui = spui + return_scale_append("Cal1Hi ", 13, 14) + (char)13 + (char)10; 
-                spui = spui + return_scale_append("Cal1Lo ", 15, 16) + (char)13 + (char)10; 
+                cfgtext = cfgtext + return_scale_append("Cal1Hi ", 13, 14) + (char)13 + (char)10; 
+                cfgtext = cfgtext + return_scale_append("Cal1Lo ", 15, 16) + (char)13 + (char)10; 
             }
             else 
             {
-                spui = spui + return_scale_append("Cal1Hi ", 15, 16) + (char)13 + (char)10; 
-                spui = spui + return_scale_append("Cal1Lo ", 13, 14) + (char)13 + (char)10;             
+                cfgtext = cfgtext + return_scale_append("Cal1Hi ", 15, 16) + (char)13 + (char)10; 
+                cfgtext = cfgtext + return_scale_append("Cal1Lo ", 13, 14) + (char)13 + (char)10;             
             }
 
             //channel 2
             if (scale_value(18, 20))
             {
-                spui = spui + return_scale_append("Cal2Hi ", 17, 18) + (char)13 + (char)10; 
-                spui = spui + return_scale_append("Cal2Lo ", 19, 20) + (char)13 + (char)10;
+                cfgtext = cfgtext + return_scale_append("Cal2Hi ", 17, 18) + (char)13 + (char)10; 
+                cfgtext = cfgtext + return_scale_append("Cal2Lo ", 19, 20) + (char)13 + (char)10;
             }
             else
             {
-                spui = spui + return_scale_append("Cal2Hi ", 19, 20) + (char)13 + (char)10; 
-                spui = spui + return_scale_append("Cal2Lo ", 17, 18) + (char)13 + (char)10;               
+                cfgtext = cfgtext + return_scale_append("Cal2Hi ", 19, 20) + (char)13 + (char)10; 
+                cfgtext = cfgtext + return_scale_append("Cal2Lo ", 17, 18) + (char)13 + (char)10;               
             }
 
             //Labels
-            spui = spui + "Label1 " + globalclass.globalvars[9] + (char)13 + (char)10;
-            spui = spui + "Label2 " + globalclass.globalvars[10] + (char)13 + (char)10;
-            spui = spui + "Label3 " + globalclass.globalvars[11] + (char)13 + (char)10;
-            spui = spui + "Label4 " + globalclass.globalvars[12] + (char)13 + (char)10;
+            cfgtext = cfgtext + "Label1 " + globalclass.globalvars[9] + (char)13 + (char)10;
+            cfgtext = cfgtext + "Label2 " + globalclass.globalvars[10] + (char)13 + (char)10;
+            cfgtext = cfgtext + "Label3 " + globalclass.globalvars[11] + (char)13 + (char)10;
+            cfgtext = cfgtext + "Label4 " + globalclass.globalvars[12] + (char)13 + (char)10;
 
             //colours
-            spui = spui + "K1col " + getcolour((System.Drawing.Color)globalclass.globalvars[0]) + (char)13 + (char)10;
-            spui = spui + "L1col " + getcolour((System.Drawing.Color)globalclass.globalvars[3]) + (char)13 + (char)10;
-            spui = spui + "L2col " + getcolour((System.Drawing.Color)globalclass.globalvars[4]) + (char)13 + (char)10;
-            spui = spui + "D1col " + getcolour((System.Drawing.Color)globalclass.globalvars[7]) + (char)13 + (char)10;
-            spui = spui + "K2col " + getcolour((System.Drawing.Color)globalclass.globalvars[1]) + (char)13 + (char)10;
-            spui = spui + "L3col " + getcolour((System.Drawing.Color)globalclass.globalvars[5]) + (char)13 + (char)10;
-            spui = spui + "L4col " + getcolour((System.Drawing.Color)globalclass.globalvars[6]) + (char)13 + (char)10;
-            spui = spui + "D2col " + getcolour((System.Drawing.Color)globalclass.globalvars[8]) + (char)13 + (char)10;
-            spui = spui + "H1col " + getcolour((System.Drawing.Color)globalclass.globalvars[2]) + (char)13 + (char)10;
+            cfgtext = cfgtext + "K1col " + getcolour((System.Drawing.Color)globalclass.globalvars[0]) + (char)13 + (char)10;
+            cfgtext = cfgtext + "L1col " + getcolour((System.Drawing.Color)globalclass.globalvars[3]) + (char)13 + (char)10;
+            cfgtext = cfgtext + "L2col " + getcolour((System.Drawing.Color)globalclass.globalvars[4]) + (char)13 + (char)10;
+            cfgtext = cfgtext + "D1col " + getcolour((System.Drawing.Color)globalclass.globalvars[7]) + (char)13 + (char)10;
+            cfgtext = cfgtext + "K2col " + getcolour((System.Drawing.Color)globalclass.globalvars[1]) + (char)13 + (char)10;
+            cfgtext = cfgtext + "L3col " + getcolour((System.Drawing.Color)globalclass.globalvars[5]) + (char)13 + (char)10;
+            cfgtext = cfgtext + "L4col " + getcolour((System.Drawing.Color)globalclass.globalvars[6]) + (char)13 + (char)10;
+            cfgtext = cfgtext + "D2col " + getcolour((System.Drawing.Color)globalclass.globalvars[8]) + (char)13 + (char)10;
+            cfgtext = cfgtext + "H1col " + getcolour((System.Drawing.Color)globalclass.globalvars[2]) + (char)13 + (char)10;
 
-            spui = spui + "BLper " + globalclass.globalvars[21] + (char)13 + (char)10;
+            cfgtext = cfgtext + "BLper " + globalclass.globalvars[21] + (char)13 + (char)10;
 
             if ((bool)globalclass.globalvars[22] == true)
             {
                 // The delay index 0..4 from the times table becomes 10..50. For example, index 2
                 // ("3 Seconds") writes "Flash 30".
-                spui = spui + "Flash " + (((int)globalclass.globalvars[23]+1)*10) + (char)13 + (char)10;
+                cfgtext = cfgtext + "Flash " + (((int)globalclass.globalvars[23]+1)*10) + (char)13 + (char)10;
                 string childfilename = BM_Functions.getFilename(savedfile.Text);
                 childfilename = childfilename.ToLower().Replace(".cfg",".bin");
 
@@ -268,26 +268,26 @@ namespace Plugin
 
             // The configuration block is a fixed 1024 characters padded with spaces. A longer text
             // is not cut here, but only its first 1024 bytes are read back below.
-            while (spui.Length < 1024)
+            while (cfgtext.Length < 1024)
             {
-                spui = spui + " ";
+                cfgtext = cfgtext + " ";
             }
 
-            string nonclicfilename = BM_Functions.getFilename(savedfile.Text);
-            nonclicfilename = nonclicfilename.ToLower().Replace(".cfg", ".agd");
+            string agdfilename = BM_Functions.getFilename(savedfile.Text);
+            agdfilename = agdfilename.ToLower().Replace(".cfg", ".agd");
 
             string nextdirec = getfpath2(savedfile.Text);
 
 
             System.IO.TextWriter objWriter;
-            objWriter = new System.IO.StreamWriter(nextdirec + "\\" + nonclicfilename);
-            objWriter.Write(spui);         
+            objWriter = new System.IO.StreamWriter(nextdirec + "\\" + agdfilename);
+            objWriter.Write(cfgtext);         
             objWriter.Close();
             objWriter.Dispose();
 
 
             byte[] s;
-            FileStream inp = new System.IO.FileStream(nextdirec + "\\" + nonclicfilename, FileMode.Open, FileAccess.Read);
+            FileStream inp = new System.IO.FileStream(nextdirec + "\\" + agdfilename, FileMode.Open, FileAccess.Read);
             BinaryReader br = new BinaryReader(inp);
             s = br.ReadBytes(1024);
             byte[] s2 = new byte[1024];
@@ -325,7 +325,7 @@ namespace Plugin
 
             try
             {
-                System.IO.File.Delete(nextdirec + "\\" + nonclicfilename);
+                System.IO.File.Delete(nextdirec + "\\" + agdfilename);
             }
             catch
             {

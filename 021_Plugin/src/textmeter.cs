@@ -285,12 +285,12 @@ namespace Plugin
 		        //
 		        // Save a bitmap of the screenshot in the temp directory
 		        //
-		        int libel = rnd.Next(10, 999);
+		        int panelno = rnd.Next(10, 999);
 		        try
         {
-            bb.Image.Save((globalclass.temppath + "\\panel" + libel + ".bmp"), System.Drawing.Imaging.ImageFormat.Bmp);
+            bb.Image.Save((globalclass.temppath + "\\panel" + panelno + ".bmp"), System.Drawing.Imaging.ImageFormat.Bmp);
 		            // Stored relative to temppath, without a separator: readers add it.
-		            globalclass.meterimage = "panel" + libel + ".bmp";
+		            globalclass.meterimage = "panel" + panelno + ".bmp";
 		        }
         catch (Exception ex)
         {

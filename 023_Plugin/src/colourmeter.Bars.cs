@@ -125,7 +125,7 @@ namespace Plugin
 			//abort requested
 			if (globalclass.actionFlag==OPERATION.ABORT)
 			{
-				globalclass.actionFlag=0;
+				globalclass.actionFlag=OPERATION.NONE;
 			}
 		}
 

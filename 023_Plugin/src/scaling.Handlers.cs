@@ -625,16 +625,16 @@ namespace Plugin
 		void b_sec_MouseDown(object sender, MouseEventArgs e)
 		{
 			string sender_id = Convert.ToString(((Label)sender).Name);
-			int secnun = 0;
+			int secnum = 0;
 			try
 			{
 				// "b2_sec12" contains no "b_sec", so Replace leaves it whole and ToInt32 throws.
 				// The catch is how a second-set label is told apart.
-				secnun = Convert.ToInt32(sender_id.Replace("b_sec",""));
+				secnum = Convert.ToInt32(sender_id.Replace("b_sec",""));
 			}
 			catch
 			{
-				secnun = Convert.ToInt32(sender_id.Replace("b2_sec",""));
+				secnum = Convert.ToInt32(sender_id.Replace("b2_sec",""));
 			}
 			// A drag starts only from a lit segment, and b_labover then tracks the last segment
 			// passed over.
@@ -715,14 +715,14 @@ namespace Plugin
 		void b_sec2_MouseDown(object sender, MouseEventArgs e)
 		{
 			string sender_id = Convert.ToString(((Label)sender).Name);
-			int secnun = 0;
+			int secnum = 0;
 			try
 			{
-				secnun = Convert.ToInt32(sender_id.Replace("b_sec2_",""));
+				secnum = Convert.ToInt32(sender_id.Replace("b_sec2_",""));
 			}
 			catch
 			{
-				secnun = Convert.ToInt32(sender_id.Replace("b2_sec2_",""));
+				secnum = Convert.ToInt32(sender_id.Replace("b2_sec2_",""));
 			}
 			if(meter2back.Controls[sender_id].BackColor != backcolor)
 			{

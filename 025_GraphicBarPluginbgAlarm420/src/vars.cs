@@ -302,7 +302,7 @@ namespace GraphicBarPluginbgAlarm420
             {
                 // Only the first 1024 bytes of the intermediate file are read, so entries that run
                 // past that size are cut off in the saved file.
-                fileData = binary.ReadBytes((int)1024);
+                fileData = binary.ReadBytes(1024);
                 byte[] tempdata = new byte[1024];
                 int i = -1;
                 // The bound stops one short of the bytes read, so at most 1023 bytes are copied
