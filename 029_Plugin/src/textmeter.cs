@@ -731,10 +731,10 @@ namespace Plugin
 
             if (File.Exists(_sTempFile))
             {
-                TextReader trIs01dFrnt;
-                trIs01dFrnt = new StreamReader(_sTempFile);
+                TextReader reader;
+                reader = new StreamReader(_sTempFile);
                 string sTraceRead = null;
-                while ((sTraceRead = trIs01dFrnt.ReadLine()) != null)
+                while ((sTraceRead = reader.ReadLine()) != null)
                 {
                     // The first line containing the name anywhere is used, and the text after it
                     // is returned: name "scale=" on line "scale=5" gives "5". A missing file or
@@ -745,9 +745,9 @@ namespace Plugin
                         break;
                     }
                 }
-                trIs01dFrnt.Close();
-                trIs01dFrnt.Dispose();
-                trIs01dFrnt = null;
+                reader.Close();
+                reader.Dispose();
+                reader = null;
             }
             return sRet;
         }

@@ -937,7 +937,7 @@ namespace SensorLinearisationAlarmPlugin
                     }
                     else
                     {
-                        maxYVal = (double)mydY2 + 1;
+                        maxYVal = mydY2 + 1;
                         ydefault = (double)265;
                         mydY = 0 - dMinY;
                     }
@@ -945,20 +945,20 @@ namespace SensorLinearisationAlarmPlugin
 
                 // This maps a value to a row linearly. For a positive alarm the scale runs from
                 // row 16 at dMaxY to the zero row at 0. For a negative one it runs from one row
-                // below zero at 0 to row 265 at dMinY. Example with dMaxY 150 and dMinY -50: mybpt
+                // below zero at 0 to row 265 at dMinY. Example with dMaxY 150 and dMinY -50: rowsPerUnit
                 // = (16 - 207) / 150 ≈ -1.27, so an alarm of 75 lands at 207 - 95.5 ≈ 112, and an
                 // alarm of -50 lands at 265.
-                double dydiff = (double)maxYVal - ydefault;
-                double mytextpoint;
-                double mybpt = (double)dydiff / mydY;
-                if (Convert.ToDouble(vars.AlmHiOn) >= 0) mytextpoint = maxYVal - mybpt * dMaxY;
-                else mytextpoint = ydefault - mybpt * dMinY;
-                int mytpoint = Convert.ToInt32(Convert.ToDouble(vars.AlmHiOn) * mybpt + mytextpoint);
+                double dydiff = maxYVal - ydefault;
+                double rowAtZero;
+                double rowsPerUnit = dydiff / mydY;
+                if (Convert.ToDouble(vars.AlmHiOn) >= 0) rowAtZero = maxYVal - rowsPerUnit * dMaxY;
+                else rowAtZero = ydefault - rowsPerUnit * dMinY;
+                int alarmRow = Convert.ToInt32(Convert.ToDouble(vars.AlmHiOn) * rowsPerUnit + rowAtZero);
 
-                Point p1 = new Point(0, mytpoint);
-                Point p2 = new Point(panel_bg.Width, mytpoint);
+                Point p1 = new Point(0, alarmRow);
+                Point p2 = new Point(panel_bg.Width, alarmRow);
                 hiAlmLbl.Text = vars.AlmHiOn;
-                hiAlmLbl.Location = new Point(hiAlmLbl.Location.X, panel_bg.Location.Y + mytpoint - hiAlmLbl.Height/2);
+                hiAlmLbl.Location = new Point(hiAlmLbl.Location.X, panel_bg.Location.Y + alarmRow - hiAlmLbl.Height/2);
                 e.Graphics.DrawLine(pen, p1, p2);
             }
             else
@@ -1017,24 +1017,24 @@ namespace SensorLinearisationAlarmPlugin
                     }
                     else
                     {
-                        maxYVal = (double)mydY2 + 1;
+                        maxYVal = mydY2 + 1;
                         ydefault = (double)265;
                         mydY = 0 - dMinY;
                     }
                 }
 
-                double dydiff = (double)maxYVal - ydefault;
-                double mytextpoint;
-                double mybpt = (double)dydiff / mydY;
-                if (Convert.ToDouble(vars.AlmLoOn) >= 0) mytextpoint = maxYVal - mybpt * dMaxY;
-                else mytextpoint = ydefault - mybpt * dMinY;
-                int mytpoint = Convert.ToInt32(Convert.ToDouble(vars.AlmLoOn) * mybpt + mytextpoint);
+                double dydiff = maxYVal - ydefault;
+                double rowAtZero;
+                double rowsPerUnit = dydiff / mydY;
+                if (Convert.ToDouble(vars.AlmLoOn) >= 0) rowAtZero = maxYVal - rowsPerUnit * dMaxY;
+                else rowAtZero = ydefault - rowsPerUnit * dMinY;
+                int alarmRow = Convert.ToInt32(Convert.ToDouble(vars.AlmLoOn) * rowsPerUnit + rowAtZero);
 
-                Point p1 = new Point(0, mytpoint);
-                Point p2 = new Point(panel_bg.Width, mytpoint);
+                Point p1 = new Point(0, alarmRow);
+                Point p2 = new Point(panel_bg.Width, alarmRow);
 
                 loAlmLbl.Text = vars.AlmLoOn;
-                loAlmLbl.Location = new Point(loAlmLbl.Location.X, panel_bg.Location.Y + mytpoint - loAlmLbl.Height/2);
+                loAlmLbl.Location = new Point(loAlmLbl.Location.X, panel_bg.Location.Y + alarmRow - loAlmLbl.Height/2);
                 e.Graphics.DrawLine(pen, p1, p2);
             }
             else

@@ -389,15 +389,15 @@ namespace SensorLinearisationAlarmPlugin
                 // "Flash 30".
                 buff = buff + "Flash " + ((vars.SplashTime + 1) * 10) + '\r' + '\n';
 
-                string agdsp = BM_Functions.getFilename(savedfile.Text);
+                string splashFileName = BM_Functions.getFilename(savedfile.Text);
                 // ToLower runs first so that ".CFG" is also replaced. The splash image sits beside
                 // the configuration under the same name with .bin.
-                agdsp = agdsp.ToLower().Replace(".cfg", ".bin");
+                splashFileName = splashFileName.ToLower().Replace(".cfg", ".bin");
 
-                string dnRR = getfpath2(savedfile.Text);    // base File path for .cfg
+                string splashFolder = getfpath2(savedfile.Text);    // base File path for .cfg
 
                 if (File.Exists(globalclass.temppath + "\\splash.bin"))
-                    File.Copy(globalclass.temppath + "\\splash.bin", dnRR + "\\" + agdsp, true);
+                    File.Copy(globalclass.temppath + "\\splash.bin", splashFolder + "\\" + splashFileName, true);
             }
 
             
@@ -415,17 +415,17 @@ namespace SensorLinearisationAlarmPlugin
             string filename = BM_Functions.getFilename(savedfile.Text);
             filename = filename.ToLower().Replace(".cfg", ".agd");
 
-            string dnRRN = getfpath2(savedfile.Text);
+            string cfgFolder = getfpath2(savedfile.Text);
             // StreamWriter encodes as UTF-8. Characters from U+0080 to U+00BF are written with a
             // leading 0xC2 byte, which the loop below drops.
-            StreamWriter sw = new StreamWriter(dnRRN + "\\" + filename);
+            StreamWriter sw = new StreamWriter(cfgFolder + "\\" + filename);
             sw.Write(buff);
             sw.Close();
             sw.Dispose();
 
             byte[] tobebinary = null;
 
-            FileStream fs = new FileStream(dnRRN + "\\" + filename, FileMode.Open, FileAccess.Read);
+            FileStream fs = new FileStream(cfgFolder + "\\" + filename, FileMode.Open, FileAccess.Read);
             BinaryReader reader = new BinaryReader(fs);
             tobebinary = reader.ReadBytes(1024);
 
@@ -446,7 +446,7 @@ namespace SensorLinearisationAlarmPlugin
             do
             {
                 counter = counter + 1;
-                tosend[counter] = (int)0x20;
+                tosend[counter] = 0x20;
             }
             while (counter < 1023);
 
@@ -463,7 +463,7 @@ namespace SensorLinearisationAlarmPlugin
 
             try
             {
-                File.Delete(dnRRN + "\\" + filename);
+                File.Delete(cfgFolder + "\\" + filename);
             }
             catch
             {
@@ -570,8 +570,8 @@ namespace SensorLinearisationAlarmPlugin
         {
             string cfile;
             DateTime now = DateTime.Now;
-            string twothou = now.ToString("ddMMyy_HHmm");
-            cfile = "config" + twothou + ".cfg";
+            string dateStamp = now.ToString("ddMMyy_HHmm");
+            cfile = "config" + dateStamp + ".cfg";
             return cfile;
         }
 
@@ -669,97 +669,97 @@ namespace SensorLinearisationAlarmPlugin
             int green = sec1.G;
             int blue = sec1.B;
 
-            string bothernum;
-            string bothernum2;
-            string bothernum3;
-            string bothernum4;
-            string bothernum5;
-            string bothernum6;
-            string bothernum7;
+            string redHex;
+            string greenHex;
+            string blueHex;
+            string redBits;
+            string blueBits;
+            string greenBits;
+            string rgb565Bits;
 
-            bothernum = red.ToString("X");
-            if (bothernum.Length < 2)
+            redHex = red.ToString("X");
+            if (redHex.Length < 2)
             {
-                bothernum = "0" + bothernum;
+                redHex = "0" + redHex;
             }
 
-            bothernum2 = green.ToString("X");
-            if (bothernum2.Length < 2)
+            greenHex = green.ToString("X");
+            if (greenHex.Length < 2)
             {
-                bothernum2 = "0" + bothernum2;
+                greenHex = "0" + greenHex;
             }
 
-            bothernum3 = blue.ToString("X");
-            if (bothernum3.Length < 2)
+            blueHex = blue.ToString("X");
+            if (blueHex.Length < 2)
             {
-                bothernum3 = "0" + bothernum3;
+                blueHex = "0" + blueHex;
             }
 
-            // Despite the names, bothernum4 holds red, bothernum6 green and bothernum5 blue. Each
-            // is padded to 8 bits so that Substring(0, n) takes the high bits.
-            bothernum4 = Convert.ToString(Convert.ToInt32(bothernum.ToString(), 16), 2);
-            if (bothernum4.Length < 8)
-            {
-                do
-                {
-                    bothernum4 = "0" + bothernum4;
-                }
-                while (bothernum4.Length < 8);
-            }
-
-            bothernum5 = Convert.ToString(Convert.ToInt32(bothernum3.ToString(), 16), 2);
-            if (bothernum5.Length < 8)
+            // redBits, greenBits and blueBits are each padded to 8 bits so that Substring(0, n)
+            // takes the high bits.
+            redBits = Convert.ToString(Convert.ToInt32(redHex.ToString(), 16), 2);
+            if (redBits.Length < 8)
             {
                 do
                 {
-                    bothernum5 = "0" + bothernum5;
+                    redBits = "0" + redBits;
                 }
-                while (bothernum5.Length < 8);
+                while (redBits.Length < 8);
             }
 
-            bothernum6 = Convert.ToString(Convert.ToInt32(bothernum2.ToString(), 16), 2);
-            if (bothernum6.Length < 8)
+            blueBits = Convert.ToString(Convert.ToInt32(blueHex.ToString(), 16), 2);
+            if (blueBits.Length < 8)
             {
                 do
                 {
-                    bothernum6 = "0" + bothernum6;
+                    blueBits = "0" + blueBits;
                 }
-                while (bothernum6.Length < 8);
+                while (blueBits.Length < 8);
             }
 
-            bothernum4 = bothernum4.Substring(0, 5);
-            bothernum6 = bothernum6.Substring(0, 6);
-            bothernum5 = bothernum5.Substring(0, 5);
+            greenBits = Convert.ToString(Convert.ToInt32(greenHex.ToString(), 16), 2);
+            if (greenBits.Length < 8)
+            {
+                do
+                {
+                    greenBits = "0" + greenBits;
+                }
+                while (greenBits.Length < 8);
+            }
 
-            bothernum7 = bothernum4 + bothernum6 + bothernum5;
+            redBits = redBits.Substring(0, 5);
+            greenBits = greenBits.Substring(0, 6);
+            blueBits = blueBits.Substring(0, 5);
 
-            string bobbins;
+            rgb565Bits = redBits + greenBits + blueBits;
+
+            string rgb565Hex;
 
             // Convert.ToString with base 16 drops leading zeros and gives lowercase digits. The
             // padding below restores 4 digits.
-            bobbins = Convert.ToString(Convert.ToInt32(bothernum7, 2), 16);
+            rgb565Hex = Convert.ToString(Convert.ToInt32(rgb565Bits, 2), 16);
 
-            if (bobbins.Length < 4)
+            if (rgb565Hex.Length < 4)
             {
-                if (bobbins == "FFF")
+                if (rgb565Hex == "FFF")
                 {
-                    bobbins = "FFFF";
+                    rgb565Hex = "FFFF";
                 }
-                else if (bobbins == "0")
+                else if (rgb565Hex == "0")
                 {
-                    bobbins = "0000";
+                    rgb565Hex = "0000";
                 }
                 else
                 {
                     do
                     {
-                        bobbins = "0" + bobbins;
+                        rgb565Hex = "0" + rgb565Hex;
                     }
-                    while (bobbins.Length < 4);
+                    while (rgb565Hex.Length < 4);
                 }
             }
 
-            return bobbins;
+            return rgb565Hex;
         }
     }
 }

@@ -248,7 +248,7 @@ namespace SensorLinearisationPlugin
         public double calculate_x_value(double[,] i_dPtAry, double[] i_dkValAry, double i_dValue, bool i_bReverse)
         {
             double dX12;
-            double lOrLoY1 =  0.01;
+            double dBeyondLastOffset =  0.01;
 
             int iIdx = 0;
 
@@ -311,7 +311,7 @@ namespace SensorLinearisationPlugin
 
             if(iIdx == i_dPtAry.GetLength(0) - 1)
             {
-                return (i_dPtAry[iIdx, _iVolt] + lOrLoY1);
+                return (i_dPtAry[iIdx, _iVolt] + dBeyondLastOffset);
             }
 
             /******************************/

@@ -644,13 +644,13 @@ namespace SensorLinearisationPlugin
 
         public bool makefile()
         {
-            string equafile = "";
+            string cfgText = "";
 
             // Every line of the configuration ends with CR LF.
-            equafile = string.Format("#Plugin {0}{1}{2}", Properties.Resources.XmlFileName, (char)13, (char)10);
+            cfgText = string.Format("#Plugin {0}{1}{2}", Properties.Resources.XmlFileName, (char)13, (char)10);
 
             //version
-            equafile = equafile + "Vers_usr " + PanelPilot.globalclass.versionNo + (char)13 + (char)10;
+            cfgText = cfgText + "Vers_usr " + PanelPilot.globalclass.versionNo + (char)13 + (char)10;
 
             //date
             DateTime thedate = System.DateTime.Now;
@@ -658,7 +658,7 @@ namespace SensorLinearisationPlugin
             // In a custom format "/" becomes the current culture's date separator, so the written
             // date is not always slash-separated.
             string shortdate = thedate.ToString("dd/MM/yy");
-            equafile = equafile + "Date_usr " + shortdate + (char)13 + (char)10;
+            cfgText = cfgText + "Date_usr " + shortdate + (char)13 + (char)10;
 
             //filename
             if (savedfile.Text == "")
@@ -667,9 +667,9 @@ namespace SensorLinearisationPlugin
                 // application's startup folder.
                 savedfile.Text = Application.StartupPath + @"\Panel Pilot\" + getfilename();
             }
-            equafile = equafile + "File_usr " + PanelPilot.BM_Functions.getFilename(savedfile.Text) + (char)13 + (char)10;
+            cfgText = cfgText + "File_usr " + PanelPilot.BM_Functions.getFilename(savedfile.Text) + (char)13 + (char)10;
 
-            equafile = equafile + Properties.Resources.MeterType + (char)13 + (char)10;
+            cfgText = cfgText + Properties.Resources.MeterType + (char)13 + (char)10;
 
             string d1 = (string)PanelPilot.globalclass.globalvars[68];
             string d2 = (string)PanelPilot.globalclass.globalvars[70];
@@ -682,39 +682,39 @@ namespace SensorLinearisationPlugin
                 // high.
                 if (d1i > d2i)
                 {
-                    equafile += this.return_scale_append("Cal1Hi ", 67, 68) + (char)13 + (char)10;
-                    equafile += this.return_scale_append("Cal1Lo ", 69, 70) + (char)13 + (char)10;
+                    cfgText += this.return_scale_append("Cal1Hi ", 67, 68) + (char)13 + (char)10;
+                    cfgText += this.return_scale_append("Cal1Lo ", 69, 70) + (char)13 + (char)10;
                 }
                 else
                 {
-                    equafile += this.return_scale_append("Cal1Hi ", 69, 70) + (char)13 + (char)10;
-                    equafile += this.return_scale_append("Cal1Lo ", 67, 68) + (char)13 + (char)10;
+                    cfgText += this.return_scale_append("Cal1Hi ", 69, 70) + (char)13 + (char)10;
+                    cfgText += this.return_scale_append("Cal1Lo ", 67, 68) + (char)13 + (char)10;
                 }
 
             //mode
-            equafile = equafile + "NOP " + PanelPilot.globalclass.globalvars[6] + (char)13 + (char)10;
+            cfgText = cfgText + "NOP " + PanelPilot.globalclass.globalvars[6] + (char)13 + (char)10;
 
-            equafile = equafile + "xD" + set_point(7) + (char)13 + (char)10;
-            equafile = equafile + "yD" + set_point(27) + (char)13 + (char)10;
-            equafile = equafile + "kD" + set_point(47) + (char)13 + (char)10;
+            cfgText = cfgText + "xD" + set_point(7) + (char)13 + (char)10;
+            cfgText = cfgText + "yD" + set_point(27) + (char)13 + (char)10;
+            cfgText = cfgText + "kD" + set_point(47) + (char)13 + (char)10;
             
-            equafile = equafile + "mmm " + PanelPilot.globalclass.globalvars[71] + (char)13 + (char)10;
-            equafile = equafile + "min " + PanelPilot.globalclass.globalvars[72] + " " + PanelPilot.globalclass.globalvars[73] + (char)13 + (char)10;
-            equafile = equafile + "max " + PanelPilot.globalclass.globalvars[74] + " " + PanelPilot.globalclass.globalvars[75] + (char)13 + (char)10;
+            cfgText = cfgText + "mmm " + PanelPilot.globalclass.globalvars[71] + (char)13 + (char)10;
+            cfgText = cfgText + "min " + PanelPilot.globalclass.globalvars[72] + " " + PanelPilot.globalclass.globalvars[73] + (char)13 + (char)10;
+            cfgText = cfgText + "max " + PanelPilot.globalclass.globalvars[74] + " " + PanelPilot.globalclass.globalvars[75] + (char)13 + (char)10;
 
-            equafile = equafile + "Label1 " + PanelPilot.globalclass.globalvars[4] + (char)13 + (char)10;
-            equafile = equafile + "Label2 " + PanelPilot.globalclass.globalvars[5] + (char)13 + (char)10;
-            equafile = equafile + "D1col " + getcolour((System.Drawing.Color)PanelPilot.globalclass.globalvars[1]) + (char)13 + (char)10;
-            equafile = equafile + "L1col " + getcolour((System.Drawing.Color)PanelPilot.globalclass.globalvars[2]) + (char)13 + (char)10;
-            equafile = equafile + "L2col " + getcolour((System.Drawing.Color)PanelPilot.globalclass.globalvars[3]) + (char)13 + (char)10;
-            equafile = equafile + "K1col " + getcolour((System.Drawing.Color)PanelPilot.globalclass.globalvars[0]) + (char)13 + (char)10;
-            equafile = equafile + "BLper " + PanelPilot.globalclass.globalvars[76] + (char)13 + (char)10;
+            cfgText = cfgText + "Label1 " + PanelPilot.globalclass.globalvars[4] + (char)13 + (char)10;
+            cfgText = cfgText + "Label2 " + PanelPilot.globalclass.globalvars[5] + (char)13 + (char)10;
+            cfgText = cfgText + "D1col " + getcolour((System.Drawing.Color)PanelPilot.globalclass.globalvars[1]) + (char)13 + (char)10;
+            cfgText = cfgText + "L1col " + getcolour((System.Drawing.Color)PanelPilot.globalclass.globalvars[2]) + (char)13 + (char)10;
+            cfgText = cfgText + "L2col " + getcolour((System.Drawing.Color)PanelPilot.globalclass.globalvars[3]) + (char)13 + (char)10;
+            cfgText = cfgText + "K1col " + getcolour((System.Drawing.Color)PanelPilot.globalclass.globalvars[0]) + (char)13 + (char)10;
+            cfgText = cfgText + "BLper " + PanelPilot.globalclass.globalvars[76] + (char)13 + (char)10;
             
                 if ((bool)PanelPilot.globalclass.globalvars[77])
                 {
                     // The splash time index 0 to 4 is written as 10 to 50: index 0 ("1 Second")
                     // gives 10 and index 4 gives 50.
-                    equafile = equafile + "Flash " + (((int)PanelPilot.globalclass.globalvars[78] + 1) * 10).ToString() + (char)13 + (char)10;
+                    cfgText = cfgText + "Flash " + (((int)PanelPilot.globalclass.globalvars[78] + 1) * 10).ToString() + (char)13 + (char)10;
                     //copy over the splash bitmap to the target folder
                     string sfilename = PanelPilot.BM_Functions.getFilename(savedfile.Text);
                     // The splash is copied beside the configuration under the lower-cased name
@@ -728,12 +728,12 @@ namespace SensorLinearisationPlugin
 
            // Pads the text to at least 1024 characters so the block read below is full; longer
            // text is left as it is.
-           if (equafile.Length < 1024)
+           if (cfgText.Length < 1024)
            {
                do
                {
-                   equafile = equafile + " ";
-               } while (equafile.Length < 1024);
+                   cfgText = cfgText + " ";
+               } while (cfgText.Length < 1024);
            }
 
             string sTempFilename = PanelPilot.BM_Functions.getFilename(savedfile.Text);
@@ -747,7 +747,7 @@ namespace SensorLinearisationPlugin
             // StreamWriter writes UTF-8 by default, so any character above 127 in labels or values
             // takes two or more bytes here.
             sw = new StreamWriter(sTempFpath + "\\" + sTempFilename);
-            sw.Write(equafile);
+            sw.Write(cfgText);
             sw.Close();
             sw.Dispose();
 
@@ -763,7 +763,7 @@ namespace SensorLinearisationPlugin
             readarray = br.ReadBytes(1024);
 
             Byte[] writearray = new Byte[1024];
-            int icounterdel = -1;
+            int counter = -1;
             // Copies bytes 0 to 1022 of the block, so the last slot is always left for the space
             // fill below.
             for (int i = 0; i < readarray.Length-1; i++)
@@ -771,8 +771,8 @@ namespace SensorLinearisationPlugin
                 // Every byte equal to 194 is dropped and the later bytes move down one place.
                 if (readarray[i] != 194)
                 {
-                    icounterdel++;
-                    writearray[icounterdel] = readarray[i];
+                    counter++;
+                    writearray[counter] = readarray[i];
                 }
             }
             // Fills from the next free index through 1023 with spaces, so the saved file is always
@@ -780,9 +780,9 @@ namespace SensorLinearisationPlugin
             // index 1022 or earlier.
             do
             {
-                icounterdel++;
-                writearray[icounterdel] = 32;
-            } while (icounterdel<1023);
+                counter++;
+                writearray[counter] = 32;
+            } while (counter<1023);
             
             FileStream f2 = new FileStream(savedfile.Text, FileMode.Create, FileAccess.ReadWrite);
             BinaryWriter bw = new BinaryWriter(f2);
@@ -1030,64 +1030,64 @@ namespace SensorLinearisationPlugin
                 s3 = "0" + s3;
             }
 
-            string seccharout1 = Convert.ToString(Convert.ToInt32(s1.ToString(), 16), 2);
-            if (seccharout1.Length < 8)
+            string redBits = Convert.ToString(Convert.ToInt32(s1.ToString(), 16), 2);
+            if (redBits.Length < 8)
             {
                 do
                 {
-                    seccharout1 = "0" + seccharout1;
-                } while (seccharout1.Length < 8);
+                    redBits = "0" + redBits;
+                } while (redBits.Length < 8);
 
             }
 
-            string seccharout3 = Convert.ToString(Convert.ToInt32(s3.ToString(), 16), 2);
-            if (seccharout3.Length < 8)
+            string blueBits = Convert.ToString(Convert.ToInt32(s3.ToString(), 16), 2);
+            if (blueBits.Length < 8)
             {
                 do
                 {
-                    seccharout3 = "0" + seccharout3;
-                } while (seccharout3.Length < 8);
+                    blueBits = "0" + blueBits;
+                } while (blueBits.Length < 8);
 
             }
 
-            string seccharout2 = Convert.ToString(Convert.ToInt32(s2.ToString(), 16), 2);
-            if (seccharout2.Length < 8)
+            string greenBits = Convert.ToString(Convert.ToInt32(s2.ToString(), 16), 2);
+            if (greenBits.Length < 8)
             {
                 do
                 {
-                    seccharout2 = "0" + seccharout2;
-                } while (seccharout2.Length < 8);
+                    greenBits = "0" + greenBits;
+                } while (greenBits.Length < 8);
 
             }
             // Keeps the most significant bits of each channel.
-            seccharout1 = seccharout1.Substring(0, 5);
-            seccharout2 = seccharout2.Substring(0, 6);
-            seccharout3 = seccharout3.Substring(0, 5);
+            redBits = redBits.Substring(0, 5);
+            greenBits = greenBits.Substring(0, 6);
+            blueBits = blueBits.Substring(0, 5);
 
-            String finsec = seccharout1 + seccharout2 + seccharout3;
+            String rgb565Bits = redBits + greenBits + blueBits;
 
             // Base-16 Convert.ToString gives lowercase digits with no leading zeros, so shorter
             // results are padded to four digits below.
-            String sectyp = Convert.ToString(Convert.ToInt32(finsec, 2), 16);
-            if (sectyp.Length < 4)
+            String rgb565Hex = Convert.ToString(Convert.ToInt32(rgb565Bits, 2), 16);
+            if (rgb565Hex.Length < 4)
             {
-                if (sectyp == "FFF")
+                if (rgb565Hex == "FFF")
                 {
-                    sectyp = "FFFF";
+                    rgb565Hex = "FFFF";
                 }
-                else if (sectyp == "0")
+                else if (rgb565Hex == "0")
                 {
-                    sectyp = "0000";
+                    rgb565Hex = "0000";
                 }
                 else
                 {
                     do
                     {
-                        sectyp = "0" + sectyp;
-                    } while (sectyp.Length < 4);
+                        rgb565Hex = "0" + rgb565Hex;
+                    } while (rgb565Hex.Length < 4);
                 }
             }
-            return (sectyp);
+            return (rgb565Hex);
         }
 
 

@@ -182,26 +182,26 @@ namespace Plugin
                 }
                 // Convert.ToInt16 rounds to the nearest whole pixel, so a side that hits its limit
                 // comes out at exactly 320 or 240 and gets no padding.
-                int nse = Convert.ToInt16(nWidth / div);
-                int ndse = Convert.ToInt16(nHeight / div);
-                gdPictureImaging.Resize(imgId, nse, ndse, InterpolationMode.Default);
+                int newWidth = Convert.ToInt16(nWidth / div);
+                int newHeight = Convert.ToInt16(nHeight / div);
+                gdPictureImaging.Resize(imgId, newWidth, newHeight, InterpolationMode.Default);
                 int l = 0;
                 int r = 0;
                 int t = 0;
                 int b = 0;
-                if (nse < 320)
+                if (newWidth < 320)
                 {
                     // Centres the image in black bars. An odd gap puts the extra pixel on the
-                    // right or bottom. Example: nse 315 gives total 5, l 2, r 3.
-                    int total = 320 - nse;
+                    // right or bottom. Example: newWidth 315 gives total 5, l 2, r 3.
+                    int total = 320 - newWidth;
                     if ((total % 2) == 0) { l = total / 2; r = total / 2; }
-                    else { l = Convert.ToInt16(total / 2); r = 320 - nse - l; }
+                    else { l = Convert.ToInt16(total / 2); r = 320 - newWidth - l; }
                 }
-                if (ndse < 240)
+                if (newHeight < 240)
                 {
-                    int total = 240 - ndse;
+                    int total = 240 - newHeight;
                     if ((total % 2) == 0) { t = total / 2; b = total / 2; }
-                    else { t = Convert.ToInt16(total / 2); b = 240 - ndse - t; }
+                    else { t = Convert.ToInt16(total / 2); b = 240 - newHeight - t; }
                 }
                 if (l > 0)
                 { gdPictureImaging.AddBorderLeft(imgId, l, Color.Black); }
@@ -295,10 +295,10 @@ namespace Plugin
 
                 #region write the output file
                 string filename = globalclass.temppath + "\\splash_meter.agd";
-                System.IO.FileStream outpathstreamener = new System.IO.FileStream(filename, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
-                System.IO.BinaryWriter bin_enerr = new System.IO.BinaryWriter(outpathstreamener);
-                bin_enerr.Write(ba3);
-                bin_enerr.Close();
+                System.IO.FileStream outputStream = new System.IO.FileStream(filename, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
+                System.IO.BinaryWriter binaryWriter = new System.IO.BinaryWriter(outputStream);
+                binaryWriter.Write(ba3);
+                binaryWriter.Close();
                 #endregion
 
                 readerimage.Close();
@@ -339,10 +339,10 @@ namespace Plugin
 
             #region write the output file
             string filename = globalclass.temppath + "\\splash_meter.bmp";
-            System.IO.FileStream outpathstreamener = new System.IO.FileStream(filename, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
-            System.IO.BinaryWriter bin_enerr = new System.IO.BinaryWriter(outpathstreamener);
-            bin_enerr.Write(ba3);
-            bin_enerr.Close();
+            System.IO.FileStream outputStream = new System.IO.FileStream(filename, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
+            System.IO.BinaryWriter binaryWriter = new System.IO.BinaryWriter(outputStream);
+            binaryWriter.Write(ba3);
+            binaryWriter.Close();
             #endregion
 
             reader.Close();
@@ -422,10 +422,10 @@ namespace Plugin
 
                 #region write the output file
                 string filename = globalclass.temppath + "\\splash.bin";
-                System.IO.FileStream outpathstreamener = new System.IO.FileStream(filename, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
-                System.IO.BinaryWriter bin_enerr = new System.IO.BinaryWriter(outpathstreamener);
-                bin_enerr.Write(ba3);
-                bin_enerr.Close();
+                System.IO.FileStream outputStream = new System.IO.FileStream(filename, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
+                System.IO.BinaryWriter binaryWriter = new System.IO.BinaryWriter(outputStream);
+                binaryWriter.Write(ba3);
+                binaryWriter.Close();
                 #endregion
                 readerimage.Close();
             }
