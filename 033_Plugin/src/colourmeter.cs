@@ -283,7 +283,7 @@ namespace Plugin
             }
             // meterback is not one of its own children, so its background is recorded here, apart
             // from the per-control loop.
-            savedefault(origcolours,"meterback",true,(Control)meterback);
+            savedefault(origcolours,"meterback",true,meterback);
         }
 
         //When a colour is clicked, change the "Current Colour" panel to the clicked colour 
@@ -717,9 +717,9 @@ namespace Plugin
                 Control cBar = meterback.Controls["level" + y];
                 // Since y − 1 stays below _iNumLevel, every blended channel lies between the
                 // bottom and top values, so Color.FromArgb always gets 0 to 255.
-                int newred = (int)Convert.ToInt32(bottomColCol.R + ((y - 1) * red_num));
-                int newgreen = (int)Convert.ToInt32(bottomColCol.G + ((y - 1) * green_num));
-                int newblue = (int)Convert.ToInt32(bottomColCol.B + ((y - 1) * blue_num));
+                int newred = Convert.ToInt32(bottomColCol.R + ((y - 1) * red_num));
+                int newgreen = Convert.ToInt32(bottomColCol.G + ((y - 1) * green_num));
+                int newblue = Convert.ToInt32(bottomColCol.B + ((y - 1) * blue_num));
                 cBar.BackColor = Color.FromArgb(newred, newgreen, newblue);
             }
 

@@ -360,27 +360,27 @@ namespace Plugin
         private void mindigit_Click(object sender, EventArgs e)
         {
             string name = ((Control) sender).Name;
-            double iMin;
+            double dMin;
             try
             {
-                iMin = Convert.ToDouble(textbox_min_digit.Text.Replace(".", _sGlobalSeparator));
+                dMin = Convert.ToDouble(textbox_min_digit.Text.Replace(".", _sGlobalSeparator));
             }
             catch
             {
-                iMin = 0;
+                dMin = 0;
             }
             // Values above 40 are reset to 40.00 instead of stepping. Otherwise each click moves
             // 0.01, floored at -39.99. An unparsable box counts as 0.
-            if (iMin <= 40)
+            if (dMin <= 40)
             {
-                if (name.IndexOf("up") > -1) iMin += 0.01;
-                else iMin -= 0.01;
-                if (iMin < -39.99)
-                    iMin = -39.99;
+                if (name.IndexOf("up") > -1) dMin += 0.01;
+                else dMin -= 0.01;
+                if (dMin < -39.99)
+                    dMin = -39.99;
 
                 // Two-decimal formatting hides the floating-point drift of repeated 0.01 steps.
                 // The culture separator is turned back into '.'.
-                textbox_min_digit.Text = iMin.ToString("#0.00").Replace(_sGlobalSeparator, ".");
+                textbox_min_digit.Text = dMin.ToString("#0.00").Replace(_sGlobalSeparator, ".");
 
             }
             else textbox_min_digit.Text = "40.00";
@@ -413,22 +413,22 @@ namespace Plugin
         private void minvolt_Click(object sender, EventArgs e)
         {
             string name = ((Control) sender).Name;
-            double iMin;
+            double dMin;
             try
             {
-                iMin = Convert.ToDouble(textbox_min_volt.Text.Replace(".", _sGlobalSeparator));
+                dMin = Convert.ToDouble(textbox_min_volt.Text.Replace(".", _sGlobalSeparator));
             }
             catch
             {
-                iMin = 0;
+                dMin = 0;
             }
-            if (iMin <= 40.00)
+            if (dMin <= 40.00)
             {
-                if (name.IndexOf("up") > -1) iMin = iMin + 0.01;
-                else iMin = iMin - 0.01;
+                if (name.IndexOf("up") > -1) dMin = dMin + 0.01;
+                else dMin = dMin - 0.01;
                 // Voltages are floored at 0.
-                if (iMin < 0.00) iMin = 0.00;
-                textbox_min_volt.Text = iMin.ToString("#0.00").Replace(_sGlobalSeparator, ".");
+                if (dMin < 0.00) dMin = 0.00;
+                textbox_min_volt.Text = dMin.ToString("#0.00").Replace(_sGlobalSeparator, ".");
             }
             else textbox_min_volt.Text = "40.00";
         }
@@ -436,23 +436,23 @@ namespace Plugin
         private void maxdigit_Click(object sender, EventArgs e)
         {
             string name = ((Control) sender).Name;
-            double iMax;
+            double dMax;
             try
             {
-                iMax = Convert.ToDouble(textbox_max_digit.Text.Replace(".", _sGlobalSeparator));
+                dMax = Convert.ToDouble(textbox_max_digit.Text.Replace(".", _sGlobalSeparator));
             }
             catch
             {
-                iMax = 0;
+                dMax = 0;
             }
-            if (iMax <= 40)
+            if (dMax <= 40)
             {
-                if (name.IndexOf("up") > -1) iMax += 0.01;
-                else iMax -= 0.01;
-                if (iMax < -39.99)
-                    iMax = -39.99;
+                if (name.IndexOf("up") > -1) dMax += 0.01;
+                else dMax -= 0.01;
+                if (dMax < -39.99)
+                    dMax = -39.99;
 
-                textbox_max_digit.Text = iMax.ToString("#0.00").Replace(_sGlobalSeparator, ".");
+                textbox_max_digit.Text = dMax.ToString("#0.00").Replace(_sGlobalSeparator, ".");
             }
             else textbox_max_digit.Text = "40.00";
         }
@@ -482,21 +482,21 @@ namespace Plugin
         private void maxvolt_Click(object sender, EventArgs e)
         {
             string name = ((Control) sender).Name;
-            double iMax;
+            double dMax;
             try
             {
-                iMax = Convert.ToDouble(textbox_max_volt.Text.Replace(".", _sGlobalSeparator));
+                dMax = Convert.ToDouble(textbox_max_volt.Text.Replace(".", _sGlobalSeparator));
             }
             catch
             {
-                iMax = 0;
+                dMax = 0;
             }
-            if (iMax <= 40.00)
+            if (dMax <= 40.00)
             {
-                if (name.IndexOf("up") > -1) iMax = iMax + 0.01;
-                else iMax = iMax - 0.01;
-                if (iMax < 0.00) iMax = 0.00;
-                textbox_max_volt.Text = iMax.ToString("#0.00").Replace(_sGlobalSeparator, ".");
+                if (name.IndexOf("up") > -1) dMax = dMax + 0.01;
+                else dMax = dMax - 0.01;
+                if (dMax < 0.00) dMax = 0.00;
+                textbox_max_volt.Text = dMax.ToString("#0.00").Replace(_sGlobalSeparator, ".");
             }
             else textbox_max_volt.Text = "40.00";
         }
@@ -695,16 +695,14 @@ namespace Plugin
 
         private void setmetercolor(Control[] i_cSet, string[] i_col, bool i_bBack)
         {
-            Control cCtrl;
             foreach (Control cSet in i_cSet)
             {
-                cCtrl = cSet;
                 if (i_bBack)
-                    cCtrl.BackColor = Color.FromArgb(Convert.ToInt32(i_col[0]),
+                    cSet.BackColor = Color.FromArgb(Convert.ToInt32(i_col[0]),
                                                                 Convert.ToInt32(i_col[1]),
                                                                 Convert.ToInt32(i_col[2]));
                 else
-                    cCtrl.ForeColor = Color.FromArgb(Convert.ToInt32(i_col[0]),
+                    cSet.ForeColor = Color.FromArgb(Convert.ToInt32(i_col[0]),
                                                                 Convert.ToInt32(i_col[1]),
                                                                 Convert.ToInt32(i_col[2]));
             }

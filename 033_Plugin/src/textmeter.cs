@@ -482,12 +482,11 @@ namespace Plugin
         {
             // A null slot while actionFlag is 1 leaves label and combo as they are; otherwise the
             // slot becomes an empty string and is shown in both.
-            int iTest = (globalclass.globalvars[i_iIdx] != null) ? 0 : 1;
-            bool bTest = iTest != 0;
-            if (bTest && globalclass.actionFlag == 1)
+            bool bSlotNull = globalclass.globalvars[i_iIdx] == null;
+            if (bSlotNull && globalclass.actionFlag == 1)
                 return;
 
-            if (bTest)
+            if (bSlotNull)
                 globalclass.globalvars[i_iIdx] = string.Empty;
 
             i_Label.Text = (string)globalclass.globalvars[i_iIdx];
@@ -736,7 +735,7 @@ namespace Plugin
 
             // With both levels at 82 this is floor(0 / 2) + 5 = 5, so the loop below reads colours
             // from slots 6 to 87, just under the text slots 88 to 90.
-            int iPpos = (int)Math.Floor((_iMeterLevel - _iNumLevel) / 2d) + 5;
+            int iSlotOffset = (int)Math.Floor((_iMeterLevel - _iNumLevel) / 2d) + 5;
 
             for (int i = 1; i <= _iNumLevel; i++)
             {
@@ -744,22 +743,22 @@ namespace Plugin
                 // panel_water; level1 is the lowest and level82 sits at its top edge.
                 vpos -= block_size(i);
 
-                Label blankholder = new Label();
-                blankholder.Top = vpos;
-                blankholder.Left = panel_water.Left;
-                blankholder.Width = panel_water.Width;
-                blankholder.Height = block_size(i);
-                if (globalclass.globalvars[i + iPpos] != null)
-                    blankholder.BackColor = (Color)globalclass.globalvars[i + iPpos];
+                Label lblWaterLevel = new Label();
+                lblWaterLevel.Top = vpos;
+                lblWaterLevel.Left = panel_water.Left;
+                lblWaterLevel.Width = panel_water.Width;
+                lblWaterLevel.Height = block_size(i);
+                if (globalclass.globalvars[i + iSlotOffset] != null)
+                    lblWaterLevel.BackColor = (Color)globalclass.globalvars[i + iSlotOffset];
                 else
-                    blankholder.BackColor = Color.FromArgb(2, 126, 255);
+                    lblWaterLevel.BackColor = Color.FromArgb(2, 126, 255);
 
-                blankholder.Name = "level" + i.ToString();
-                blankholder.AutoSize = false;
-                blankholder.Font = new Font("Franklin Gothic Medium", Font.Size); ;
+                lblWaterLevel.Name = "level" + i.ToString();
+                lblWaterLevel.AutoSize = false;
+                lblWaterLevel.Font = new Font("Franklin Gothic Medium", Font.Size); ;
                 // Controls.Add places each strip at the back, behind ptankimg, which is why
                 // ptankimg is sent back after the loop.
-                meterback.Controls.Add(blankholder);
+                meterback.Controls.Add(lblWaterLevel);
             }
 
             //Send 'default' image to the back

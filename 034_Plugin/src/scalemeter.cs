@@ -818,8 +818,8 @@ namespace Plugin
             }
 
             Label lbMeterLb = label_min_left;
-            Panel lbMeter = meterback_min;
-            TextBox lbMeterTxt = textbox_min_tank;
+            Panel pnlMeter = meterback_min;
+            TextBox tbLevel = textbox_min_tank;
             string sPrefix = "minlevel";
             bool bMinCtrl = true;
 
@@ -832,14 +832,14 @@ namespace Plugin
             else
             {
                 lbMeterLb = label_max_left;
-                lbMeter = meterback_max;
-                lbMeterTxt = textbox_max_tank;
+                pnlMeter = meterback_max;
+                tbLevel = textbox_max_tank;
                 sPrefix = "maxlevel";
                 bMinCtrl = false;
                 _iNumLevelMax = number_lv;
             }
 
-            colorwaterlevel(lbMeterLb, lbMeter, lbMeterTxt, sPrefix, number_lv, bMinCtrl, true);
+            colorwaterlevel(lbMeterLb, pnlMeter, tbLevel, sPrefix, number_lv, bMinCtrl, true);
             // Accepting the drag lets the drop end it through level_DragDrop.
             e.Effect = DragDropEffects.All;
         }
@@ -985,10 +985,10 @@ namespace Plugin
             // Integer division truncates, so with 36 lines, level 18 gives 50% and level 36 gives
             // 100%. Level 1 would give 2%, so it is forced to 0% and the bottom line reads empty.
             // i_iMaxLv must not be zero, which means the gauge must be taller than 5 px.
-            int i_iPercent = i_iLv * 100 / i_iMaxLv;
+            int iPercent = i_iLv * 100 / i_iMaxLv;
 
-            if (i_iLv == 1) i_iPercent = 0;
-            return i_iPercent.ToString() + "%";
+            if (i_iLv == 1) iPercent = 0;
+            return iPercent.ToString() + "%";
         }
 
         private void textbox_number_only(object sender, KeyPressEventArgs e)

@@ -254,38 +254,38 @@ namespace ThermocoupleThermoAlarm
 		/// </summary>
 		public void d_valButton_Click(object sender, EventArgs e)
 		{
-			bool dir = true;
-			bool up = true;
+			bool isUp = true;
+			bool isMaxBox = true;
 			switch (((PictureBox)sender).Name)
 			{
 				case "d_dup1":
-					dir = true;
-					up = true;
+					isUp = true;
+					isMaxBox = true;
 					break;
 				case "d_ddown1":
-					dir = false;
-					up = true;
+					isUp = false;
+					isMaxBox = true;
 					break;
 				case "d_dup2":
-					dir = true;
-					up = false;
+					isUp = true;
+					isMaxBox = false;
 					break;
 				case "d_ddown2":
-					dir = false;
-					up = false;
+					isUp = false;
+					isMaxBox = false;
 					break;
 				default:
 					MessageBox.Show("Unexpected arrow input, please try again or enter the value you want manually.", "Error accepting arrow input", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					break;
 			}
 
-			if (up)
+			if (isMaxBox)
 			{
-				textBoxMaxVal.Text = TextMethods.ValChange(textBoxMaxVal, dir, ValMax, ValMin);
+				textBoxMaxVal.Text = TextMethods.ValChange(textBoxMaxVal, isUp, ValMax, ValMin);
 			}
 			else
 			{
-				textBoxMinVal.Text = TextMethods.ValChange(textBoxMinVal, dir, ValMax, ValMin);
+				textBoxMinVal.Text = TextMethods.ValChange(textBoxMinVal, isUp, ValMax, ValMin);
 			}
 		}
 
@@ -598,13 +598,11 @@ namespace ThermocoupleThermoAlarm
 			{
 				if (newUnit == "F")
 				{
-					double newVal = (value * 1.8) + 32;
-					return newVal;
+					return (value * 1.8) + 32;
 				}
 				else if (newUnit == "K")
 				{
-					double newVal = value + 273.2;
-					return newVal;
+					return value + 273.2;
 				}
 				else return value;
 			}
@@ -612,13 +610,11 @@ namespace ThermocoupleThermoAlarm
 			{
 				if (newUnit == "C")
 				{
-					double newVal = (value - 32) * (5.0 / 9.0);
-					return newVal;
+					return (value - 32) * (5.0 / 9.0);
 				}
 				else if (newUnit == "K")
 				{
-					double newVal = ((value - 32) * (5.0 / 9.0)) + 273.2;
-					return newVal;
+					return ((value - 32) * (5.0 / 9.0)) + 273.2;
 				}
 				else return value;
 			}
@@ -626,13 +622,11 @@ namespace ThermocoupleThermoAlarm
 			{
 				if (newUnit == "C")
 				{
-					double newVal = value - 273.2;
-					return newVal;
+					return value - 273.2;
 				}
 				else if (newUnit == "F")
 				{
-					double newVal = (value - 273.2) * 1.8 + 32;
-					return newVal;
+					return (value - 273.2) * 1.8 + 32;
 				}
 				else return value;
 			}

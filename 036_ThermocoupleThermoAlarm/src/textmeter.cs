@@ -355,8 +355,8 @@ namespace ThermocoupleThermoAlarm
             // Colour slots are read from globalvars starting at (202 - 182) / 2 = 10, plus 5,
             // giving 15. The four pieces then take 15-72 (bottom circle, 58 high), 73-106 (mid1,
             // 34 high), 107-190 (mid2, 84 high) and 183-196 (top circle, 14 high).
-            double iDiff = (double)(this._iMeterLevel - this._iNumLevel) / 2d;
-            int iMinStart = (Int32)Math.Floor(iDiff) + 5;
+            double dDiff = (double)(this._iMeterLevel - this._iNumLevel) / 2d;
+            int iMinStart = (Int32)Math.Floor(dDiff) + 5;
 
             iIdx = iMinStart;
             // The circles are looked up by the names createliquid gave them, so createliquid must
@@ -447,40 +447,40 @@ namespace ThermocoupleThermoAlarm
 
         private void set_textvalue_combo(object sender, EventArgs e)
         {
-            ComboBox combo_max = (ComboBox)sender;
+            ComboBox combo = (ComboBox)sender;
             // Unhooked while this handler sets Text itself, so it does not run again on its own
             // change. It is re-hooked at the end.
-            combo_max.TextChanged -= new EventHandler(this.set_textvalue_combo);
-            Boolean bok = false;
+            combo.TextChanged -= new EventHandler(this.set_textvalue_combo);
+            Boolean bTooWide = false;
             // Maps combo_max to label_max and combo_min to label_min inside meterback. A combo and
             // its label must keep matching names.
-            var sFind = combo_max.Name.Replace("combo", "label");
+            var sFind = combo.Name.Replace("combo", "label");
             Label lblText = (Label)this.meterback.Controls[sFind];
             Boolean testing_digit = lblText.Name == "label_digit";
 
             if (testing_digit)
             {
-                bok = !this.allowinput(combo_max.Text.Trim(), 55, 12);
+                bTooWide = !this.allowinput(combo.Text.Trim(), 55, 12);
 
             }
             else
             {
                 // A label text may be at most the label width less 5 px, measured at 12 pt bold.
                 // For label_max, that is 91 - 5 = 86 px.
-                bok = !this.allowinput(combo_max.Text.Trim(), lblText.Width - 5, 12);
+                bTooWide = !this.allowinput(combo.Text.Trim(), lblText.Width - 5, 12);
             }
 
 
-            if (bok)
+            if (bTooWide)
             {
                 // An over-wide entry reverts to the text captured at the last keypress, with the
                 // caret moved back one place.
-                int iSelIdx = combo_max.SelectionStart - 1;
-                combo_max.Text = this._sPrevValue;
-                combo_max.SelectionStart = iSelIdx;
+                int iSelIdx = combo.SelectionStart - 1;
+                combo.Text = this._sPrevValue;
+                combo.SelectionStart = iSelIdx;
             }
             else
-                lblText.Text = combo_max.Text;
+                lblText.Text = combo.Text;
 
             if (testing_digit)
             {
@@ -491,7 +491,7 @@ namespace ThermocoupleThermoAlarm
             // Cleared after every change. An over-wide change with no keypress before it, such as
             // a list pick, reverts to empty text.
             this._sPrevValue = string.Empty;
-            combo_max.TextChanged += new EventHandler(this.set_textvalue_combo);
+            combo.TextChanged += new EventHandler(this.set_textvalue_combo);
 
         }
         #endregion
@@ -539,12 +539,12 @@ namespace ThermocoupleThermoAlarm
                     // Picks a random file name from panel10.bmp to panel998.bmp, since the upper
                     // bound is exclusive. After 20 failed saves the user is told, and the method
                     // returns false.
-                    var test = rnd.Next(10, 999);
+                    var iPanelNo = rnd.Next(10, 999);
                     try
                     {
-                        pb.Image.Save(PanelPilot.globalclass.temppath + "\\panel" + test + ".bmp", System.Drawing.Imaging.ImageFormat.Bmp);
+                        pb.Image.Save(PanelPilot.globalclass.temppath + "\\panel" + iPanelNo + ".bmp", System.Drawing.Imaging.ImageFormat.Bmp);
                         // Stored with a leading backslash, relative to temppath.
-                        PanelPilot.globalclass.meterimage = "\\panel" + test + ".bmp";
+                        PanelPilot.globalclass.meterimage = "\\panel" + iPanelNo + ".bmp";
                     }
                     catch
                     {

@@ -995,11 +995,10 @@ namespace Plugin
         private string load_more_scale_info(int i_iVolt, int i_iLv, int i_iDigit)
         {
             int iTankIdx = _iNumActualLv + 7;
-            string sInfo = "At " +
+            return "At " +
                 globalclass.globalvars[i_iVolt] + " Volts the display will show " +
                 globalclass.globalvars[i_iDigit] + globalclass.globalvars[iTankIdx] + " and " +
                 globalclass.globalvars[i_iLv] + "%";
-            return sInfo;
         }
         /// <summary>
         /// Order matters: defaults are written first, then setmeter loads any saved values over
@@ -1416,7 +1415,6 @@ namespace Plugin
 
         private void createliquid()
         {
-            Control mypetphotocontrol = pic_thermo;
             
             create_liquid_circle_shape("bottom_circle", 90, 32, 36, 34);
             create_liquid_middle_shape(panel_liquid_mid, false);
@@ -1531,9 +1529,7 @@ namespace Plugin
             System.Drawing.Imaging.ImageAttributes objImageAttributes = new System.Drawing.Imaging.ImageAttributes();
             objImageAttributes.SetColorMatrix(objColorMatrix, System.Drawing.Imaging.ColorMatrixFlag.Default, System.Drawing.Imaging.ColorAdjustType.Bitmap);
             objGraphics.DrawImage(i_Image, new Rectangle(0, 0, bmpSrc.Width, bmpSrc.Height), 0, 0, i_Image.Width, i_Image.Height, GraphicsUnit.Pixel, objImageAttributes);
-            IntPtr cursor = bmpSrc.GetHicon();
-
-            return cursor;
+            return bmpSrc.GetHicon();
         }
         //This handles my mouse-click
         private void tunelevel_MouseDown(object sender, MouseEventArgs e)

@@ -539,8 +539,7 @@ namespace Plugin
                     _bmp.RotateFlip(System.Drawing.RotateFlipType.Rotate270FlipNone);
 
                 //Save the result to a file
-                string _filepath = i_sSaveFile;
-                _bmp.Save(_filepath);
+                _bmp.Save(i_sSaveFile);
                 _bmp.Dispose();
                 _bmp = null;
             }
@@ -645,15 +644,15 @@ namespace Plugin
 			// change together.
 			int g_ep = _iMeterLevel;
 			//store the splash screen location
-			globalclass.globalvars [g_ep + 18 + 1] = (object)usesplash.Checked;
+			globalclass.globalvars [g_ep + 18 + 1] = usesplash.Checked;
 			if (usesplash.Checked)
-				globalclass.globalvars [g_ep + 18 + 2] = (object)displayfor.SelectedIndex;
+				globalclass.globalvars [g_ep + 18 + 2] = displayfor.SelectedIndex;
 			else
 				globalclass.globalvars [g_ep + 18 + 2] = null;
 
             //set brightness
             if (check_bright.Checked)
-                globalclass.globalvars[g_ep + 18] = (object)_iBrightPower;
+                globalclass.globalvars[g_ep + 18] = _iBrightPower;
             else
                 globalclass.globalvars[g_ep + 18] = null;
 		}

@@ -265,11 +265,11 @@ namespace Plugin
             pan.BringToFront();
             // Clips the panel to an ellipse. The bottom circle ends up at top 8 + 220 - 77 = 151
             // and left 56.
-            GraphicsPath penZero = new GraphicsPath();
-            penZero.AddEllipse(0, 0, i_iWidth, i_iHeight);
-            pan.Region = new Region(penZero);
-            penZero.Dispose();
-            penZero = null;
+            GraphicsPath path = new GraphicsPath();
+            path.AddEllipse(0, 0, i_iWidth, i_iHeight);
+            pan.Region = new Region(path);
+            path.Dispose();
+            path = null;
 
             
         }
@@ -408,7 +408,7 @@ namespace Plugin
             // Detached so that restoring cb.Text below does not re-enter this handler. It is
             // reattached at the end.
             cb.TextChanged -= new System.EventHandler(this.set_textvalue_combo);
-            Boolean bFlag = false;
+            Boolean bTooWide = false;
             // Relies on the naming pair combo_x / label_x, with the label directly inside
             // meterback.
             string sLblName = cb.Name.Replace("combo", "label");
@@ -418,10 +418,10 @@ namespace Plugin
 
             // Text is measured at 12 pt bold. The unit label gets a fixed 55 px; max/min get their
             // label width less 5 (91 → 86, 90 → 85).
-            if (b_isDigit) bFlag = !allowinput(cb.Text.Trim(), 55, 12);
-            else bFlag = !allowinput(cb.Text.Trim(), lb.Width - 5, 12);
+            if (b_isDigit) bTooWide = !allowinput(cb.Text.Trim(), 55, 12);
+            else bTooWide = !allowinput(cb.Text.Trim(), lb.Width - 5, 12);
 
-            if (bFlag)
+            if (bTooWide)
             {
                 // Puts the caret back one place, where it was before the rejected keystroke.
                 iPos = cb.SelectionStart - 1;
@@ -499,7 +499,7 @@ namespace Plugin
             {
                 if (m_parent.ff != null)
                     m_parent.ff.showPic();
-                ((Outerwin)m_parent).Refresh();
+                m_parent.Refresh();
             }
             return true;
         }
