@@ -305,6 +305,22 @@ namespace Plugin
         }
 
 
+        /// <summary>
+        /// makefile, with a write that fails (a folder without permission, a file in use) given
+        /// back as false, so that Save and Program show their failure messages.
+        /// </summary>
+        private bool trymakefile()
+        {
+            try
+            {
+                return makefile();
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
         public bool makefile() //writes the configuration file
         {
             string meterstring = "";
@@ -598,16 +614,7 @@ namespace Plugin
                 // makefile fails.
                 globalclass.savepath = this.getfpath2(savedfile.Text);
                 m_parent.saveconfig(); //lastpath
-                bool saved;
-                try
-                {
-                    saved = makefile();
-                }
-                catch
-                {
-                    saved = false;
-                }
-                if (saved)
+                if (trymakefile())
                 {
                     System.Windows.Forms.MessageBox.Show("Configuration file successfully saved",
                     "Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -679,16 +686,7 @@ namespace Plugin
                 // Without a saved or loaded file, a temporary config is made in the last save
                 // folder so that there is something to send.
                 savedfile.Text = globalclass.savepath + "\\" + getfilename();
-                bool made;
-                try
-                {
-                    made = makefile();
-                }
-                catch
-                {
-                    made = false;
-                }
-                if (!made)
+                if (!trymakefile())
                 {
                     // Cleared so the next attempt builds a new file instead of sending a missing
                     // one.

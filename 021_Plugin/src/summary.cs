@@ -186,6 +186,26 @@ namespace Plugin
             return sHeader + globalclass.globalvars[i_iVolt] + " " + globalclass.globalvars[i_iDigit];
         }
 
+        /// <summary>
+        /// makefile, with a write that fails (a folder without permission, a file in use) given
+        /// back as false, so that Save and Program show their failure messages.
+        /// </summary>
+        private bool trymakefile()
+        {
+            try
+            {
+                return makefile();
+            }
+            catch (IOException)
+            {
+                return false;
+            }
+            catch (UnauthorizedAccessException)
+            {
+                return false;
+            }
+        }
+
         public bool makefile()
         {
             string cfgtext = "";
@@ -419,20 +439,7 @@ namespace Plugin
                 // savepath is updated before makefile, so the save folder is kept even if writing
                 // fails.
                 globalclass.savepath = getfpath2(savedfile.Text);
-                bool bSaved;
-                try
-                {
-                    bSaved = makefile();
-                }
-                catch (IOException)
-                {
-                    bSaved = false;
-                }
-                catch (UnauthorizedAccessException)
-                {
-                    bSaved = false;
-                }
-                if (bSaved)
+                if (trymakefile())
                 {
                     MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     donesomething.Text = "saved";
@@ -501,20 +508,7 @@ namespace Plugin
                 // An upload with no saved file writes a generated configuration into savepath
                 // first.
                 savedfile.Text = globalclass.savepath + "\\" + getfilename();
-                bool bMade;
-                try
-                {
-                    bMade = makefile();
-                }
-                catch (IOException)
-                {
-                    bMade = false;
-                }
-                catch (UnauthorizedAccessException)
-                {
-                    bMade = false;
-                }
-                if (!bMade)
+                if (!trymakefile())
                 {
                     savedfile.Text = "";
                     MessageBox.Show("Error creating configuration file, please restart and try again", "Error creating file", MessageBoxButtons.OK, MessageBoxIcon.Warning);

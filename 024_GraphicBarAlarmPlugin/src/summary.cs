@@ -23,6 +23,26 @@ namespace GraphicBarAlarmPlugin
         private string[] times = new string[5];
 
         /// <summary>
+        /// makefile, with a write that fails (a folder without permission, a file in use) given
+        /// back as false, so that Save and Program show their failure messages.
+        /// </summary>
+        private static bool trymakefile(string file)
+        {
+            try
+            {
+                return makefile(file);
+            }
+            catch (IOException)
+            {
+                return false;
+            }
+            catch (UnauthorizedAccessException)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
         /// The .cfg writer that Save and Program call: this part's vars.makefile, unless a plug-in
         /// that starts these forms over its own settings hands in its writer (025's vars).
         /// </summary>
@@ -291,20 +311,7 @@ namespace GraphicBarAlarmPlugin
                 savedfile = loadfile.FileName;
                 globalclass.savepath = getfpath2(savedfile);
                 m_parent.saveconfig();
-                bool saved;
-                try
-                {
-                    saved = makefile(savedfile);
-                }
-                catch (IOException)
-                {
-                    saved = false;
-                }
-                catch (UnauthorizedAccessException)
-                {
-                    saved = false;
-                }
-                if (saved)
+                if (trymakefile(savedfile))
                 {
                     MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // Only a successful write counts as saved. On failure the state is left as it
@@ -375,20 +382,7 @@ namespace GraphicBarAlarmPlugin
             if (savedfile == "" || savedfile == null)
             {
                 savedfile = globalclass.savepath + @"\" + getfilename();
-                bool made;
-                try
-                {
-                    made = makefile(savedfile);
-                }
-                catch (IOException)
-                {
-                    made = false;
-                }
-                catch (UnauthorizedAccessException)
-                {
-                    made = false;
-                }
-                if (made == false)
+                if (trymakefile(savedfile) == false)
                 {
                     savedfile = "";
                     MessageBox.Show("Error creating configuration file, please restart and try again", "Error creating file", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

@@ -264,6 +264,26 @@ namespace Plugin
         }
 
         /// <summary>
+        /// makefile, with a write that fails (a folder without permission, a file in use) given
+        /// back as false, so that Save and Program show their failure messages.
+        /// </summary>
+        private bool trymakefile()
+        {
+            try
+            {
+                return makefile();
+            }
+            catch (System.IO.IOException)
+            {
+                return false;
+            }
+            catch (UnauthorizedAccessException)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
         /// Writes the configuration as exactly 1024 bytes to savedfile.Text, going through a
         /// temporary .agd file beside it. Returns false only when deleting that temporary file
         /// throws. Other I/O errors propagate as exceptions.
@@ -490,20 +510,7 @@ namespace Plugin
                 // Remembers the chosen folder as the default for later automatic saves, before the
                 // file is written.
                 globalclass.savepath = getfpath2(savedfile.Text);
-                bool saved;
-                try
-                {
-                    saved = makefile();
-                }
-                catch (System.IO.IOException)
-                {
-                    saved = false;
-                }
-                catch (UnauthorizedAccessException)
-                {
-                    saved = false;
-                }
-                if (saved == true)
+                if (trymakefile() == true)
                 {
                     System.Windows.Forms.MessageBox.Show("Configuration file successfully saved", "Successful", MessageBoxButtons.OK,
                                         MessageBoxIcon.Information);
@@ -583,20 +590,7 @@ namespace Plugin
             {
                 splashpath.Text = "newone";
                 savedfile.Text = globalclass.savepath + "\\" + getfilename();
-                bool made;
-                try
-                {
-                    made = makefile();
-                }
-                catch (System.IO.IOException)
-                {
-                    made = false;
-                }
-                catch (UnauthorizedAccessException)
-                {
-                    made = false;
-                }
-                if (made == false)
+                if (trymakefile() == false)
                 {
                     // Clears the path so that the next attempt builds the file again.
                     savedfile.Text = "";
