@@ -33,7 +33,7 @@ namespace DualBarGraphAlarmPlugin
                 double parsed;
 
                 // The 0 to 40 V range is inclusive, so both 0 and 40 are accepted.
-                if (!double.TryParse(tempstr1, out parsed) || (Convert.ToDouble(tempstr1) > 40) || (Convert.ToDouble(tempstr1) < 0))
+                if (!double.TryParse(tempstr1, out parsed) || (parsed > 40) || (parsed < 0))
                 {
                     MessageBox.Show(
                         "One or more voltage(s) are outside the " +
@@ -64,7 +64,7 @@ namespace DualBarGraphAlarmPlugin
                     {
                         tempstr2 = b_voltage2.Text.Replace(".", dS);
 
-                        if (!double.TryParse(tempstr2, out parsed) || (Convert.ToDouble(tempstr2) > 40) || (Convert.ToDouble(tempstr2) < 0))
+                        if (!double.TryParse(tempstr2, out parsed) || (parsed > 40) || (parsed < 0))
                         {
                             MessageBox.Show(
                                 "One or more voltage(s) are outside the " +
