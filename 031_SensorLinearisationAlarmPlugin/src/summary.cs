@@ -287,17 +287,6 @@ namespace SensorLinearisationAlarmPlugin
             m_parent.showPrevForm();            //Function in Mdiparent, display previous Form.
         }
 
-        private bool compare_digital_value(int i_LoIdx, int i_HiIdx)
-        {
-            string sLo = (string)globalclass.globalvars[i_LoIdx];
-            string sHi = (string)globalclass.globalvars[i_HiIdx];
-
-            double dLo = Convert.ToDouble(sLo);
-            double dHi = Convert.ToDouble(sHi);
-
-            return dLo > dHi;
-        }
-
         private string return_scale_append(string sHeader, int i_iVolt, int i_iDigit)
         {
             return sHeader + globalclass.globalvars[i_iVolt] + " " + globalclass.globalvars[i_iDigit];

@@ -622,19 +622,6 @@ namespace SensorLinearisationPlugin
             m_parent.showPrevForm();
         }
 
-        /// <summary>
-        /// Both values are parsed in the current culture and throw if they are not numeric.
-        /// </summary>
-        private bool compare_digital_value(int i_LoIdx, int i_HiIdx)
-        {
-            string sLoDig = (string)PanelPilot.globalclass.globalvars[i_LoIdx];
-            string sHiDig = (string)PanelPilot.globalclass.globalvars[i_HiIdx];
-
-            double dLoDig = Convert.ToDouble(sLoDig);
-            double dHiDig = Convert.ToDouble(sHiDig);
-            return (dLoDig > dHiDig) ? true : false;
-        }
-
         private string return_scale_append(string sHeader, int i_iVolt, int i_iDigit)
         {
             string sOutput = string.Empty; 
