@@ -122,6 +122,26 @@ public class Battery2Tests : IDisposable
     }
 
     [Fact]
+    public void SaveUnderACommaCultureOrdersTheCalibrationByTheDisplayValues()
+    {
+        var sum = (summary)Open<summary>("12.80", "90", "10", "11.50", "10", "9.5", "11.90");
+        string cfg = Path.Combine(Path.GetTempPath(), "save009", "b2.cfg");
+        Directory.CreateDirectory(Path.GetDirectoryName(cfg));
+        Field<TextBox>(sum, "savedfile").Text = cfg;
+        CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+        Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            Assert.True(sum.makefile());
+        }
+        finally
+        {
+            Thread.CurrentThread.CurrentCulture = culture;
+        }
+        Assert.Contains("Cal1Hi 12.80 10 90%", CfgLines(cfg));
+    }
+
+    [Fact]
     public void ADialogsSlashPathGivesItsFolderForTheSavePathAndTheTemporaryFile()
     {
         var sum = (summary)Open<summary>("11.50", "10", "0.0", "12.80", "90", "100.0", "11.90");

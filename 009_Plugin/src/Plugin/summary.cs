@@ -245,8 +245,10 @@ namespace Plugin
             string strHi = (string)globalclass.globalvars[i_HiIdx];
             double d_Lo, d_Hi;
 
-            d_Lo = Convert.ToDouble(strLo);
-            d_Hi = Convert.ToDouble(strHi);
+            // The values are stored with '.', so it becomes the culture's separator before parsing.
+            string ds = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+            d_Lo = Convert.ToDouble(strLo.Replace(".", ds));
+            d_Hi = Convert.ToDouble(strHi.Replace(".", ds));
 
             if (d_Lo > d_Hi)
                 return true;
