@@ -140,25 +140,26 @@ namespace Plugin
 
         private void nextoff_Click(object sender, EventArgs e)
         {
-            if (textbox_min_volt.Text == null || textbox_min_volt.Text == "")
+            double dValue;
+            if (textbox_min_volt.Text == null || textbox_min_volt.Text == "" || !double.TryParse(textbox_min_volt.Text.Replace(".", _sGlobalSeparator), out dValue))
             {
                 MessageBox.Show("You have not entered a value for voltage 1", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 textbox_min_volt.Focus();
                 return;
             }
-            else if (textbox_max_volt.Text == null || textbox_max_volt.Text == "")
+            else if (textbox_max_volt.Text == null || textbox_max_volt.Text == "" || !double.TryParse(textbox_max_volt.Text.Replace(".", _sGlobalSeparator), out dValue))
             {
                 MessageBox.Show("You have not entered a value for voltage 2", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 textbox_max_volt.Focus();
                 return;
             }
-            else if (textbox_min_digit.Text == null || textbox_min_digit.Text == "")
+            else if (textbox_min_digit.Text == null || textbox_min_digit.Text == "" || !double.TryParse(textbox_min_digit.Text.Replace(".", _sGlobalSeparator), out dValue))
             {
                 MessageBox.Show("You have not entered the meter value for voltage 1", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 textbox_min_digit.Focus();
                 return;
             }
-            else if (textbox_max_digit.Text == null || textbox_max_digit.Text == "")
+            else if (textbox_max_digit.Text == null || textbox_max_digit.Text == "" || !double.TryParse(textbox_max_digit.Text.Replace(".", _sGlobalSeparator), out dValue))
             {
                 MessageBox.Show("You have not entered the meter value for voltage 2", "Missing Voltage", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 textbox_max_digit.Focus();
@@ -172,14 +173,8 @@ namespace Plugin
             // before parsing and back after formatting, so with a comma culture "1.50" parses as
             // 1.5. Only the upper limit of 40 is checked here; volt boxes can neither be typed nor
             // stepped below 0.
-            double d, d1;
-            if (!double.TryParse(sVal.Replace(".", _sGlobalSeparator), out d) || !double.TryParse(sVal1.Replace(".", _sGlobalSeparator), out d1))
-            {
-                MessageBox.Show("One or more voltage(s) are not valid numbers", "Invalid Voltage",
-                                MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                textbox_min_volt.Focus();
-                return;
-            }
+            double d = Convert.ToDouble(sVal.Replace(".",_sGlobalSeparator));
+            double d1 = Convert.ToDouble(sVal1.Replace(".",_sGlobalSeparator));
 
             if (d > 40 || d1 > 40)
             {
@@ -199,14 +194,8 @@ namespace Plugin
             sVal = textbox_min_digit.Text.Trim();
             sVal1 = textbox_max_digit.Text.Trim();
 
-            double d2, d3;
-            if (!double.TryParse(sVal.Replace(".", _sGlobalSeparator), out d2) || !double.TryParse(sVal1.Replace(".", _sGlobalSeparator), out d3))
-            {
-                MessageBox.Show("Display values must be valid numbers", "Invalid Values",
-                                MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                textbox_min_digit.Focus();
-                return;
-            }
+            double d2 = Convert.ToDouble(sVal.Replace(".", _sGlobalSeparator));
+            double d3 = Convert.ToDouble(sVal1.Replace(".", _sGlobalSeparator));
 
             if (d2 == d3)
             {

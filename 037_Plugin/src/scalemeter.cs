@@ -821,7 +821,8 @@ namespace Plugin
         
         private void nextoff_Click(object sender, EventArgs e)
         {
-            if ((textbox_tune_volt.Text == null) || (textbox_tune_volt.Text == ""))
+            double dVoltage;
+            if ((textbox_tune_volt.Text == null) || (textbox_tune_volt.Text == "") || !double.TryParse(textbox_tune_volt.Text.Trim().Replace(".", _sGlobalSeparator), out dVoltage))
             {
                 MessageBox.Show("You have not entered a value for voltage",
                     "Missing Voltage",
@@ -839,18 +840,7 @@ namespace Plugin
                 textbox_tune_digit.Focus();
                 return;
             }
-            string value_holder = textbox_tune_volt.Text.Trim();
-            double dVoltage;
-            if (!double.TryParse(value_holder.Replace(".", _sGlobalSeparator), out dVoltage))
-            {
-                MessageBox.Show("You have not entered a value for voltage",
-                    "Missing Voltage",
-                    MessageBoxButtons.OK,
-                    MessageBoxIcon.Warning);
-                textbox_tune_volt.Focus();
-                return;
-            }
-            value_holder = textbox_tune_bar.Text;
+            string value_holder = textbox_tune_bar.Text;
             int iLv = convert_string2integer(value_holder);
 
             double dVoltApi = -1;
