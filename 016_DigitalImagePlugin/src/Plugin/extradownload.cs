@@ -203,9 +203,9 @@ namespace Plugin
                     {
                         if (s != "")
                         {
-                            // With checkhardware, every branch breaks, so only the first non-empty
-                            // candidate is ever tried. A result of 1 means incompatible hardware,
-                            // 0 means not found, and any other value means found.
+                            // With checkhardware, a result of 1 means incompatible hardware and
+                            // stops the search, 0 means not found on this port, so the next one is
+                            // tried, and any other value means found.
                             if (checkhardware)
                             {
 
@@ -224,7 +224,7 @@ namespace Plugin
                                     if (result == 0)
                                     {
                                         found = 0;
-                                        break;
+                                        continue;
                                     }
                                     else
                                     {
@@ -280,7 +280,7 @@ namespace Plugin
                                     if (result == 0)
                                     {
                                         found = 0;
-                                        break;
+                                        continue;
                                     }
                                     else
                                     {
